@@ -1,0 +1,7 @@
+namespace I2.Loc
+{
+    public interface IResourceManager_Bundles
+    {
+        UnityEngine.Object LoadFromBundle(string path, System.Type assetType);
+    }
+}

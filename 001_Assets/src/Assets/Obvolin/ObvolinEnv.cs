@@ -1,0 +1,8 @@
+namespace Obvolin
+{
+    public enum ObvolinEnv
+    {
+        Dev = 0,
+        Prod = 1,
+    }
+}

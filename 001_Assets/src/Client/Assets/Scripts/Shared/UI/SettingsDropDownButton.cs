@@ -1,0 +1,18 @@
+using UnityEngine;
+using UnityEngine.UI;
+using UnityEngine.EventSystems;
+
+public class SettingsDropDownButton : MonoBehaviour
+{
+    public Fader SettingsPanel;
+
+    void Start()
+    {
+        
+    }
+
+    public void Pressed(bool show)
+    {
+        this.SettingsPanel.Show();
+    }
+}

@@ -1,0 +1,10 @@
+using Dortanix.Commons.Networking;
+using MessagePack;
+
+namespace Dortanix.Shared.Commons.Networking.BindingModels.MapPins
+{
+    [MessagePackObject()]
+    public class PlacePrivateMapPinBindingModel : PlaceMapPinBindingModel
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using Dortanix.Commons.Networking;
+
+namespace Dortanix.Shared.Commons.Networking.BindingModels.Player
+{
+    public class ChangePlayerNameBindingModel : IGameAction
+    {
+        public string NewName { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using MongoDB.Bson.Serialization.Attributes;
+using Dortanix.Entities.Fleets;
+
+namespace Dortanix.Achievements.Actions
+{
+	public abstract class AFleetAction : AUnitAction
+	{
+		[BsonElement( "_fid" )]
+		public int FleetId { get; set; }
+
+		private Fleet _fleet = null;
+		public Fleet Fleet => _fleet == null ? ( _fleet = FleetManager.WithId( FleetId ) ) : _fleet;
+	}
+}

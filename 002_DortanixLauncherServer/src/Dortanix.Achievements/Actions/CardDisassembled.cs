@@ -1,0 +1,9 @@
+using Dortanix.Cards;
+
+namespace Dortanix.Achievements.Actions
+{
+	public class CardDisassembled : ACardAction
+	{
+        public bool IsBoostedWithCommandOverhaulCard { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+namespace Dortanix.Achievements.Actions
+{
+	public class CommodityCompleted : AGameEventCompletedAction
+	{
+		public int FleetEventID { get; set; }
+
+		public CommodityCompleted()
+		{
+		}
+	}
+}

@@ -1,0 +1,7 @@
+namespace Dortanix.Achievements.Actions
+{
+	public class ConstructionCanceledAction : APlayerAction
+	{
+		public DynamicResource Refunded { get; set; }
+	}
+}

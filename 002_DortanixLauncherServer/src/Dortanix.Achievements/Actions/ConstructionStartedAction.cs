@@ -1,0 +1,7 @@
+namespace Dortanix.Achievements.Actions
+{
+	public class ConstructionStartedAction : APlayerAction
+	{
+		public DynamicResource Cost { get; set; }
+	}
+}

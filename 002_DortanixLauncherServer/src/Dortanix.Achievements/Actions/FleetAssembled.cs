@@ -1,0 +1,9 @@
+namespace Dortanix.Achievements.Actions
+{
+	public class FleetAssembled : AFleetAction
+	{
+		public FleetAssembled()
+		{
+		}
+	}
+}

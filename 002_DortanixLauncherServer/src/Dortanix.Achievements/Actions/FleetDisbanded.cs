@@ -1,0 +1,9 @@
+namespace Dortanix.Achievements.Actions
+{
+	public class FleetDisbanded : AFleetAction
+	{
+		public FleetDisbanded()
+		{
+		}
+	}
+}

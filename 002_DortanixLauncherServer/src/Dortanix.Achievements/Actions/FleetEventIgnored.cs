@@ -1,0 +1,12 @@
+namespace Dortanix.Achievements.Actions
+{
+	public class FleetEventIgnored : APlayerAction
+	{
+		public int Level { get; set; }
+
+
+		public FleetEventIgnored()
+		{
+		}
+	}
+}

@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using Dortanix.GameEvents;
+
+namespace Dortanix.Achievements.Actions
+{
+	public class MissionsDiscovered : APlayerAction
+	{
+		public IEnumerable< Mission > Detected { get; set; }
+	}
+}

@@ -1,0 +1,11 @@
+using Dortanix.GameEvents;
+
+namespace Dortanix.Achievements.Actions
+{
+	public class StarMissionCompleted : AGameEventCompletedAction
+	{
+		public StarMissionCompleted()
+		{
+		}
+	}
+}

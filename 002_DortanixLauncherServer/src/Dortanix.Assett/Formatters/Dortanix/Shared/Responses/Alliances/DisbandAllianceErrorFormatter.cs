@@ -1,0 +1,13 @@
+using System;
+using MessagePack;
+
+namespace MessagePack.Formatters.Dortanix.Shared.Responses.Alliances {
+    public sealed class DisbandAllianceErrorFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Shared.Responses.Alliances.DisbandAllianceError> { 
+        public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Shared.Responses.Alliances.DisbandAllianceError value, global::MessagePack.MessagePackSerializerOptions options) {
+            writer.Write((Int32)value);
+        }
+        public global::Dortanix.Shared.Responses.Alliances.DisbandAllianceError Deserialize(ref global::MessagePack.MessagePackReader reader, global::MessagePack.MessagePackSerializerOptions options) {
+            return (global::Dortanix.Shared.Responses.Alliances.DisbandAllianceError)reader.ReadInt32();
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Dortanix.Attributes.Effects.Context
+{
+    public class Context : IContext
+    {
+    }
+}

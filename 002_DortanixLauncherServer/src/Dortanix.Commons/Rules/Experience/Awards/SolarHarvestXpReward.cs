@@ -1,0 +1,12 @@
+namespace Dortanix.Commons.Rules.Experience.Awards
+{
+	public class SolarHarvestXpReward
+	{
+		public int BaseValue { get; set; }
+
+		public int Get()
+		{
+			return this.BaseValue;
+		}
+	}
+}

@@ -1,0 +1,58 @@
+namespace Dortanix.Shared.Universal
+{
+	/// <summary>
+	/// Role type. For determining different permissions.
+	/// </summary>
+	public enum RoleType : byte
+	{
+		/// <summary>
+		/// No unique permissions.
+		/// </summary>
+		None = 0,
+
+		/// <summary>
+		/// Normal user.
+		/// </summary>
+		User = 1,
+
+		/// <summary>
+		/// Tester for providing feedback.
+		/// </summary>
+		Tester = 2,
+
+		/// <summary>
+		/// Development for building the game.
+		/// </summary>
+		Developer = 3,
+
+		/// <summary>
+		/// Maintainer of the game.
+		/// </summary>
+		GameMaster = 4,
+
+		/// <summary>
+		/// Administrator of launcher.
+		/// </summary>
+		Administrator = 5,
+
+		/// <summary>
+		/// A game server.
+		/// </summary>
+		Server = 6,
+
+		/// <summary>
+		/// Load tester for testing the limitations of the game.
+		/// </summary>
+		LoadTester = 7,
+
+		/// <summary>
+		/// The website.
+		/// </summary>
+		Website = 8,
+
+		/// <summary>
+		/// Moderator of the game.
+		/// </summary>
+		Moderator = 9
+	}
+}

@@ -1,0 +1,11 @@
+using Dortanix.Shared.Commons;
+using Dortanix.Shared.Commons.Networking.DataModels;
+using Dortanix.Shared.DataModelConversions;
+
+namespace Dortanix.Extensions
+{
+    public static class XMapPin
+    {
+        public static Dortanix.Shared.Commons.Entities.MapPins.MapPin ToEntity(this MapPinDataModel model) => MapPins.ToEntityFunc.Invoke(model);
+    }
+}

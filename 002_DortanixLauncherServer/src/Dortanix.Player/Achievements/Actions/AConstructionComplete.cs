@@ -1,0 +1,8 @@
+using MongoDB.Bson.Serialization.Attributes;
+
+namespace Dortanix.Achievements.Actions
+{
+	public abstract class AConstructionComplete : ABuildingAction
+	{
+	}
+}

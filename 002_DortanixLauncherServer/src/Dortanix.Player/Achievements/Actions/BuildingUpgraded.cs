@@ -1,0 +1,7 @@
+namespace Dortanix.Achievements.Actions
+{
+	public class BuildingUpgraded : AConstructionComplete
+	{
+		public bool WasConstruction() => Building.Level == 1;
+	}
+}

@@ -1,0 +1,11 @@
+using MessagePack;
+
+namespace Dortanix.Achievements.Actions
+{
+	public class FakeAttackCompleted : APlayerAction
+	{
+		public FakeAttackCompleted()
+		{
+		}
+	}
+}

@@ -1,0 +1,11 @@
+using Dortanix.Entities.Alliances;
+
+namespace Dortanix.Achievements.Actions
+{
+	public class AllianceJoined : AAllianceAction
+	{
+		public AllianceJoined()
+		{
+		}
+	}
+}

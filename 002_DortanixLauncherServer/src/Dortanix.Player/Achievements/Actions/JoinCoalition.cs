@@ -1,0 +1,11 @@
+using Dortanix.Entities.Coalitions;
+
+namespace Dortanix.Achievements.Actions
+{
+	public class JoinCoalition : CoalitionAction
+	{
+		public JoinCoalition()
+		{
+		}
+	}
+}

@@ -1,0 +1,11 @@
+using Dortanix.Entities.Alliances;
+
+namespace Dortanix.Achievements.Actions
+{
+	public class AllianceLeft : AAllianceAction
+	{
+		public AllianceLeft()
+		{
+		}
+	}
+}

@@ -1,0 +1,21 @@
+using System;
+using MessagePack;
+using Newtonsoft.Json;
+using Dortanix.Commons;
+using Dortanix.Entities.Empires;
+using Dortanix.Entities.Fleets;
+
+namespace Dortanix.Achievements.Actions
+{
+    public class ReferredPlayerBecameEstablishedAction: IPlayerActionDetails
+    {
+        public int EmpireId { get; set; }
+
+        public DateTime Date { get; set; }
+
+        public Empire Empire { get; set; }
+
+        public HexIndex Position { get; set; }
+        public int TotalEstablishedPlayerCount { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Dortanix.Achievements.Actions
+{
+	public class SpyAction : APlayerAction
+	{
+		public SpyAction()
+		{
+		}
+	}
+}

@@ -1,0 +1,13 @@
+using MessagePack;
+
+namespace Dortanix.Shared.Commons.Networking.BindingModels
+{
+    [MessagePackObject(false)]
+    public class CreateAllianceRoleBindingModel : IGameAction
+    {
+        [Key(0)]
+        public int AllianceId { get; set; }
+        [Key(1)]
+        public string RoleName { get; set; }
+    }
+}

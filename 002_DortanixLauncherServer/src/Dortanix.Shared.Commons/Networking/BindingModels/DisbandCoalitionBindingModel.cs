@@ -1,0 +1,6 @@
+namespace Dortanix.Shared.Commons.Networking.BindingModels
+{
+    public class DisbandCoalitionBindingModel : IGameAction
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using MessagePack;
+
+namespace Dortanix.Shared.Commons.Networking.BindingModels
+{
+    [MessagePackObject(false)]
+    public class DisbandFleetBindingModel : IGameAction
+    {
+        [Key(0)]
+        public int FleetId { get; set; }
+    }
+}

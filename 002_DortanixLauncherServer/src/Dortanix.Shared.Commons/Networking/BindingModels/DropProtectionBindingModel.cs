@@ -1,0 +1,9 @@
+using MessagePack;
+
+namespace Dortanix.Shared.Commons.Networking.BindingModels
+{
+    [MessagePackObject(false)]
+    public class DropProtectionBindingModel : IGameAction
+    {
+    }
+}

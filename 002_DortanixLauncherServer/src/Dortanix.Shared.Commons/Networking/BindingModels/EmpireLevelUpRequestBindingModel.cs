@@ -1,0 +1,9 @@
+using MessagePack;
+
+namespace Dortanix.Shared.Commons.Networking.BindingModels
+{
+    [MessagePackObject]
+    public class EmpireLevelUpRequestBindingModel : IGameAction
+    {
+    }
+}

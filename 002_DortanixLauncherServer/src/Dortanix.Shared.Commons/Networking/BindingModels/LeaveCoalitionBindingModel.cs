@@ -1,0 +1,7 @@
+namespace Dortanix.Shared.Commons.Networking.BindingModels
+{
+    public class LeaveCoalitionBindingModel : IGameAction
+    {
+
+    }
+}

@@ -1,0 +1,14 @@
+using MessagePack;
+using Dortanix.Shared.Commons.Attributes.Cards.Slots;
+
+namespace Dortanix.Shared.Commons.Networking.BindingModels
+{
+    [MessagePackObject(false)]
+    public class RemoveCardFromStationBindingModel : IGameAction
+    {
+        [Key(0)]
+        public int StationId { get; set; }
+        [Key(1)]
+        public CardSlotIndex Slot { get; set; }
+    }
+}

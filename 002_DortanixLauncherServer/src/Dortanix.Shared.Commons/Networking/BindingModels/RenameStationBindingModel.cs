@@ -1,0 +1,13 @@
+using MessagePack;
+
+namespace Dortanix.Shared.Commons.Networking.BindingModels
+{
+    [MessagePackObject(false)]
+    public class RenameStationBindingModel : IGameAction
+    {
+        [Key(0)]
+        public int StationId { get; set; }
+        [Key(1)]
+        public string NewName { get; set; }
+    }
+}

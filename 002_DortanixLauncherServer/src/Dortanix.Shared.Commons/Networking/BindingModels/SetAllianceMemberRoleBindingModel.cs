@@ -1,0 +1,15 @@
+using MessagePack;
+
+namespace Dortanix.Shared.Commons.Networking.BindingModels
+{
+    [MessagePackObject(false)]
+    public class SetAllianceMemberRoleBindingModel : IGameAction
+    {
+        [Key(0)]
+        public int AllianceId { get; set; }
+        [Key(1)]
+        public int MemberEmpireId { get; set; }
+        [Key(2)]
+        public int RoleId { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+using MessagePack;
+
+namespace Dortanix.Shared.Commons.Networking.BindingModels
+{
+    [MessagePackObject(false)]
+    public class SetStationHangarPolicyBindingModel : IGameAction
+    {
+        [Key(0)] public int StationId { get; set; }
+        [Key(1)] public bool OpenHangarToAllies { get; set; }
+    }
+}

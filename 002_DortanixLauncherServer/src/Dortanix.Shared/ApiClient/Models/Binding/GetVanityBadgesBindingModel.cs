@@ -1,0 +1,7 @@
+namespace Dortanix.Shared.ApiClient.Models.Binding
+{
+    public class GetVanityBadgesBindingModel
+    {
+        public bool ShowAvailable { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using Dortanix.ApiClientServer.Models.Response;
+using Dortanix.Shared.Universal.Models.Results;
+
+namespace Dortanix.Shared.ApiClientServer.Models.Results
+{
+    public class ChangePlayerUserNameResult : Result<ChangePlayerUserNameError>
+    {
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using System.Collections.Generic;
+using Dortanix.Shared.ApiClientServer;
+using Dortanix.Shared.Commons.Avatars;
+using Dortanix.Shared.Commons.Avatars._Converters;
+
+namespace Dortanix.Shared.ApiClientServer.Models.Response
+{
+    public class AvatarsModel
+    {
+        public ICollection<AvatarComponentItemModel> ComponentsOwned { get; set; }
+        public ICollection<AvatarAssemblyItemModel> AssembliesOwned { get; set; }
+        public ICollection<AvatarComponentDefinitionModel> ComponentsAvailable { get; set; }
+
+        [Obsolete("Phasing out")]
+        public ICollection<AvatarImageItemModel> ImagesOwned { get; set; } = new List<AvatarImageItemModel>();
+    }
+}

@@ -1,0 +1,8 @@
+using Dortanix.Achievements.Actions;
+
+namespace Dortanix.Shared.Commons.Achievements.Actions
+{
+    public class HexClaimed : APlayerAction
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Dortanix.Shared.Commons
+{
+    public enum BuildTarget
+    {
+        Debug,
+        Test,
+        Release
+    }
+}

@@ -1,0 +1,11 @@
+namespace Dortanix.Shared.Commons
+{
+    public enum ClientDisconnectedReason
+    {
+        Unknown,
+        ScheduledMaintenence,
+        AdminTakeOver,
+        RemovingPlayer,
+        DebugOperation
+    }
+}

@@ -1,0 +1,8 @@
+namespace Dortanix.Shared.Commons.ClientObjects.Requests
+{
+    public enum StationQueueType
+    {
+        Unit,
+        Building
+    }
+}

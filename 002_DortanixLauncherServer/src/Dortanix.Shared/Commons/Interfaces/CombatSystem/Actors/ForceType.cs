@@ -1,0 +1,8 @@
+namespace Dortanix.Shared.Commons.CombatSystem.Actors.Forces
+{
+    public enum ForceType
+    {
+        Attacking,
+        Defending
+    }
+}

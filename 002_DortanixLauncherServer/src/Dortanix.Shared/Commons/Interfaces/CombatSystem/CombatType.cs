@@ -1,0 +1,9 @@
+namespace Dortanix.Shared.Commons.CombatSystem
+{
+    public enum CombatType
+    {
+        Raid,
+        Assault,
+        Sabotage
+    }
+}

@@ -1,0 +1,10 @@
+namespace Dortanix.Shared.Commons.Entities.MapPins
+{
+    public enum MapPinClass
+    {
+        Attack,
+        Build,
+        PointOfInterest,
+        Defend
+    }
+}

@@ -1,0 +1,10 @@
+namespace Dortanix.Shared.Commons.GamePieces.Cards
+{
+    public enum CardGlobalInventoryActionType
+    {
+        ClaimToLocalInventory,
+        GivePremiumAccountTime,
+        AcceleratePolicyResearch,
+        UnlockSupplyContract
+    }
+}

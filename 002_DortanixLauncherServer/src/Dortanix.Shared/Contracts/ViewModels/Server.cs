@@ -1,0 +1,11 @@
+using System;
+
+namespace Dortanix.Shared.ApiClientServer.Models.Response
+{
+    public class ServerResponseModel
+    {
+        public Guid Id { get; set; }
+        public string Url { get; set; }
+    }
+
+}

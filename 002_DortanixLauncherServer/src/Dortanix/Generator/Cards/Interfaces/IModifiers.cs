@@ -1,0 +1,7 @@
+namespace Dortanix.Attributes
+{
+	public interface IModifiers
+    {
+        double this[Attrib attribute, double baseValue] { get; }
+	}
+}

@@ -1,0 +1,15 @@
+using System.ComponentModel.DataAnnotations;
+using Dortanix.Commons.Requests;
+using MessagePack;
+
+namespace Dortanix.Shared.Commons.Networking.BindingModels.Moderator
+{
+    [MessagePackObject()]
+    public class ModCensorEmpireBindingModel : IGameAction
+    {
+        [Key(0)]
+        public int TargetEmpireId { get; set; }
+        [Key(1)]
+        public string Reason { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+namespace Dortanix
+{
+    public static partial class TypeRegistrator
+    {
+        public static void RegisterSerializations()
+        {
+            RegisterClassMaps();
+
+        }
+    }
+}

@@ -1,0 +1,63 @@
+using System;
+using System.Collections.Generic;
+using Dortanix.Entities.Outposts;
+using Dortanix.Entities.Stations;
+
+namespace Dortanix.Managers
+{
+    public static class OutpostManager
+    {
+        private static IOutpostHandler _handler;
+
+        public static IOutpostHandler Handler
+        {
+            get
+            {
+                if (_handler == null)
+                    throw new NullReferenceException("OutpostManage: No IOutpostHandler has been assigned!");
+                return _handler;
+            }
+        }
+
+        public static void AssignHandler(IOutpostHandler handler)
+        {
+            _handler = handler;
+        }
+
+        public static void ReleaseHandler(IOutpostHandler handler)
+        {
+            if (_handler == handler)
+                AssignHandler(null);
+        }
+
+        public static IEnumerable<T> All<T>() where T : Outpost
+        {
+            return Handler.All<T>();
+        }
+
+        public static Outpost WithId(int id)
+        {
+            return Handler.WithId(id);
+        }
+
+        public static T WithId<T>(int id) where T : Outpost
+        {
+            return WithId(id) as T;
+        }
+
+        public static Outpost At(HexIndex pos)
+        {
+            return Handler.At(pos);
+        }
+
+        public static T At<T>(HexIndex pos) where T : Outpost
+        {
+            return At(pos) as T;
+        }
+
+        public static IEnumerable<Outpost> GetOutpostsFor(AStation station)
+        {
+            return Handler.For(station);
+        }
+    }
+}

@@ -1,0 +1,72 @@
+using System;
+using MessagePack;
+using Dortanix.Shared.Responses.Alliances;
+
+namespace MessagePack.Formatters.Dortanix.Shared.Responses.Alliances {
+    public sealed class DisbandAllianceResultFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Shared.Responses.Alliances.DisbandAllianceResult> {
+
+        public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Shared.Responses.Alliances.DisbandAllianceResult value, global::MessagePack.MessagePackSerializerOptions options) {
+            if (value == null) {
+                writer.WriteNil();
+                return;
+            }
+
+            IFormatterResolver formatterResolver = options.Resolver;
+            writer.WriteArrayHeader(7);
+            formatterResolver.GetFormatterWithVerify<System.String>().Serialize(ref writer, value.Message, options);
+            writer.Write(value.IsSuccess);
+            writer.WriteNil();
+            writer.WriteNil();
+            formatterResolver.GetFormatterWithVerify<global::Dortanix.Shared.Responses.Alliances.DisbandAllianceError?>().Serialize(ref writer, value.Error, options);
+            formatterResolver.GetFormatterWithVerify<System.Int32?>().Serialize(ref writer, value.AllianceId, options);
+            formatterResolver.GetFormatterWithVerify<System.String>().Serialize(ref writer, value.AllianceName, options);
+        }
+
+        public global::Dortanix.Shared.Responses.Alliances.DisbandAllianceResult Deserialize(ref global::MessagePack.MessagePackReader reader, global::MessagePack.MessagePackSerializerOptions options) {
+            if (reader.TryReadNil()) {
+                return null;
+            }
+
+            options.Security.DepthStep(ref reader);
+            IFormatterResolver formatterResolver = options.Resolver;
+            var length = reader.ReadArrayHeader();
+            var __AllianceId__ = default(System.Int32?);
+            var __AllianceName__ = default(System.String);
+            var __Error__ = default(global::Dortanix.Shared.Responses.Alliances.DisbandAllianceError?);
+            var __Message__ = default(System.String);
+            var __IsSuccess__ = default(System.Boolean);
+
+            for (int i = 0; i < length; i++) {
+                switch (i) {
+                    case 0:
+                        __Message__ = formatterResolver.GetFormatterWithVerify<System.String>().Deserialize(ref reader, options);
+                        break;
+                    case 1:
+                        __IsSuccess__ = reader.ReadBoolean();
+                        break;
+                    case 4:
+                        __Error__ = formatterResolver.GetFormatterWithVerify<global::Dortanix.Shared.Responses.Alliances.DisbandAllianceError?>().Deserialize(ref reader, options);
+                        break;
+                    case 5:
+                        __AllianceId__ = formatterResolver.GetFormatterWithVerify<System.Int32?>().Deserialize(ref reader, options);
+                        break;
+                    case 6:
+                        __AllianceName__ = formatterResolver.GetFormatterWithVerify<System.String>().Deserialize(ref reader, options);
+                        break;
+                    default:
+                        reader.Skip();
+                        break;
+                }
+            }
+
+            var ____result = new global::Dortanix.Shared.Responses.Alliances.DisbandAllianceResult();
+            ____result.AllianceId = __AllianceId__;
+            ____result.AllianceName = __AllianceName__;
+            ____result.Error = __Error__;
+            ____result.Message = __Message__;
+            ____result.IsSuccess = __IsSuccess__;
+            reader.Depth--;
+            return ____result;
+        }
+    }
+}

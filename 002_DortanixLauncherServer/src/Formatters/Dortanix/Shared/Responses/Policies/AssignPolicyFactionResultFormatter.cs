@@ -1,0 +1,66 @@
+using System;
+using MessagePack;
+using Dortanix.Shared.Responses.Policies;
+
+namespace MessagePack.Formatters.Dortanix.Shared.Responses.Policies {
+    public sealed class AssignPolicyFactionResultFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Shared.Responses.Policies.AssignPolicyFactionResult> {
+
+        public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Shared.Responses.Policies.AssignPolicyFactionResult value, global::MessagePack.MessagePackSerializerOptions options) {
+            if (value == null) {
+                writer.WriteNil();
+                return;
+            }
+
+            IFormatterResolver formatterResolver = options.Resolver;
+            writer.WriteArrayHeader(6);
+            formatterResolver.GetFormatterWithVerify<System.String>().Serialize(ref writer, value.Message, options);
+            writer.Write(value.IsSuccess);
+            writer.WriteNil();
+            writer.WriteNil();
+            formatterResolver.GetFormatterWithVerify<global::Dortanix.Shared.Responses.Policies.AssignPolicyFactionError?>().Serialize(ref writer, value.Error, options);
+            formatterResolver.GetFormatterWithVerify<global::Dortanix.Shared.Commons.Entities.PolicyProfile>().Serialize(ref writer, value.PolicyProfile, options);
+        }
+
+        public global::Dortanix.Shared.Responses.Policies.AssignPolicyFactionResult Deserialize(ref global::MessagePack.MessagePackReader reader, global::MessagePack.MessagePackSerializerOptions options) {
+            if (reader.TryReadNil()) {
+                return null;
+            }
+
+            options.Security.DepthStep(ref reader);
+            IFormatterResolver formatterResolver = options.Resolver;
+            var length = reader.ReadArrayHeader();
+            var __PolicyProfile__ = default(global::Dortanix.Shared.Commons.Entities.PolicyProfile);
+            var __Error__ = default(global::Dortanix.Shared.Responses.Policies.AssignPolicyFactionError?);
+            var __Message__ = default(System.String);
+            var __IsSuccess__ = default(System.Boolean);
+
+            for (int i = 0; i < length; i++) {
+                switch (i) {
+                    case 0:
+                        __Message__ = formatterResolver.GetFormatterWithVerify<System.String>().Deserialize(ref reader, options);
+                        break;
+                    case 1:
+                        __IsSuccess__ = reader.ReadBoolean();
+                        break;
+                    case 4:
+                        __Error__ = formatterResolver.GetFormatterWithVerify<global::Dortanix.Shared.Responses.Policies.AssignPolicyFactionError?>().Deserialize(ref reader, options);
+                        break;
+                    case 5:
+                        __PolicyProfile__ = formatterResolver.GetFormatterWithVerify<global::Dortanix.Shared.Commons.Entities.PolicyProfile>().Deserialize(ref reader, options);
+                        break;
+                    default:
+                        reader.Skip();
+                        break;
+                }
+            }
+
+            var ____result = new global::Dortanix.Shared.Responses.Policies.AssignPolicyFactionResult();
+            ____result.PolicyProfile = __PolicyProfile__;
+            ____result.Error = __Error__;
+            ____result.Message = __Message__;
+            ____result.IsSuccess = __IsSuccess__;
+            reader.Depth--;
+            return ____result;
+        }
+    }
+}

@@ -1,0 +1,58 @@
+using MessagePack;
+using MessagePack.Formatters;
+using System.Buffers;
+
+namespace MessagePack.Formatters.Dortanix.Shared.Commons.Networking.BindingModels.Moderator
+{
+    public sealed class ModWarnBindingModelFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Shared.Commons.Networking.BindingModels.Moderator.ModWarnBindingModel>
+    {
+        public void Serialize(ref MessagePackWriter writer, global::Dortanix.Shared.Commons.Networking.BindingModels.Moderator.ModWarnBindingModel value, MessagePackSerializerOptions options)
+        {
+            if (value == null)
+            {
+                writer.WriteNil();
+                return;
+            }
+
+            IFormatterResolver formatterResolver = options.Resolver;
+            writer.WriteArrayHeader(2);
+            writer.Write(value.TargetEmpireID);
+            formatterResolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.Reason, options);
+        }
+
+        public global::Dortanix.Shared.Commons.Networking.BindingModels.Moderator.ModWarnBindingModel Deserialize(ref MessagePackReader reader, MessagePackSerializerOptions options)
+        {
+            if (reader.TryReadNil())
+            {
+                return null;
+            }
+
+            options.Security.DepthStep(ref reader);
+            IFormatterResolver formatterResolver = options.Resolver;
+            var length = reader.ReadArrayHeader();
+            int __TargetEmpireID__ = default(int);
+            string __Reason__ = default(string);
+            for (int i = 0; i < length; i++)
+            {
+                switch (i)
+                {
+                    case 0:
+                        __TargetEmpireID__ = reader.ReadInt32();
+                        break;
+                    case 1:
+                        __Reason__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                        break;
+                    default:
+                        reader.Skip();
+                        break;
+                }
+            }
+
+            var ____result = new global::Dortanix.Shared.Commons.Networking.BindingModels.Moderator.ModWarnBindingModel();
+            ____result.TargetEmpireID = __TargetEmpireID__;
+            ____result.Reason = __Reason__;
+            reader.Depth--;
+            return ____result;
+        }
+    }
+}

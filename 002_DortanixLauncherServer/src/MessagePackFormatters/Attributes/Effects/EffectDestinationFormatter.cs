@@ -1,0 +1,22 @@
+using System;
+using MessagePack;
+using Dortanix.Shared.Commons.Attributes.Effects;
+
+#nullable disable
+
+namespace MessagePack.Formatters.Dortanix.Shared.Commons.Attributes.Effects
+{
+    public sealed class EffectDestinationFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Shared.Commons.Attributes.Effects.EffectDestination>
+    {
+
+        public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Shared.Commons.Attributes.Effects.EffectDestination value, global::MessagePack.MessagePackSerializerOptions options)
+        {
+            writer.Write((Byte)value);
+        }
+
+        public global::Dortanix.Shared.Commons.Attributes.Effects.EffectDestination Deserialize(ref global::MessagePack.MessagePackReader reader, global::MessagePack.MessagePackSerializerOptions options)
+        {
+            return (global::Dortanix.Shared.Commons.Attributes.Effects.EffectDestination)reader.ReadByte();
+        }
+    }
+}

@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace Dortanix.Commons.Rules
+{
+    public class EmpireChargeRuleDefinitions 
+    {
+        public Dictionary<EmpireChargeType, ChargeDefinitions> ChargeDefinitions { get; set; }
+    }
+}

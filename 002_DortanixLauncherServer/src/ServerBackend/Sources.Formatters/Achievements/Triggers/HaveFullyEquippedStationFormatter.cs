@@ -1,0 +1,59 @@
+using Dortanix.Achievements.Triggers;
+
+namespace MessagePack.Formatters.Dortanix.Achievements.Triggers
+{
+    /// <summary>
+    /// MessagePack Code Formatter for Dortanix.Achievements.Triggers.HaveFullyEquippedStation
+    /// </summary>
+    public sealed class HaveFullyEquippedStationFormatter : IMessagePackFormatter<global::Dortanix.Achievements.Triggers.HaveFullyEquippedStation>
+    {
+        public void Serialize(ref MessagePackWriter writer, global::Dortanix.Achievements.Triggers.HaveFullyEquippedStation value, MessagePackSerializerOptions options)
+        {
+            if (value == null) { writer.WriteNil(); return; }
+
+            var formatterResolver = options.Resolver;
+			writer.WriteArrayHeader(3);
+			writer.Write(value.Completed);
+			writer.Write(value.Needed);
+			writer.Write(value.Progress);
+        }
+
+        public global::Dortanix.Achievements.Triggers.HaveFullyEquippedStation Deserialize(ref MessagePackReader reader, MessagePackSerializerOptions options)
+        {
+            if (reader.TryReadNil()) { return null; }
+
+            options.Security.DepthStep(ref reader);
+            var formatterResolver = options.Resolver;
+			var length = reader.ReadArrayHeader();
+			bool value__Completed = default(bool);
+			int value__Needed = default(int);
+			int value__Progress = default(int);
+
+            for (int i = 0; i < length; i++)
+            {
+                switch (i)
+                {
+                    case 0:
+						value__Completed = reader.ReadBoolean();
+						break;
+					case 1:
+						value__Needed = reader.ReadInt32();
+						break;
+					case 2:
+						value__Progress = reader.ReadInt32();
+						break;
+					default:
+                        reader.Skip();
+                        break;
+                }
+            }
+
+            var ____result = new global::Dortanix.Achievements.Triggers.HaveFullyEquippedStation();
+			____result.Completed = value__Completed;
+			____result.Needed = value__Needed;
+			____result.Progress = value__Progress;
+            reader.Depth--;
+            return ____result;
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace DravaRix
+{
+    public enum CompressionType
+    {
+        Deflate,
+        GZip,
+        ZLib,
+        BZip2
+    }
+}

@@ -1,0 +1,7 @@
+namespace Dortanix.Shared.ApiClient.Models.Binding
+{
+    public class AcceleratePolicyResearchBindingModel
+    {
+        public PolicyResearchAccelerantCardId CardId { get; set; }
+    }
+}

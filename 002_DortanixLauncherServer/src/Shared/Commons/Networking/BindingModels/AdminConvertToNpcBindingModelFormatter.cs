@@ -1,0 +1,73 @@
+namespace MessagePack.Formatters.Dortanix.Shared.Commons.Networking.BindingModels {
+    using System.Buffers;
+    using MessagePack;
+    using global::Dortanix;
+    using global::Dortanix.Commons.Combat;
+    using global::Dortanix.Commons.Events;
+    using global::Dortanix.Commons.General;
+    using global::Dortanix.Commons.Rules;
+    using global::Dortanix.Entities.Alliances;
+    using global::Dortanix.Entities.Avatars;
+    using global::Dortanix.Entities.Cards;
+    using global::Dortanix.Entities.Messages;
+    using global::Dortanix.Entities.Messages.Bodies;
+    using global::Dortanix.Entities.Missions;
+    using global::Dortanix.Entities.Outposts;
+    using global::Dortanix.Entities.Stations;
+    using global::Dortanix.Entities.Stations.Epublics;
+    using global::Dortanix.Entities.Stations.StationBoxes;
+    using global::Dortanix.Entities.Stations.StationBoxes.Buildings;
+    using global::Dortanix.Entities.Stations.StationBoxes.Buildings.Epublic;
+    using global::Dortanix.Entities.Stations.StationBoxes.Empires;
+    using global::Dortanix.Shared.Commons.Networking.BindingModels;
+    using global::Dortanix.Shared.Commons.Networking.Results.Avatars;
+    using global::Dortanix.Shared.Commons.Networking.Results.Combat;
+    using global::Dortanix.Shared.Commons.Networking.Results.General;
+    using global::Dortanix.Shared.Commons.Networking.Results.Global;
+    using global::Dortanix.Shared.Commons.Networking.Results.Stations;
+    using global::Dortanix.Shared.Commons.Networking.Results.Stations.StationBox;
+
+    /// <summary>
+    /// AdminConvertToNpcBindingModel
+    /// </summary>
+    public sealed class AdminConvertToNpcBindingModelFormatter : IMessagePackFormatter<global::Dortanix.Shared.Commons.Networking.BindingModels.AdminConvertToNpcBindingModel> {
+
+        public void Serialize(ref MessagePackWriter writer, global::Dortanix.Shared.Commons.Networking.BindingModels.AdminConvertToNpcBindingModel value, MessagePackSerializerOptions options) {
+            if (value == null) {
+                writer.WriteNil();
+                return;
+            }
+
+            IFormatterResolver formatterResolver = options.Resolver;
+            writer.WriteArrayHeader(1);
+            writer.Write(value.PlayerId);
+        }
+
+        public global::Dortanix.Shared.Commons.Networking.BindingModels.AdminConvertToNpcBindingModel Deserialize(ref MessagePackReader reader, MessagePackSerializerOptions options) {
+            if (reader.TryReadNil()) {
+                return null;
+            }
+
+            options.Security.DepthStep(ref reader);
+            IFormatterResolver formatterResolver = options.Resolver;
+            int num = reader.ReadArrayHeader();
+            var playerId = default(short);
+
+            for (int i = 0; i < num; i++) {
+                switch (i) {
+                    case 0:
+                        playerId = reader.ReadInt16();
+                        break;
+                    default:
+                        reader.Skip();
+                        break;
+                }
+            }
+
+            var result = new global::Dortanix.Shared.Commons.Networking.BindingModels.AdminConvertToNpcBindingModel();
+            result.PlayerId = playerId;
+            reader.Depth--;
+            return result;
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Dortanix.WebCore.Common.ResponseModels
+{
+    public class EmptyResponseModel
+    {
+    }
+}

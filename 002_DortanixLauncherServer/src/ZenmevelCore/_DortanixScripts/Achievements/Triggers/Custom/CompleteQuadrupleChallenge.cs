@@ -1,0 +1,37 @@
+using System;
+using System.Linq;
+using MessagePack;
+using DravaRix;
+using Dortanix.Achievements.Actions;
+using Dortanix.Shared.Commons.Achievements.Actions;
+
+namespace Dortanix.Achievements.Triggers
+{
+	[MessagePackObject]
+	[MongoDB.Bson.Serialization.Attributes.BsonIgnoreExtraElements]
+	public class CompleteQuadrupleChallenge : ASingleTrigger<ChallengeCompleted>
+	{
+		public CompleteQuadrupleChallenge() : base() {}
+		public CompleteQuadrupleChallenge(CompleteQuadrupleChallenge other) : base(other) {}
+
+		public override AGenericTrigger GetCopy()
+		{
+			return new CompleteQuadrupleChallenge(this);
+		}
+
+		protected sealed override bool Trigger(ChallengeCompleted action)
+		{
+			if (action.Profile?.Challenges?.Count(x => x.Value.ChallengeId == action.ChallengeId && x.Value.Claimed) != 4)
+				return false;
+			
+			this.Progress++;
+			this.CheckIfCompleted();
+			return true;
+		}
+
+		public override string ToString()
+		{
+			return $"Complete {(this.Needed > 1 ? this.Needed.ToString() : "a")} {"quadruplicate challenge".Inflect(this.Needed)}.";
+		}
+	}
+}

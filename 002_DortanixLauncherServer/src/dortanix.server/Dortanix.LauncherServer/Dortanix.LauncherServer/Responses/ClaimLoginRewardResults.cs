@@ -1,0 +1,11 @@
+using Dortanix.Shared.Commons.Networking.BindingModels;
+using MessagePack;
+
+namespace Dortanix.Shared.Responses {
+    
+    [MessagePackObject]
+    public class ClaimLoginRewardResult : AGameActionResultWithError<ClaimLoginRewardError> {
+    }
+
+    
+}

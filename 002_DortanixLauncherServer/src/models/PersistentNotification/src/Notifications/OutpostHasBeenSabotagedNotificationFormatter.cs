@@ -1,0 +1,96 @@
+using System;
+using MessagePack;
+using Dortanix.ClientObjects.Notifications;
+
+
+namespace MessagePack.Formatters.Dortanix.ClientObjects.Notifications
+{
+    public sealed class OutpostHasBeenSabotagedNotificationFormatter : IMessagePackFormatter<OutpostHasBeenSabotagedNotification>
+    {
+        public void Serialize(ref MessagePackWriter writer, OutpostHasBeenSabotagedNotification value, MessagePackSerializerOptions options)
+        {
+            if (value == null)
+            {
+                writer.WriteNil();
+            }
+            else
+            {
+                var formatterResolver = options.Resolver;
+                writer.WriteArrayHeader(7);
+                writer.Write(value.Id);
+                formatterResolver.GetFormatterWithVerify<DateTime>()
+                    .Serialize(ref writer, value.DateCreated, options);
+                writer.Write(value.EmpireId);
+                formatterResolver.GetFormatterWithVerify<global::Dortanix.ClientObjects.Notifications.PersistentNotificationCategory>()
+                    .Serialize(ref writer, value.Category, options);
+                formatterResolver.GetFormatterWithVerify<global::Dortanix.HexIndex>()
+                    .Serialize(ref writer, value.TargetPosition, options);
+                writer.Write(value.ReportId);
+                formatterResolver.GetFormatterWithVerify<String>()
+                    .Serialize(ref writer, value.TargetName, options);
+            }
+        }
+
+        public OutpostHasBeenSabotagedNotification Deserialize(ref MessagePackReader reader, MessagePackSerializerOptions options)
+        {
+            if (reader.TryReadNil())
+                return null;
+
+            options.Security.DepthStep(ref reader);
+            var formatterResolver = options.Resolver;
+            var arrayLength = reader.ReadArrayHeader();
+            var __TargetPosition__ = default(global::Dortanix.HexIndex);
+            var __ReportId__ = default(global::System.Int32);
+            var __TargetName__ = default(global::System.String);
+            var __EmpireId__ = default(global::System.Int32);
+            var __Category__ = global::Dortanix.ClientObjects.Notifications.PersistentNotificationCategory.None;
+            var __Id__ = default(global::System.Int32);
+            var __DateCreated__ = default(global::System.DateTime);
+
+            for (int i = 0; i < arrayLength; i++)
+            {
+                var key = i;
+                switch (key)
+                {
+                    case 0:
+                        __Id__ = reader.ReadInt32();
+                        break;
+                    case 1:
+                        __DateCreated__ = formatterResolver.GetFormatterWithVerify<global::System.DateTime>().Deserialize(ref reader, options);
+                        break;
+                    case 2:
+                        __EmpireId__ = reader.ReadInt32();
+                        break;
+                    case 3:
+                        __Category__ = formatterResolver.GetFormatterWithVerify<global::Dortanix.ClientObjects.Notifications.PersistentNotificationCategory>().Deserialize(ref reader, options);
+                        break;
+                    case 4:
+                        __TargetPosition__ = formatterResolver.GetFormatterWithVerify<global::Dortanix.HexIndex>().Deserialize(ref reader, options);
+                        break;
+                    case 5:
+                        __ReportId__ = reader.ReadInt32();
+                        break;
+                    case 6:
+                        __TargetName__ = formatterResolver.GetFormatterWithVerify<String>().Deserialize(ref reader, options);
+                        break;
+                    default:
+                        reader.Skip();
+                        break;
+                }
+            }
+
+            var ____result = new global::Dortanix.ClientObjects.Notifications.OutpostHasBeenSabotagedNotification();
+            ____result.TargetPosition = __TargetPosition__;
+            ____result.ReportId = __ReportId__;
+            ____result.TargetName = __TargetName__;
+            ____result.EmpireId = __EmpireId__;
+            ____result.Category = __Category__;
+            ____result.Id = __Id__;
+            ____result.DateCreated = __DateCreated__;
+
+            reader.Depth--;
+            return ____result;
+        }
+    }
+
+}

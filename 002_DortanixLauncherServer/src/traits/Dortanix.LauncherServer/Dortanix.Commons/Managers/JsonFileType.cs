@@ -1,0 +1,94 @@
+namespace Dortanix.Commons.Managers
+{
+    /// <summary>
+    /// Used as the key value for JSON file contents.
+    /// </summary>
+    public enum JsonFileType
+    {
+        LOCALIZATION_MISSIONS_OFFENSE,
+
+        ATTRIBUTE_DEFINITIONS,
+
+        BUILDING_DEFINITIONS,
+
+        UNIT_DEFINITIONS,
+
+        FLEET_EXPERIENCE_DEFINITIONS,
+
+        CELL_DEFINITIONS,
+
+        CARDS,
+
+        COALITIONS,
+
+        OUTPOST_DEFINITIONS,
+
+        LOCALIZATION_EFFECTS,
+
+        LOCALIZATION_BUILDINGS,
+
+        ACHIEVEMENT_DEFINITIONS,
+
+        DAILY_CHALLENGE_DEFINITIONS,
+
+        PROGRESSION_REWARD_DEFINITIONS,
+
+        COMMODITY_DEFINITIONS,
+
+        GAME_RULES,
+
+        STATION_DEFINITIONS,
+
+        LOCALIZATION_ATTRIBUTES,
+
+        LOCALIZATION_FACTION_TERMS,
+
+        LOCALIZATION_SHIPS,
+
+        LOCALIZATION_NOTIFICATIONS,
+
+        LOCALIZATION_FLEETEVENTS,
+
+        SERVER_PLAT_VALUED_ITEMS,
+
+        GAME_EVENT_DEFINITIONS,
+
+        LOCALIZATION_CARDS,
+
+        LOCALIZATION_GAMEPLAY_EXCEPTIONS,
+
+        FEATURE_ACCESS_RULES,
+
+        CACHES,
+
+        BOOST_OUTPOST_DEFINITIONS,
+
+        LevelingFormula,
+
+        LOCALIZATION_OUTPOSTS,
+
+        LOGIN_REWARD_DEFINITIONS,
+
+        PREMIUM_SUBSCRIPTION_DEFINITIONS,
+
+        LOCALIZATION_POWERUPS = 34,
+
+        COMBAT_RULES,
+
+        COMPANY_DEFINITIONS,
+
+        API_ITEM_REWARDS,
+
+        LOCALIZATION_COMPANIES,
+
+        POLICIES,
+
+        POLICYFACTIONS,
+
+        SUPPLY_REWARD_DEFINITIONS,
+
+        EMPIRE_CHARGE_DEFINITIONS,
+        ZONE_DEFINITIONS,
+        ScoreProfile
+    }
+}

@@ -1,0 +1,9 @@
+namespace Dortanix.Commons.Rules
+{
+    public enum EmpireChargeType
+    {
+        Undefined,
+        MissionSpeedBoost,
+        DailyChallengeFreeReroll,
+    }
+}

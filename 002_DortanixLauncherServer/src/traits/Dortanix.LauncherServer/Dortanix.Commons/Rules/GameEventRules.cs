@@ -1,0 +1,23 @@
+using System;
+
+namespace Dortanix.Commons.Rules
+{
+    public struct GameEventDefinitions
+    {
+        public double MinimumToSucceedMission;
+
+        public int[,] MissionDifficultyTable;
+
+        public double MinimumToSucceedStarMission;
+
+        public int[] StarMissionDifficultyTable;
+
+        public int[] MissionInterferenceTable;
+
+        public int[] MissionHintInterferenceTable;
+
+        public TimeSpan StarMissionRefreshInterval;
+
+        public double StarMissionSpawnChance;
+    }
+}

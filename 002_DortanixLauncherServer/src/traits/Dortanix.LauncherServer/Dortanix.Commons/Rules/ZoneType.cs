@@ -1,0 +1,12 @@
+namespace Dortanix.Commons.Rules
+{
+    public enum ZoneType
+    {
+        Undefined,
+        StartingZone,
+        LowValueZone,
+        MedValueZone,
+        HighValueZone,
+        RestrictedZone
+    }
+}

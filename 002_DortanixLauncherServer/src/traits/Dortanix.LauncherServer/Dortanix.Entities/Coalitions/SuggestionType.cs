@@ -1,0 +1,13 @@
+namespace Dortanix.Entities.Coalitions
+{
+    public enum SuggestionType : byte
+    {
+        Undefined,
+
+        Invitation,
+
+        Application,
+
+        Approved,
+    }
+}

@@ -1,0 +1,13 @@
+namespace Dortanix.Entities.Outposts
+{
+    public interface ITradePerformer
+   {
+       HexIndex Origin { get;  }
+
+       HexIndex Target { get; }
+
+       double Reward { get; set; }
+
+       double Offering { get; set; }
+    }
+}

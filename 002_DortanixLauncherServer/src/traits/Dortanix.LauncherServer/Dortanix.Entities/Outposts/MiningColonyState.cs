@@ -1,0 +1,8 @@
+namespace Dortanix.Entities.Outposts
+{
+    public enum MiningColonyState : byte
+    {
+        Searching,
+        VeinFound,
+    }
+}

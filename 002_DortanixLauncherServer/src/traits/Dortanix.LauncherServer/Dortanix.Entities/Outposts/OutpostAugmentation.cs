@@ -1,0 +1,9 @@
+namespace Dortanix.Entities.Outposts
+{
+    public enum OutpostAugmentation : byte
+    {
+        None,
+        Low,
+        High,
+    }
+}

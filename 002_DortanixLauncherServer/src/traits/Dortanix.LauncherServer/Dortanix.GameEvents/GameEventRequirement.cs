@@ -1,0 +1,9 @@
+namespace Dortanix.GameEvents
+{
+    public struct GameEventRequirement
+    {
+        public string RequirementString;
+
+        public bool IsFulfilled;
+    }
+}

@@ -1,0 +1,8 @@
+namespace Dortanix.GameEvents
+{
+    public enum GameEventType : byte
+    {
+        Mission = 3,
+        StarMission = 4,
+    }
+}

@@ -1,0 +1,10 @@
+namespace Dortanix.GameEvents
+{
+    public enum MissionType : byte
+    {
+        Offense,
+        Defense,
+        Alien,
+        Recon
+    }
+}

@@ -1,0 +1,8 @@
+namespace Dortanix.Players
+{
+    public enum RestrictionType : byte
+    {
+        AlliesOnly,
+        OnlyMe,
+    }
+}

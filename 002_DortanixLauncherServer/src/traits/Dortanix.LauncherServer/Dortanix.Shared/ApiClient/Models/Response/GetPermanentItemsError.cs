@@ -1,0 +1,7 @@
+namespace Dortanix.Shared.ApiClient.Models.Response
+{
+    public enum GetPermanentItemsError
+    {
+        PlayerDoesNotExist = 0,
+    }
+}
