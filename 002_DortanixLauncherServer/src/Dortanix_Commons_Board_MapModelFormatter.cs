@@ -5,7 +5,7 @@ using System.Collections.Generic;
 namespace MessagePack.Formatters
 {
     namespace Dortanix.Commons.Board {
-        public sealed class MapModelFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Commons.Board.MapModel>
+        public sealed class MapModelFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Commons.Board.MapModel>
         {
             public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Commons.Board.MapModel value, global::MessagePack.MessagePackSerializerOptions options)
             {

@@ -4,7 +4,7 @@
 namespace MessagePack.Formatters
 {
     namespace Dortanix.Commons.Board {
-        public sealed class MapHexModelFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Commons.Board.MapHexModel>
+        public sealed class MapHexModelFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Commons.Board.MapHexModel>
         {
             public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Commons.Board.MapHexModel value, global::MessagePack.MessagePackSerializerOptions options)
             {

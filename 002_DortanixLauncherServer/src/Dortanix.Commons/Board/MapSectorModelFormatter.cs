@@ -4,7 +4,7 @@
 namespace MessagePack.Formatters
 {
     namespace Dortanix.Commons.Board {
-        public sealed class MapSectorModelFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Commons.Board.MapSectorModel>
+        public sealed class MapSectorModelFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Commons.Board.MapSectorModel>
         {
             public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Commons.Board.MapSectorModel value, global::MessagePack.MessagePackSerializerOptions options)
             {

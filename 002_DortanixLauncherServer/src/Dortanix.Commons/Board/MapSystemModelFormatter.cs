@@ -5,7 +5,7 @@ using System.Collections.Generic;
 namespace MessagePack.Formatters
 {
     namespace Dortanix.Commons.Board {
-        public sealed class MapSystemModelFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Commons.Board.MapSystemModel>
+        public sealed class MapSystemModelFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Commons.Board.MapSystemModel>
         {
             public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Commons.Board.MapSystemModel value, global::MessagePack.MessagePackSerializerOptions options)
             {

@@ -5,7 +5,7 @@ using System;
 namespace MessagePack.Formatters
 {
     namespace Dortanix.Commons.Board {
-        public sealed class MissionHintFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Commons.Board.MissionHint>
+        public sealed class MissionHintFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Commons.Board.MissionHint>
         {
             public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Commons.Board.MissionHint value, global::MessagePack.MessagePackSerializerOptions options)
             {

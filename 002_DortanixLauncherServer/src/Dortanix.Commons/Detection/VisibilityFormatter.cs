@@ -6,7 +6,7 @@ namespace MessagePack.Formatters
     namespace Dortanix.Commons.Detection {
         
         
-        public sealed class VisibilityFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Commons.Detection.Visibility>
+        public sealed class VisibilityFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Commons.Detection.Visibility>
         {
             public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Commons.Detection.Visibility value, global::MessagePack.MessagePackSerializerOptions options)
             {

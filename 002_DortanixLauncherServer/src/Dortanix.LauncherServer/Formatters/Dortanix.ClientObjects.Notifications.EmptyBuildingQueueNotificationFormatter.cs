@@ -14,7 +14,7 @@ using Dortanix.ClientObjects.Notifications;
 
 namespace MessagePack.Formatters.Dortanix.ClientObjects.Notifications
 {
-    public sealed class EmptyBuildingQueueNotificationFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.ClientObjects.Notifications.EmptyBuildingQueueNotification>
+    public sealed class EmptyBuildingQueueNotificationFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.ClientObjects.Notifications.EmptyBuildingQueueNotification>
     {
 
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.ClientObjects.Notifications.EmptyBuildingQueueNotification value, global::MessagePack.MessagePackSerializerOptions options)

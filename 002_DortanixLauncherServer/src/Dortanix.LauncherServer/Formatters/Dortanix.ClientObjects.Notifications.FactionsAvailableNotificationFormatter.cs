@@ -14,7 +14,7 @@ using Dortanix.ClientObjects.Notifications;
 
 namespace MessagePack.Formatters.Dortanix.ClientObjects.Notifications
 {
-    public sealed class FactionsAvailableNotificationFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.ClientObjects.Notifications.FactionsAvailableNotification>
+    public sealed class FactionsAvailableNotificationFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.ClientObjects.Notifications.FactionsAvailableNotification>
     {
 
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.ClientObjects.Notifications.FactionsAvailableNotification value, global::MessagePack.MessagePackSerializerOptions options)

@@ -14,7 +14,7 @@ using Dortanix.ClientObjects.Notifications;
 
 namespace MessagePack.Formatters.Dortanix.ClientObjects.Notifications
 {
-    public sealed class FobBuildScheduledNotificationFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.ClientObjects.Notifications.FobBuildScheduledNotification>
+    public sealed class FobBuildScheduledNotificationFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.ClientObjects.Notifications.FobBuildScheduledNotification>
     {
 
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.ClientObjects.Notifications.FobBuildScheduledNotification value, global::MessagePack.MessagePackSerializerOptions options)

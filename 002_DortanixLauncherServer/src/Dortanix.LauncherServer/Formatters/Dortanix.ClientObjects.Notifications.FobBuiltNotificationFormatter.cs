@@ -14,7 +14,7 @@ using Dortanix.ClientObjects.Notifications;
 
 namespace MessagePack.Formatters.Dortanix.ClientObjects.Notifications
 {
-    public sealed class FobBuiltNotificationFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.ClientObjects.Notifications.FobBuiltNotification>
+    public sealed class FobBuiltNotificationFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.ClientObjects.Notifications.FobBuiltNotification>
     {
 
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.ClientObjects.Notifications.FobBuiltNotification value, global::MessagePack.MessagePackSerializerOptions options)

@@ -14,7 +14,7 @@ using Dortanix.ClientObjects.Notifications;
 
 namespace MessagePack.Formatters.Dortanix.ClientObjects.Notifications
 {
-    public sealed class FobDestroyedNotificationFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.ClientObjects.Notifications.FobDestroyedNotification>
+    public sealed class FobDestroyedNotificationFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.ClientObjects.Notifications.FobDestroyedNotification>
     {
 
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.ClientObjects.Notifications.FobDestroyedNotification value, global::MessagePack.MessagePackSerializerOptions options)

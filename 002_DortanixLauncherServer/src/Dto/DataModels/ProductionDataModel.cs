@@ -1,3 +1,4 @@
+using System.Runtime.Serialization;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -199,4 +200,218 @@ namespace Dortanix.Shared.Commons.Networking.DataModels
             return productionEvents.Select(p => p.AsDataModel());
         }
     }
+
+  /// <summary>
+  /// A collection of unit production events.
+  /// </summary>
+  public class UnitProductionEventDataModels
+  {
+    /// <summary>
+    /// The collection of unit production events.
+    /// </summary>
+    [DataMember]
+    public UnitProductionEventDataModel[] Events { get; set; }
+  }
+}
+
+namespace MessagePack.Formatters.Dortanix.Shared.Commons.Networking.DataModels
+{
+  /// <inheritdoc />
+  public sealed class UnitProductionEventDataModelFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Shared.Commons.Networking.DataModels.UnitProductionEventDataModel>
+  {
+    /// <summary>
+    /// Serialize
+    /// </summary>
+    public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Shared.Commons.Networking.DataModels.UnitProductionEventDataModel value, global::MessagePack.MessagePackSerializerOptions options)
+    {
+      if (value == null)
+      {
+        writer.WriteNil();
+        return;
+      }
+
+      var formatterResolver = options.Resolver;
+      writer.WriteArrayHeader(6);
+      writer.Write(value.Id);
+      formatterResolver.GetFormatterWithVerify<global::System.TimeSpan>().Serialize(ref writer, value.TotalDuration, options);
+      formatterResolver.GetFormatterWithVerify<global::System.DateTime>().Serialize(ref writer, value.DateCreated, options);
+      writer.Write(value.StationId);
+      formatterResolver.GetFormatterWithVerify<global::Dortanix.Commons.Events.ConstructionState>().Serialize(ref writer, value.ConstructionState, options);
+      formatterResolver.GetFormatterWithVerify<global::Dortanix.Shared.Commons.Networking.DataModels.UnitProductionDataModel>().Serialize(ref writer, value.ProductionRequest, options);
+    }
+
+    /// <summary>
+    /// Deserialize
+    /// </summary>
+    public global::Dortanix.Shared.Commons.Networking.DataModels.UnitProductionEventDataModel Deserialize(ref global::MessagePack.MessagePackReader reader, global::MessagePack.MessagePackSerializerOptions options)
+    {
+      if (reader.TryReadNil())
+      {
+        return null;
+      }
+
+      options.Security.DepthStep(ref reader);
+      var formatterResolver = options.Resolver;
+      var length = reader.ReadArrayHeader();
+
+      var __ProductionRequest__ = default(global::Dortanix.Shared.Commons.Networking.DataModels.UnitProductionDataModel);
+      var __StationId__ = default(int);
+      var __ConstructionState__ = default(global::Dortanix.Commons.Events.ConstructionState);
+      var __Id__ = default(int);
+      var __TotalDuration__ = default(global::System.TimeSpan);
+      var __DateCreated__ = default(global::System.DateTime);
+
+      for (int i = 0; i < length; i++)
+      {
+        switch (i)
+        {
+          case 5:
+            __ProductionRequest__ = formatterResolver.GetFormatterWithVerify<global::Dortanix.Shared.Commons.Networking.DataModels.UnitProductionDataModel>().Deserialize(ref reader, options);
+            break;
+          case 3:
+            __StationId__ = reader.ReadInt32();
+            break;
+          case 4:
+            __ConstructionState__ = formatterResolver.GetFormatterWithVerify<global::Dortanix.Commons.Events.ConstructionState>().Deserialize(ref reader, options);
+            break;
+          case 0:
+            __Id__ = reader.ReadInt32();
+            break;
+          case 1:
+            __TotalDuration__ = formatterResolver.GetFormatterWithVerify<global::System.TimeSpan>().Deserialize(ref reader, options);
+            break;
+          case 2:
+            __DateCreated__ = formatterResolver.GetFormatterWithVerify<global::System.DateTime>().Deserialize(ref reader, options);
+            break;
+          default:
+            reader.Skip();
+            break;
+        }
+      }
+
+      var ____result = new global::Dortanix.Shared.Commons.Networking.DataModels.UnitProductionEventDataModel();
+      ____result.ProductionRequest = __ProductionRequest__;
+      ____result.StationId = __StationId__;
+      ____result.ConstructionState = __ConstructionState__;
+      ____result.Id = __Id__;
+      ____result.TotalDuration = __TotalDuration__;
+      ____result.DateCreated = __DateCreated__;
+
+      reader.Depth--;
+      return ____result;
+    }
+  }
+}
+
+namespace MessagePack.Formatters.Dortanix.Shared.Commons.Networking.DataModels
+{
+  /// <inheritdoc />
+  public sealed class UnitProductionDataModelFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Shared.Commons.Networking.DataModels.UnitProductionDataModel>
+  {
+    /// <summary>
+    /// Serialize
+    /// </summary>
+    public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Shared.Commons.Networking.DataModels.UnitProductionDataModel value, global::MessagePack.MessagePackSerializerOptions options)
+    {
+      if (value == null)
+      {
+        writer.WriteNil();
+        return;
+      }
+
+      var formatterResolver = options.Resolver;
+      writer.WriteArrayHeader(10);
+      formatterResolver.GetFormatterWithVerify<global::System.Guid>().Serialize(ref writer, value.Id, options);
+      writer.Write(value.StationId);
+      writer.Write(value.HasBeenPaidFor);
+      writer.Write(value.RallyPointStationId);
+      formatterResolver.GetFormatterWithVerify<global::Dortanix.UnitType>().Serialize(ref writer, value.UnitType, options);
+      writer.Write(value.Amount);
+      writer.Write(value.AmountDelivered);
+      formatterResolver.GetFormatterWithVerify<global::Dortanix.DynamicResource>().Serialize(ref writer, value.CostForOne, options);
+      formatterResolver.GetFormatterWithVerify<global::System.TimeSpan>().Serialize(ref writer, value.DurationForOne, options);
+      writer.Write(value.InfrastructurePointsForOne);
+    }
+
+    /// <summary>
+    /// Deserialize
+    /// </summary>
+    public global::Dortanix.Shared.Commons.Networking.DataModels.UnitProductionDataModel Deserialize(ref global::MessagePack.MessagePackReader reader, global::MessagePack.MessagePackSerializerOptions options)
+    {
+      if (reader.TryReadNil())
+      {
+        return null;
+      }
+
+      options.Security.DepthStep(ref reader);
+      var formatterResolver = options.Resolver;
+      var length = reader.ReadArrayHeader();
+
+      var __RallyPointStationId__ = default(int);
+      var __UnitType__ = default(global::Dortanix.UnitType);
+      var __Amount__ = default(int);
+      var __AmountDelivered__ = default(int);
+      var __CostForOne__ = default(global::Dortanix.DynamicResource);
+      var __DurationForOne__ = default(global::System.TimeSpan);
+      var __InfrastructurePointsForOne__ = default(int);
+      var __Id__ = default(global::System.Guid);
+      var __StationId__ = default(int);
+      var __HasBeenPaidFor__ = default(bool);
+
+      for (int i = 0; i < length; i++)
+      {
+        switch (i)
+        {
+          case 3:
+            __RallyPointStationId__ = reader.ReadInt32();
+            break;
+          case 4:
+            __UnitType__ = formatterResolver.GetFormatterWithVerify<global::Dortanix.UnitType>().Deserialize(ref reader, options);
+            break;
+          case 5:
+            __Amount__ = reader.ReadInt32();
+            break;
+          case 6:
+            __AmountDelivered__ = reader.ReadInt32();
+            break;
+          case 7:
+            __CostForOne__ = formatterResolver.GetFormatterWithVerify<global::Dortanix.DynamicResource>().Deserialize(ref reader, options);
+            break;
+          case 8:
+            __DurationForOne__ = formatterResolver.GetFormatterWithVerify<global::System.TimeSpan>().Deserialize(ref reader, options);
+            break;
+          case 9:
+            __InfrastructurePointsForOne__ = reader.ReadInt32();
+            break;
+          case 0:
+            __Id__ = formatterResolver.GetFormatterWithVerify<global::System.Guid>().Deserialize(ref reader, options);
+            break;
+          case 1:
+            __StationId__ = reader.ReadInt32();
+            break;
+          case 2:
+            __HasBeenPaidFor__ = reader.ReadBoolean();
+            break;
+          default:
+            reader.Skip();
+            break;
+        }
+      }
+
+      var ____result = new global::Dortanix.Shared.Commons.Networking.DataModels.UnitProductionDataModel();
+      ____result.RallyPointStationId = __RallyPointStationId__;
+      ____result.UnitType = __UnitType__;
+      ____result.Amount = __Amount__;
+      ____result.AmountDelivered = __AmountDelivered__;
+      ____result.CostForOne = __CostForOne__;
+      ____result.DurationForOne = __DurationForOne__;
+      ____result.InfrastructurePointsForOne = __InfrastructurePointsForOne__;
+      ____result.Id = __Id__;
+      ____result.StationId = __StationId__;
+      ____result.HasBeenPaidFor = __HasBeenPaidFor__;
+
+      reader.Depth--;
+      return ____result;
+    }
+  }
 }

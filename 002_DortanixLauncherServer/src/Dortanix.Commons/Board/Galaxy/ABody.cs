@@ -6,7 +6,7 @@ using System.Collections.Generic;
 namespace MessagePack.Formatters
 {
     namespace Dortanix.Commons.Board.Galaxy {
-        public sealed class ABodyFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Commons.Board.Galaxy.ABody>
+        public sealed class ABodyFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Commons.Board.Galaxy.ABody>
         {
             private readonly global::System.Collections.Generic.Dictionary<global::System.RuntimeTypeHandle, global::System.Collections.Generic.KeyValuePair<int, int>> typeToKeyAndJumpMap;
             private readonly global::System.Collections.Generic.Dictionary<int, int> keyToJumpMap;

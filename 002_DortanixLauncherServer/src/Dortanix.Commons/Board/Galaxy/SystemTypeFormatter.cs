@@ -4,7 +4,7 @@
 namespace MessagePack.Formatters
 {
     namespace Dortanix.Commons.Board.Galaxy {
-        public sealed class SystemTypeFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Commons.Board.Galaxy.SystemType>
+        public sealed class SystemTypeFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Commons.Board.Galaxy.SystemType>
         {
             public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Commons.Board.Galaxy.SystemType value, global::MessagePack.MessagePackSerializerOptions options)
             {

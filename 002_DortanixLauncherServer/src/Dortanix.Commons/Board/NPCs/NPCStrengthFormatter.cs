@@ -6,7 +6,7 @@ namespace MessagePack.Formatters
     namespace Dortanix.Commons.Board.NPCs {
         
         
-        public sealed class NPCStrengthFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Commons.Board.NPCs.NPCStrength>
+        public sealed class NPCStrengthFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Commons.Board.NPCs.NPCStrength>
         {
             public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Commons.Board.NPCs.NPCStrength value, global::MessagePack.MessagePackSerializerOptions options)
             {

@@ -8,7 +8,7 @@ namespace MessagePack.Formatters
     namespace Dortanix.Commons.Entities.Caches {
         
         
-        public sealed class ACacheFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Commons.Entities.Caches.ACache>
+        public sealed class ACacheFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Commons.Entities.Caches.ACache>
         {
             private readonly global::System.Collections.Generic.Dictionary<global::System.RuntimeTypeHandle, global::System.Collections.Generic.KeyValuePair<int, int>> typeToKeyAndJumpMap;
             private readonly global::System.Collections.Generic.Dictionary<int, int> keyToJumpMap;

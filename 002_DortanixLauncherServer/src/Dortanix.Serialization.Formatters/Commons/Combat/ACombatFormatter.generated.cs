@@ -3,7 +3,7 @@ using MessagePack;
 
 namespace MessagePack.Formatters.Dortanix.Shared.Commons.CombatSystem.Combat
 {
-    public sealed class ACombatFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Shared.Commons.CombatSystem.Combat.ACombat>
+    public sealed class ACombatFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Shared.Commons.CombatSystem.Combat.ACombat>
     {
         readonly global::System.Collections.Generic.Dictionary<global::System.RuntimeTypeHandle, global::System.Collections.Generic.KeyValuePair<int, int>> typeToKeyAndJumpMap;
         readonly global::System.Collections.Generic.Dictionary<int, int> keyToJumpMap;

@@ -3,7 +3,7 @@ using MessagePack;
 
 namespace MessagePack.Formatters.Dortanix.Shared.Commons.CombatSystem.Actors.Forces
 {
-    public sealed class ACombatForceFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Shared.Commons.CombatSystem.Actors.Forces.ACombatForce>
+    public sealed class ACombatForceFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Shared.Commons.CombatSystem.Actors.Forces.ACombatForce>
     {
         readonly global::System.Collections.Generic.Dictionary<global::System.RuntimeTypeHandle, global::System.Collections.Generic.KeyValuePair<int, int>> typeToKeyAndJumpMap;
         readonly global::System.Collections.Generic.Dictionary<int, int> keyToJumpMap;

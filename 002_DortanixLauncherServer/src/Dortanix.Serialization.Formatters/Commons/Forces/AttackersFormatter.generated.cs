@@ -2,7 +2,7 @@ using MessagePack;
 
 namespace MessagePack.Formatters.Dortanix.Shared.Commons.CombatSystem.Actors.Forces
 {
-    public sealed class AttackersFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Shared.Commons.CombatSystem.Actors.Forces.Attackers>
+    public sealed class AttackersFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Shared.Commons.CombatSystem.Actors.Forces.Attackers>
     {
 
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Shared.Commons.CombatSystem.Actors.Forces.Attackers value, global::MessagePack.MessagePackSerializerOptions options)

@@ -2,7 +2,7 @@ using MessagePack;
 
 namespace MessagePack.Formatters.Dortanix.Shared.Commons.CombatSystem.Actors.Forces
 {
-    public sealed class DefendersFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Shared.Commons.CombatSystem.Actors.Forces.Defenders>
+    public sealed class DefendersFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Shared.Commons.CombatSystem.Actors.Forces.Defenders>
     {
 
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Shared.Commons.CombatSystem.Actors.Forces.Defenders value, global::MessagePack.MessagePackSerializerOptions options)

@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel.DataAnnotations;
 using System.Linq.Expressions;
 using MessagePack;
 using Dortanix.Shared.Commons.Entities;

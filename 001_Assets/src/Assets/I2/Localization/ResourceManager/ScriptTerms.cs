@@ -1,7 +1,7 @@
 namespace I2.Loc
 {
 	//This is only for visual aid and code-completion. Changing a value here have no effect on the Terms
-	public static class ScriptTerms
+	public static partial class ScriptTerms
 	{
 		#region Script
 

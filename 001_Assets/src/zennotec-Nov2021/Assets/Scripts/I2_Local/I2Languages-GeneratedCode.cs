@@ -1,4 +1,3 @@
-using UnityEngine;
 using I2.Loc;
 
 namespace I2.Loc

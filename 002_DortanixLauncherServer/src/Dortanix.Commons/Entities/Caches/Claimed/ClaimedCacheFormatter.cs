@@ -6,7 +6,7 @@ namespace MessagePack.Formatters
     namespace Dortanix.Commons.Entities.Caches.Claimed {
         
         
-        public sealed class ClaimedCacheFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Commons.Entities.Caches.Claimed.ClaimedCache>
+        public sealed class ClaimedCacheFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Commons.Entities.Caches.Claimed.ClaimedCache>
         {
             public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Commons.Entities.Caches.Claimed.ClaimedCache value, global::MessagePack.MessagePackSerializerOptions options)
             {

@@ -2,7 +2,7 @@ using MessagePack;
 
 namespace MessagePack.Formatters.Dortanix.Shared.Commons.CombatSystem.Actors.Forces.Settings
 {
-    public sealed class AttackerDetailsFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Shared.Commons.CombatSystem.Actors.Forces.Settings.AttackerDetails>
+    public sealed class AttackerDetailsFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Shared.Commons.CombatSystem.Actors.Forces.Settings.AttackerDetails>
     {
 
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Shared.Commons.CombatSystem.Actors.Forces.Settings.AttackerDetails value, global::MessagePack.MessagePackSerializerOptions options)

@@ -3,7 +3,7 @@ using MessagePack;
 
 namespace MessagePack.Formatters.Dortanix.Shared.Commons.CombatSystem.Actors.Structures.Outposts
 {
-    public sealed class CombatLogisticsHubFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Shared.Commons.CombatSystem.Actors.Structures.Outposts.CombatLogisticsHub>
+    public sealed class CombatLogisticsHubFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Shared.Commons.CombatSystem.Actors.Structures.Outposts.CombatLogisticsHub>
     {
 
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Shared.Commons.CombatSystem.Actors.Structures.Outposts.CombatLogisticsHub value, global::MessagePack.MessagePackSerializerOptions options)

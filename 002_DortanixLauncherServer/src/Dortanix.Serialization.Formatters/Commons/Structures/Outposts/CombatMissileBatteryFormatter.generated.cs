@@ -3,7 +3,7 @@ using MessagePack;
 
 namespace MessagePack.Formatters.Dortanix.Shared.Commons.CombatSystem.Actors.Structures.Outposts
 {
-    public sealed class CombatMissileBatteryFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Shared.Commons.CombatSystem.Actors.Structures.Outposts.CombatMissileBattery>
+    public sealed class CombatMissileBatteryFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Shared.Commons.CombatSystem.Actors.Structures.Outposts.CombatMissileBattery>
     {
 
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Shared.Commons.CombatSystem.Actors.Structures.Outposts.CombatMissileBattery value, global::MessagePack.MessagePackSerializerOptions options)

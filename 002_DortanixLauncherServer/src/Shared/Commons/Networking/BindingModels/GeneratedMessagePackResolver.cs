@@ -5,7 +5,7 @@
 
 namespace MessagePack.Formatters.Dortanix.Shared.Commons.Networking.BindingModels
 {
-    public sealed class DisbandFleetBindingModelFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Shared.Commons.Networking.BindingModels.DisbandFleetBindingModel>
+    public sealed class DisbandFleetBindingModelFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Shared.Commons.Networking.BindingModels.DisbandFleetBindingModel>
     {
 
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Shared.Commons.Networking.BindingModels.DisbandFleetBindingModel value, global::MessagePack.MessagePackSerializerOptions options)
@@ -54,7 +54,7 @@ namespace MessagePack.Formatters.Dortanix.Shared.Commons.Networking.BindingModel
         }
     }
 
-    public sealed class DropProtectionBindingModelFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Shared.Commons.Networking.BindingModels.DropProtectionBindingModel>
+    public sealed class DropProtectionBindingModelFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Shared.Commons.Networking.BindingModels.DropProtectionBindingModel>
     {
 
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Shared.Commons.Networking.BindingModels.DropProtectionBindingModel value, global::MessagePack.MessagePackSerializerOptions options)
@@ -97,7 +97,7 @@ namespace MessagePack.Formatters.Dortanix.Shared.Commons.Networking.BindingModel
         }
     }
 
-    public sealed class EditAllianceOperationBindingModelFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Shared.Commons.Networking.BindingModels.EditAllianceOperationBindingModel>
+    public sealed class EditAllianceOperationBindingModelFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Shared.Commons.Networking.BindingModels.EditAllianceOperationBindingModel>
     {
 
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Shared.Commons.Networking.BindingModels.EditAllianceOperationBindingModel value, global::MessagePack.MessagePackSerializerOptions options)
@@ -164,7 +164,7 @@ namespace MessagePack.Formatters.Dortanix.Shared.Commons.Networking.BindingModel
         }
     }
 
-    public sealed class EmpireLevelUpRequestBindingModelFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Shared.Commons.Networking.BindingModels.EmpireLevelUpRequestBindingModel>
+    public sealed class EmpireLevelUpRequestBindingModelFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Shared.Commons.Networking.BindingModels.EmpireLevelUpRequestBindingModel>
     {
 
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Shared.Commons.Networking.BindingModels.EmpireLevelUpRequestBindingModel value, global::MessagePack.MessagePackSerializerOptions options)
@@ -207,7 +207,7 @@ namespace MessagePack.Formatters.Dortanix.Shared.Commons.Networking.BindingModel
         }
     }
 
-    public sealed class EnterGameBindingModelFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Shared.Commons.Networking.BindingModels.EnterGameBindingModel>
+    public sealed class EnterGameBindingModelFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Shared.Commons.Networking.BindingModels.EnterGameBindingModel>
     {
 
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Shared.Commons.Networking.BindingModels.EnterGameBindingModel value, global::MessagePack.MessagePackSerializerOptions options)
@@ -286,7 +286,7 @@ namespace MessagePack.Formatters.Dortanix.Shared.Commons.Networking.BindingModel
         }
     }
 
-    public sealed class ExchangeResourcesBindingModelFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Shared.Commons.Networking.BindingModels.ExchangeResourcesBindingModel>
+    public sealed class ExchangeResourcesBindingModelFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Shared.Commons.Networking.BindingModels.ExchangeResourcesBindingModel>
     {
 
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Shared.Commons.Networking.BindingModels.ExchangeResourcesBindingModel value, global::MessagePack.MessagePackSerializerOptions options)
@@ -353,7 +353,7 @@ namespace MessagePack.Formatters.Dortanix.Shared.Commons.Networking.BindingModel
         }
     }
 
-    public sealed class ExpelAllianceMemberBindingModelFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Shared.Commons.Networking.BindingModels.ExpelAllianceMemberBindingModel>
+    public sealed class ExpelAllianceMemberBindingModelFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Shared.Commons.Networking.BindingModels.ExpelAllianceMemberBindingModel>
     {
 
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Shared.Commons.Networking.BindingModels.ExpelAllianceMemberBindingModel value, global::MessagePack.MessagePackSerializerOptions options)
@@ -402,7 +402,7 @@ namespace MessagePack.Formatters.Dortanix.Shared.Commons.Networking.BindingModel
         }
     }
 
-    public sealed class GameActionResultFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Shared.Commons.Networking.BindingModels.GameActionResult>
+    public sealed class GameActionResultFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Shared.Commons.Networking.BindingModels.GameActionResult>
     {
 
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Shared.Commons.Networking.BindingModels.GameActionResult value, global::MessagePack.MessagePackSerializerOptions options)
@@ -457,7 +457,7 @@ namespace MessagePack.Formatters.Dortanix.Shared.Commons.Networking.BindingModel
         }
     }
 
-    public sealed class GameActionResult_bool_Formatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Shared.Commons.Networking.BindingModels.GameActionResult<bool>>
+    public sealed class GameActionResult_bool_Formatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Shared.Commons.Networking.BindingModels.GameActionResult<bool>>
     {
 
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Shared.Commons.Networking.BindingModels.GameActionResult<bool> value, global::MessagePack.MessagePackSerializerOptions options)
@@ -518,7 +518,7 @@ namespace MessagePack.Formatters.Dortanix.Shared.Commons.Networking.BindingModel
         }
     }
 
-    public sealed class GameActionResult_GenericReward_Formatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Shared.Commons.Networking.BindingModels.GameActionResult<global::Dortanix.Achievements.GenericReward>>
+    public sealed class GameActionResult_GenericReward_Formatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Shared.Commons.Networking.BindingModels.GameActionResult<global::Dortanix.Achievements.GenericReward>>
     {
 
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Shared.Commons.Networking.BindingModels.GameActionResult<global::Dortanix.Achievements.GenericReward> value, global::MessagePack.MessagePackSerializerOptions options)
@@ -580,7 +580,7 @@ namespace MessagePack.Formatters.Dortanix.Shared.Commons.Networking.BindingModel
         }
     }
 
-    public sealed class GameActionResult_AllianceInfo_Formatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Shared.Commons.Networking.BindingModels.GameActionResult<global::Dortanix.ClientObjects.Alliances.AllianceInfo>>
+    public sealed class GameActionResult_AllianceInfo_Formatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Shared.Commons.Networking.BindingModels.GameActionResult<global::Dortanix.ClientObjects.Alliances.AllianceInfo>>
     {
 
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Shared.Commons.Networking.BindingModels.GameActionResult<global::Dortanix.ClientObjects.Alliances.AllianceInfo> value, global::MessagePack.MessagePackSerializerOptions options)
@@ -642,7 +642,7 @@ namespace MessagePack.Formatters.Dortanix.Shared.Commons.Networking.BindingModel
         }
     }
 
-    public sealed class GameActionResult_AllianceInvitePacket_Formatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Shared.Commons.Networking.BindingModels.GameActionResult<global::Dortanix.ClientObjects.Alliances.AllianceInvitePacket>>
+    public sealed class GameActionResult_AllianceInvitePacket_Formatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Shared.Commons.Networking.BindingModels.GameActionResult<global::Dortanix.ClientObjects.Alliances.AllianceInvitePacket>>
     {
 
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Shared.Commons.Networking.BindingModels.GameActionResult<global::Dortanix.ClientObjects.Alliances.AllianceInvitePacket> value, global::MessagePack.MessagePackSerializerOptions options)
@@ -704,7 +704,7 @@ namespace MessagePack.Formatters.Dortanix.Shared.Commons.Networking.BindingModel
         }
     }
 
-    public sealed class GameActionResult_ACache_Formatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Shared.Commons.Networking.BindingModels.GameActionResult<global::Dortanix.Commons.Entities.Caches.ACache>>
+    public sealed class GameActionResult_ACache_Formatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Shared.Commons.Networking.BindingModels.GameActionResult<global::Dortanix.Commons.Entities.Caches.ACache>>
     {
 
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Shared.Commons.Networking.BindingModels.GameActionResult<global::Dortanix.Commons.Entities.Caches.ACache> value, global::MessagePack.MessagePackSerializerOptions options)

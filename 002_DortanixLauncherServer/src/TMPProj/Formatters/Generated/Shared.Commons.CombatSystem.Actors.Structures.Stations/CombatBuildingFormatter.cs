@@ -5,7 +5,7 @@ using global::MessagePack;
 
 namespace MessagePack.Formatters.Dortanix.Shared.Commons.CombatSystem.Actors.Structures.Stations
 {
-    public sealed class CombatBuildingFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Shared.Commons.CombatSystem.Actors.Structures.Stations.CombatBuilding>
+    public sealed class CombatBuildingFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Shared.Commons.CombatSystem.Actors.Structures.Stations.CombatBuilding>
     {
 
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Shared.Commons.CombatSystem.Actors.Structures.Stations.CombatBuilding value, global::MessagePack.MessagePackSerializerOptions options)

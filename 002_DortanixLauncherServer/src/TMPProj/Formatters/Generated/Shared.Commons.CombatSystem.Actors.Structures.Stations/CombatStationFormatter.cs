@@ -5,7 +5,7 @@ using global::MessagePack;
 
 namespace MessagePack.Formatters.Dortanix.Shared.Commons.CombatSystem.Actors.Structures.Stations
 {
-    public sealed class CombatStationFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Shared.Commons.CombatSystem.Actors.Structures.Stations.CombatStation>
+    public sealed class CombatStationFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Shared.Commons.CombatSystem.Actors.Structures.Stations.CombatStation>
     {
 
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Shared.Commons.CombatSystem.Actors.Structures.Stations.CombatStation value, global::MessagePack.MessagePackSerializerOptions options)

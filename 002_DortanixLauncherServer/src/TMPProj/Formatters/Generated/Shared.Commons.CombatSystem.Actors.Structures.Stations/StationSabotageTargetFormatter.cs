@@ -5,7 +5,7 @@ using global::MessagePack;
 
 namespace MessagePack.Formatters.Dortanix.Shared.Commons.CombatSystem.Actors.Structures.Stations
 {
-    public sealed class StationSabotageTargetFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Shared.Commons.CombatSystem.Actors.Structures.Stations.StationSabotageTarget>
+    public sealed class StationSabotageTargetFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Shared.Commons.CombatSystem.Actors.Structures.Stations.StationSabotageTarget>
     {
 
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Shared.Commons.CombatSystem.Actors.Structures.Stations.StationSabotageTarget value, global::MessagePack.MessagePackSerializerOptions options)

@@ -5,7 +5,7 @@ using global::MessagePack;
 
 namespace MessagePack.Formatters.Dortanix.Shared.Commons.CombatSystem.Actors.Structures
 {
-    public sealed class ACombatStructureFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Shared.Commons.CombatSystem.Actors.Structures.ACombatStructure>
+    public sealed class ACombatStructureFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Shared.Commons.CombatSystem.Actors.Structures.ACombatStructure>
     {
         readonly System.Collections.Generic.Dictionary<global::System.RuntimeTypeHandle, global::System.Collections.Generic.KeyValuePair<int, int>> typeToKeyAndJumpMap;
         readonly System.Collections.Generic.Dictionary<int, int> keyToJumpMap;

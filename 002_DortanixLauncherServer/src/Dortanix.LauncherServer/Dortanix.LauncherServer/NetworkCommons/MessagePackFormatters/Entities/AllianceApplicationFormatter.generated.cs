@@ -9,7 +9,7 @@ namespace MessagePack.Formatters.Dortanix.Commons.Entities {
     /// <summary>
     /// Serialized by object key number mode(non primitive format.).
     /// </summary>
-    public sealed class AllianceApplicationFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Commons.Entities.AllianceApplication> {
+    public sealed class AllianceApplicationFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Commons.Entities.AllianceApplication> {
         
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Commons.Entities.AllianceApplication value, global::MessagePack.MessagePackSerializerOptions options) {
             if (value == null) {

@@ -9,7 +9,7 @@ namespace MessagePack.Formatters.Dortanix.Commons.Entities {
     /// <summary>
     /// Serialized by object key number mode(non primitive format.).
     /// </summary>
-    public sealed class ClaimProviderFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Commons.Entities.ClaimProvider> {
+    public sealed class ClaimProviderFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Commons.Entities.ClaimProvider> {
         
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Commons.Entities.ClaimProvider value, global::MessagePack.MessagePackSerializerOptions options) {
             if (value == null) {

@@ -9,7 +9,7 @@ namespace MessagePack.Formatters.Dortanix.Commons.Entities {
     /// <summary>
     /// Serialized by object key number mode(non primitive format.).
     /// </summary>
-    public sealed class LevelGeneratorFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Commons.Entities.LevelGenerator> {
+    public sealed class LevelGeneratorFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Commons.Entities.LevelGenerator> {
         
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Commons.Entities.LevelGenerator value, global::MessagePack.MessagePackSerializerOptions options) {
             if (value == null) {

@@ -8,7 +8,7 @@ namespace MessagePack.Formatters.Dortanix.Commons.Entities {
     /// <summary>
     /// Serialized by object key number mode(non primitive format.).
     /// </summary>
-    public sealed class SerializedFileInfoFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Commons.Entities.SerializedFileInfo> {
+    public sealed class SerializedFileInfoFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Commons.Entities.SerializedFileInfo> {
         
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Commons.Entities.SerializedFileInfo value, global::MessagePack.MessagePackSerializerOptions options) {
             if (value == null) {

@@ -6,7 +6,7 @@ using Dortanix.Shared.Commons.Entities;
 
 namespace MessagePack.Formatters.Dortanix.Shared.Commons.Entities
 {
-    public sealed class PolicyCardSlotFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Shared.Commons.Entities.PolicyCardSlot>
+    public sealed class PolicyCardSlotFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Shared.Commons.Entities.PolicyCardSlot>
     {
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Shared.Commons.Entities.PolicyCardSlot value, global::MessagePack.MessagePackSerializerOptions options)
         {

@@ -7,7 +7,7 @@ using Dortanix.Shared.Commons.Entities;
 
 namespace MessagePack.Formatters.Dortanix.Shared.Commons.Entities
 {
-    public sealed class PolicyProfileFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Shared.Commons.Entities.PolicyProfile>
+    public sealed class PolicyProfileFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Shared.Commons.Entities.PolicyProfile>
     {
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Shared.Commons.Entities.PolicyProfile value, global::MessagePack.MessagePackSerializerOptions options)
         {

@@ -5,7 +5,7 @@ using Dortanix.Shared.Commons.Entities;
 
 namespace MessagePack.Formatters.Dortanix.Shared.Commons.Entities
 {
-    public sealed class PolicySlotContainerFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Shared.Commons.Entities.PolicySlotContainer>
+    public sealed class PolicySlotContainerFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Shared.Commons.Entities.PolicySlotContainer>
     {
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Shared.Commons.Entities.PolicySlotContainer value, global::MessagePack.MessagePackSerializerOptions options)
         {

@@ -5,7 +5,7 @@ using Dortanix.Shared.Commons.Entities;
 
 namespace MessagePack.Formatters.Dortanix.Shared.Commons.Entities
 {
-    public sealed class ProfileBadgeFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Shared.Commons.Entities.ProfileBadge>
+    public sealed class ProfileBadgeFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Shared.Commons.Entities.ProfileBadge>
     {
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Shared.Commons.Entities.ProfileBadge value, global::MessagePack.MessagePackSerializerOptions options)
         {

@@ -5,7 +5,7 @@ using Dortanix.Shared.Commons.Entities;
 
 namespace MessagePack.Formatters.Dortanix.Shared.Commons.Entities
 {
-    public sealed class ProfileBadgeSlotFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Shared.Commons.Entities.ProfileBadgeSlot>
+    public sealed class ProfileBadgeSlotFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Shared.Commons.Entities.ProfileBadgeSlot>
     {
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Shared.Commons.Entities.ProfileBadgeSlot value, global::MessagePack.MessagePackSerializerOptions options)
         {

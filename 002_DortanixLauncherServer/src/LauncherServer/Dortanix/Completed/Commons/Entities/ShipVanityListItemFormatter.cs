@@ -4,7 +4,7 @@ using Dortanix.Shared.Commons.Entities;
 
 namespace MessagePack.Formatters.Dortanix.Shared.Commons.Entities
 {
-    public sealed class ShipVanityListItemFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Shared.Commons.Entities.ShipVanityListItem>
+    public sealed class ShipVanityListItemFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Shared.Commons.Entities.ShipVanityListItem>
     {
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Shared.Commons.Entities.ShipVanityListItem value, global::MessagePack.MessagePackSerializerOptions options)
         {

@@ -6,7 +6,7 @@ using Dortanix.Shared.Commons.Entities;
 
 namespace MessagePack.Formatters.Dortanix.Shared.Commons.Entities
 {
-    public sealed class VanityItemProfileFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Shared.Commons.Entities.VanityItemProfile>
+    public sealed class VanityItemProfileFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Shared.Commons.Entities.VanityItemProfile>
     {
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Shared.Commons.Entities.VanityItemProfile value, global::MessagePack.MessagePackSerializerOptions options)
         {

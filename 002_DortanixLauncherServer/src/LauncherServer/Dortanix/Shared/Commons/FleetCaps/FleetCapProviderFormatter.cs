@@ -3,7 +3,7 @@ using Dortanix.Shared.Commons.FleetCaps;
 
 namespace MessagePack.Formatters.Dortanix.Shared.Commons.FleetCaps
 {
-    public sealed class FleetCapProviderFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Shared.Commons.FleetCaps.FleetCapProvider>
+    public sealed class FleetCapProviderFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Shared.Commons.FleetCaps.FleetCapProvider>
     {
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Shared.Commons.FleetCaps.FleetCapProvider value, global::MessagePack.MessagePackSerializerOptions options)
         {

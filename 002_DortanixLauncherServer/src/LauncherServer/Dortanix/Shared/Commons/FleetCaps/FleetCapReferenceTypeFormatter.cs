@@ -3,7 +3,7 @@ using Dortanix.Shared.Commons.FleetCaps;
 
 namespace MessagePack.Formatters.Dortanix.Shared.Commons.FleetCaps
 {
-    public sealed class FleetCapReferenceTypeFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Shared.Commons.FleetCaps.FleetCapReferenceType>
+    public sealed class FleetCapReferenceTypeFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Shared.Commons.FleetCaps.FleetCapReferenceType>
     {
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Shared.Commons.FleetCaps.FleetCapReferenceType value, global::MessagePack.MessagePackSerializerOptions options)
         {

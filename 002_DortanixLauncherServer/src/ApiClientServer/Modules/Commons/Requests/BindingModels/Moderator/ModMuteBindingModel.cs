@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel.DataAnnotations;
 using Dortanix.Commons.Networking;
 using MessagePack;
 

@@ -7,7 +7,7 @@ using MessagePack;
 #pragma warning restore 105
 
 namespace MessagePack.Formatters.Dortanix.Commons.Entities.Detection {
-    public sealed class AProbeFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Commons.Entities.Detection.AProbe> {
+    public sealed class AProbeFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Commons.Entities.Detection.AProbe> {
         readonly global::System.Collections.Generic.Dictionary<global::System.RuntimeTypeHandle, global::System.Collections.Generic.KeyValuePair<int, int>> typeToKeyAndJumpMap;
         readonly global::System.Collections.Generic.Dictionary<int, int> keyToJumpMap;
         

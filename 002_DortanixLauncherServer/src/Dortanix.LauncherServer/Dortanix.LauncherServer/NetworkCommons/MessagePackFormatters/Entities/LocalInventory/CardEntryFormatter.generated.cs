@@ -9,7 +9,7 @@ namespace MessagePack.Formatters.Dortanix.Commons.Entities.LocalInventory {
     /// <summary>
     /// Serialized by object key number mode(non primitive format.).
     /// </summary>
-    public sealed class CardEntryFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Commons.Entities.LocalInventory.CardEntry> {
+    public sealed class CardEntryFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Commons.Entities.LocalInventory.CardEntry> {
         
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Commons.Entities.LocalInventory.CardEntry value, global::MessagePack.MessagePackSerializerOptions options) {
             if (value == null) {

@@ -10,7 +10,7 @@ namespace MessagePack.Formatters.Dortanix.Commons.Entities.LocalInventory {
     /// <summary>
     /// Serialized by object key number mode(non primitive format.).
     /// </summary>
-    public sealed class CardInventoryFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Commons.Entities.LocalInventory.CardInventory> {
+    public sealed class CardInventoryFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Commons.Entities.LocalInventory.CardInventory> {
         
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Commons.Entities.LocalInventory.CardInventory value, global::MessagePack.MessagePackSerializerOptions options) {
             if (value == null) {

@@ -7,7 +7,7 @@ using MessagePack;
 #pragma warning restore 105
 
 namespace MessagePack.Formatters.Dortanix.Commons.Entities.Messages {
-    public sealed class AbstractMessageFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Commons.Entities.Messages.AbstractMessage> {
+    public sealed class AbstractMessageFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Commons.Entities.Messages.AbstractMessage> {
         readonly global::System.Collections.Generic.Dictionary<global::System.RuntimeTypeHandle, global::System.Collections.Generic.KeyValuePair<int, int>> typeToKeyAndJumpMap;
         readonly global::System.Collections.Generic.Dictionary<int, int> keyToJumpMap;
         

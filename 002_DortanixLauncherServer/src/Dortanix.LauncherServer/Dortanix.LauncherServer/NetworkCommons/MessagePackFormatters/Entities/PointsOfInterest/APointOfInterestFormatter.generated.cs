@@ -7,7 +7,7 @@ using MessagePack;
 #pragma warning restore 105
 
 namespace MessagePack.Formatters.Dortanix.Commons.Entities.PointsOfInterest {
-    public sealed class APointOfInterestFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Commons.Entities.PointsOfInterest.APointOfInterest> {
+    public sealed class APointOfInterestFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Commons.Entities.PointsOfInterest.APointOfInterest> {
         readonly global::System.Collections.Generic.Dictionary<global::System.RuntimeTypeHandle, global::System.Collections.Generic.KeyValuePair<int, int>> typeToKeyAndJumpMap;
         readonly global::System.Collections.Generic.Dictionary<int, int> keyToJumpMap;
         

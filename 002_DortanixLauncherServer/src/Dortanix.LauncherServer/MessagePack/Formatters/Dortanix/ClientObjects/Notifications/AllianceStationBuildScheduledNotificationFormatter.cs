@@ -8,7 +8,7 @@ namespace MessagePack.Formatters.Dortanix.ClientObjects.Notifications
     using System;
     using MessagePack;
 
-    public sealed class AllianceStationBuildScheduledNotificationFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.ClientObjects.Notifications.AllianceStationBuildScheduledNotification>
+    public sealed class AllianceStationBuildScheduledNotificationFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.ClientObjects.Notifications.AllianceStationBuildScheduledNotification>
     {
 
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.ClientObjects.Notifications.AllianceStationBuildScheduledNotification value, global::MessagePack.MessagePackSerializerOptions options)

@@ -8,7 +8,7 @@ namespace MessagePack.Formatters.Dortanix.ClientObjects.Notifications
     using System;
     using MessagePack;
 
-    public sealed class AllianceUpgradesOuterShellGlobalNotificationFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.ClientObjects.Notifications.AllianceUpgradesOuterShellGlobalNotification>
+    public sealed class AllianceUpgradesOuterShellGlobalNotificationFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.ClientObjects.Notifications.AllianceUpgradesOuterShellGlobalNotification>
     {
 
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.ClientObjects.Notifications.AllianceUpgradesOuterShellGlobalNotification value, global::MessagePack.MessagePackSerializerOptions options)

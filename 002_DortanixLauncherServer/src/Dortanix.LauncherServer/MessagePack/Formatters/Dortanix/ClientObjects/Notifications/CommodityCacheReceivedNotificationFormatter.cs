@@ -8,7 +8,7 @@ namespace MessagePack.Formatters.Dortanix.ClientObjects.Notifications
     using System;
     using MessagePack;
 
-    public sealed class CommodityCacheReceivedNotificationFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.ClientObjects.Notifications.CommodityCacheReceivedNotification>
+    public sealed class CommodityCacheReceivedNotificationFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.ClientObjects.Notifications.CommodityCacheReceivedNotification>
     {
 
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.ClientObjects.Notifications.CommodityCacheReceivedNotification value, global::MessagePack.MessagePackSerializerOptions options)

@@ -8,7 +8,7 @@ namespace MessagePack.Formatters.Dortanix.ClientObjects.Notifications
     using System;
     using MessagePack;
 
-    public sealed class CommodityProductionAvailableNotificationFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.ClientObjects.Notifications.CommodityProductionAvailableNotification>
+    public sealed class CommodityProductionAvailableNotificationFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.ClientObjects.Notifications.CommodityProductionAvailableNotification>
     {
 
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.ClientObjects.Notifications.CommodityProductionAvailableNotification value, global::MessagePack.MessagePackSerializerOptions options)

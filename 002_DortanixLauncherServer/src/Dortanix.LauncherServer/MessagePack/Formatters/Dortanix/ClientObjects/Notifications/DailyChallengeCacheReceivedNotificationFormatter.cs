@@ -8,7 +8,7 @@ namespace MessagePack.Formatters.Dortanix.ClientObjects.Notifications
     using System;
     using MessagePack;
 
-    public sealed class DailyChallengeCacheReceivedNotificationFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.ClientObjects.Notifications.DailyChallengeCacheReceivedNotification>
+    public sealed class DailyChallengeCacheReceivedNotificationFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.ClientObjects.Notifications.DailyChallengeCacheReceivedNotification>
     {
 
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.ClientObjects.Notifications.DailyChallengeCacheReceivedNotification value, global::MessagePack.MessagePackSerializerOptions options)

@@ -9,7 +9,7 @@ namespace MessagePack.Formatters.Dortanix.ClientObjects.Notifications
     using System;
     using MessagePack;
 
-    public sealed class DailyChallengeCompletedNotificationFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.ClientObjects.Notifications.DailyChallengeCompletedNotification>
+    public sealed class DailyChallengeCompletedNotificationFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.ClientObjects.Notifications.DailyChallengeCompletedNotification>
     {
 
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.ClientObjects.Notifications.DailyChallengeCompletedNotification value, global::MessagePack.MessagePackSerializerOptions options)

@@ -1,4 +1,3 @@
-using System.ComponentModel.DataAnnotations;
 using Dortanix.Commons.Networking;
 using MessagePack;
 

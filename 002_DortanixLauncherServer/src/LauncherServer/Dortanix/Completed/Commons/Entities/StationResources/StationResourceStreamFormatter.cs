@@ -6,7 +6,7 @@ using Dortanix.Shared.Commons.Entities.StationResources;
 
 namespace MessagePack.Formatters.Dortanix.Shared.Commons.Entities.StationResources
 {
-    public sealed class StationResourceStreamFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Shared.Commons.Entities.StationResources.StationResourceStream>
+    public sealed class StationResourceStreamFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Shared.Commons.Entities.StationResources.StationResourceStream>
     {
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Shared.Commons.Entities.StationResources.StationResourceStream value, global::MessagePack.MessagePackSerializerOptions options)
         {

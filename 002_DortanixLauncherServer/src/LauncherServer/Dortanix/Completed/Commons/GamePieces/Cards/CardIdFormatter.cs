@@ -4,7 +4,7 @@ using Dortanix.Shared.Commons.GamePieces.Cards;
 
 namespace MessagePack.Formatters.Dortanix.Shared.Commons.GamePieces.Cards
 {
-    public sealed class CardIdFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Shared.Commons.GamePieces.Cards.CardId>
+    public sealed class CardIdFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Shared.Commons.GamePieces.Cards.CardId>
     {
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Shared.Commons.GamePieces.Cards.CardId value, global::MessagePack.MessagePackSerializerOptions options)
         {

@@ -5,7 +5,7 @@ using Dortanix.Shared.Commons.Entities.Stations;
 
 namespace MessagePack.Formatters.Dortanix.Shared.Commons.Entities.Stations
 {
-    public sealed class StationExplosionEventFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Shared.Commons.Entities.Stations.StationExplosionEvent>
+    public sealed class StationExplosionEventFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Shared.Commons.Entities.Stations.StationExplosionEvent>
     {
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Shared.Commons.Entities.Stations.StationExplosionEvent value, global::MessagePack.MessagePackSerializerOptions options)
         {

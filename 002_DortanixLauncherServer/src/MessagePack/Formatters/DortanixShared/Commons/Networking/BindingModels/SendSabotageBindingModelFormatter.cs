@@ -6,7 +6,7 @@ namespace MessagePack.Formatters.Dortanix.Shared.Commons.Networking.BindingModel
     using System;
     using MessagePack;
 
-    public sealed class SendSabotageBindingModelFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Shared.Commons.Networking.BindingModels.SendSabotageBindingModel>
+    public sealed class SendSabotageBindingModelFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Shared.Commons.Networking.BindingModels.SendSabotageBindingModel>
     {
 
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Shared.Commons.Networking.BindingModels.SendSabotageBindingModel value, global::MessagePack.MessagePackSerializerOptions options)

@@ -6,7 +6,7 @@ namespace MessagePack.Formatters.Dortanix.Shared.Commons.Networking.BindingModel
     using System;
     using MessagePack;
 
-    public sealed class SendSabotageStationBindingModelFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Shared.Commons.Networking.BindingModels.SendSabotageStationBindingModel>
+    public sealed class SendSabotageStationBindingModelFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Shared.Commons.Networking.BindingModels.SendSabotageStationBindingModel>
     {
 
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Shared.Commons.Networking.BindingModels.SendSabotageStationBindingModel value, global::MessagePack.MessagePackSerializerOptions options)

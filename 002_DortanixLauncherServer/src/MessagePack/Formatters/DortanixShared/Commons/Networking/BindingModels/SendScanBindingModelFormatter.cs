@@ -6,7 +6,7 @@ namespace MessagePack.Formatters.Dortanix.Shared.Commons.Networking.BindingModel
     using System;
     using MessagePack;
 
-    public sealed class SendScanBindingModelFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Shared.Commons.Networking.BindingModels.SendScanBindingModel>
+    public sealed class SendScanBindingModelFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Shared.Commons.Networking.BindingModels.SendScanBindingModel>
     {
 
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Shared.Commons.Networking.BindingModels.SendScanBindingModel value, global::MessagePack.MessagePackSerializerOptions options)

@@ -6,7 +6,7 @@ namespace MessagePack.Formatters.Dortanix.Shared.Commons.Networking.BindingModel
     using System;
     using MessagePack;
 
-    public sealed class SendUpgradeOutpostBindingModelFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Shared.Commons.Networking.BindingModels.SendUpgradeOutpostBindingModel>
+    public sealed class SendUpgradeOutpostBindingModelFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Shared.Commons.Networking.BindingModels.SendUpgradeOutpostBindingModel>
     {
 
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Shared.Commons.Networking.BindingModels.SendUpgradeOutpostBindingModel value, global::MessagePack.MessagePackSerializerOptions options)

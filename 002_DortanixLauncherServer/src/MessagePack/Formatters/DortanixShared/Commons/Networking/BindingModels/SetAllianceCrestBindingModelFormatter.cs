@@ -4,7 +4,7 @@ namespace MessagePack.Formatters.Dortanix.Shared.Commons.Networking.BindingModel
 {
     using MessagePack;
 
-    public sealed class SetAllianceCrestBindingModelFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Shared.Commons.Networking.BindingModels.SetAllianceCrestBindingModel>
+    public sealed class SetAllianceCrestBindingModelFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Shared.Commons.Networking.BindingModels.SetAllianceCrestBindingModel>
     {
 
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Shared.Commons.Networking.BindingModels.SetAllianceCrestBindingModel value, global::MessagePack.MessagePackSerializerOptions options)

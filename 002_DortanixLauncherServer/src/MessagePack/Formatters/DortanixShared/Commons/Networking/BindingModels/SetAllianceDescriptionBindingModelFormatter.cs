@@ -4,7 +4,7 @@ namespace MessagePack.Formatters.Dortanix.Shared.Commons.Networking.BindingModel
 {
     using MessagePack;
 
-    public sealed class SetAllianceDescriptionBindingModelFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Shared.Commons.Networking.BindingModels.SetAllianceDescriptionBindingModel>
+    public sealed class SetAllianceDescriptionBindingModelFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Shared.Commons.Networking.BindingModels.SetAllianceDescriptionBindingModel>
     {
 
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Shared.Commons.Networking.BindingModels.SetAllianceDescriptionBindingModel value, global::MessagePack.MessagePackSerializerOptions options)

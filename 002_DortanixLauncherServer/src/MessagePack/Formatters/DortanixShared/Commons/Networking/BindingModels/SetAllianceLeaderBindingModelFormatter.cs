@@ -4,7 +4,7 @@ namespace MessagePack.Formatters.Dortanix.Shared.Commons.Networking.BindingModel
 {
     using MessagePack;
 
-    public sealed class SetAllianceLeaderBindingModelFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Shared.Commons.Networking.BindingModels.SetAllianceLeaderBindingModel>
+    public sealed class SetAllianceLeaderBindingModelFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Shared.Commons.Networking.BindingModels.SetAllianceLeaderBindingModel>
     {
 
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Shared.Commons.Networking.BindingModels.SetAllianceLeaderBindingModel value, global::MessagePack.MessagePackSerializerOptions options)

@@ -4,7 +4,7 @@ namespace MessagePack.Formatters.Dortanix.Shared.Commons.Networking.BindingModel
 {
     using MessagePack;
 
-    public sealed class SetAllianceMemberRoleBindingModelFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Shared.Commons.Networking.BindingModels.SetAllianceMemberRoleBindingModel>
+    public sealed class SetAllianceMemberRoleBindingModelFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Shared.Commons.Networking.BindingModels.SetAllianceMemberRoleBindingModel>
     {
 
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Shared.Commons.Networking.BindingModels.SetAllianceMemberRoleBindingModel value, global::MessagePack.MessagePackSerializerOptions options)

@@ -4,7 +4,7 @@ namespace MessagePack.Formatters.Dortanix.Shared.Commons.Networking.BindingModel
 {
     using MessagePack;
 
-    public sealed class SetAllianceMotdBindingModelFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Shared.Commons.Networking.BindingModels.SetAllianceMotdBindingModel>
+    public sealed class SetAllianceMotdBindingModelFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Shared.Commons.Networking.BindingModels.SetAllianceMotdBindingModel>
     {
 
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Shared.Commons.Networking.BindingModels.SetAllianceMotdBindingModel value, global::MessagePack.MessagePackSerializerOptions options)

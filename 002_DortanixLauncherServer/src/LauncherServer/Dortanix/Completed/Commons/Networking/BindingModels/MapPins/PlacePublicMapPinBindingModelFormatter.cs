@@ -4,7 +4,7 @@ using Dortanix.Shared.Commons.Entities.MapPins;
 
 namespace MessagePack.Formatters.Dortanix.Shared.Commons.Networking.BindingModels.MapPins
 {
-    public sealed class PlacePublicMapPinBindingModelFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Shared.Commons.Networking.BindingModels.MapPins.PlacePublicMapPinBindingModel>
+    public sealed class PlacePublicMapPinBindingModelFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Shared.Commons.Networking.BindingModels.MapPins.PlacePublicMapPinBindingModel>
     {
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Shared.Commons.Networking.BindingModels.MapPins.PlacePublicMapPinBindingModel value, global::MessagePack.MessagePackSerializerOptions options)
         {

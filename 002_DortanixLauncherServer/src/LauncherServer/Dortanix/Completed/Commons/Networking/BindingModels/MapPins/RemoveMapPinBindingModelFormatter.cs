@@ -4,7 +4,7 @@ using Dortanix.Shared.Commons.Entities.MapPins;
 
 namespace MessagePack.Formatters.Dortanix.Shared.Commons.Networking.BindingModels.MapPins
 {
-    public sealed class RemoveMapPinBindingModelFormatter : global::MessagePack.IMessagePackFormatter<global::Dortanix.Shared.Commons.Networking.BindingModels.MapPins.RemoveMapPinBindingModel>
+    public sealed class RemoveMapPinBindingModelFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::Dortanix.Shared.Commons.Networking.BindingModels.MapPins.RemoveMapPinBindingModel>
     {
         public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Dortanix.Shared.Commons.Networking.BindingModels.MapPins.RemoveMapPinBindingModel value, global::MessagePack.MessagePackSerializerOptions options)
         {
