@@ -4,7 +4,6 @@ using Newtonsoft.Json;
 using Dortanix.Achievements;
 using Dortanix.Commons.Board.Galaxy;
 using Dortanix.Commons.Board.NPCs;
-using Dortanix.Commons.Units;
 using System;
 using System.Collections.Generic;
 using System.Linq;

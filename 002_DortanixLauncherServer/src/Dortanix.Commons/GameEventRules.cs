@@ -1,6 +1,4 @@
 using System;
-using Dortanix.Utilities;
-using Dortanix.WebCore.Models.AdminDashBoard;
 
 namespace Dortanix.Commons.Rules
 {

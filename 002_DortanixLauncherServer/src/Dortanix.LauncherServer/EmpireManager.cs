@@ -1,6 +1,5 @@
 using System;
 using Dortanix.Entities.Empires;
-using Dortanix.Server;
 
 namespace Dortanix
 {

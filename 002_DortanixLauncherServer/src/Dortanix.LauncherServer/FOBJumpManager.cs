@@ -1,4 +1,3 @@
-using Dortanix.Server;
 
 namespace Dortanix
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Dortanix.Entities.Alliances;
 using Dortanix.Entities.Empires;
-using Dortanix.Server;
 
 namespace Dortanix
 {

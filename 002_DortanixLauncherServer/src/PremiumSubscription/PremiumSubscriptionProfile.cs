@@ -6,7 +6,6 @@ using Dortanix.Commons.Board.Galaxy;
 using Dortanix.Commons.Entities;
 using Dortanix.Entities.Empires;
 using Dortanix.Achievements;
-using Dortanix.Entities.Empires.Systems;
 using MessagePack;
 
 namespace Dortanix.Shared.Commons.PremiumSubscription

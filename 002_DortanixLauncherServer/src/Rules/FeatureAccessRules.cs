@@ -1,7 +1,6 @@
 using Dortanix.Attributes.RestrictionsConditions;
 using Dortanix.Commons.Events;
 using Dortanix.Entities.Outposts;
-using Dortanix.Entities.Policies;
 using Dortanix.Entities.Stations;
 using Dortanix.Shared.Commons.Entities;
 using Dortanix.Shared.Commons.Managers;

@@ -4,6 +4,8 @@ namespace MessagePack.Resolvers
 
     internal static partial class GeneratedResolverGetFormatterHelper
     {
+        static readonly global::System.Collections.Generic.Dictionary<Type, int> lookup;
+
         static GeneratedResolverGetFormatterHelper()
         {
             lookup = new global::System.Collections.Generic.Dictionary<Type, int>(926)

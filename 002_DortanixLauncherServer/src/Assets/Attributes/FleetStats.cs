@@ -4,15 +4,12 @@ namespace Dortanix.Attributes
     using Dortanix.Attributes.Effects.Context;
     using Dortanix.Commons.Attributes;
     using Dortanix.Commons.Entities;
-    using Dortanix.Commons.Events.Quests.TaskTracking;
     using Dortanix.Commons.Rules;
-    using Dortanix.Commons.Technologies.Tasks.Effects;
     using Dortanix.Entities;
     using Dortanix.Shared.Commons.Attributes;
     using Dortanix.Shared.Commons.Attributes.Effects;
     using System;
     using System.Collections.Generic;
-    using static Dortanix.Shared.Commons.Managers.GlobalUpdater;
 
     public class FleetStats : IUnitStats
     {

@@ -1,5 +1,4 @@
 using MongoDB.Bson.Serialization.Attributes;
-using Dortanix.Entities.Fleets;
 
 namespace Dortanix.Achievements.Actions
 {

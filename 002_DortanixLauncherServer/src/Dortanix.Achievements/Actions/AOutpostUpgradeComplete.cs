@@ -3,7 +3,6 @@ using MongoDB.Bson.Serialization.Attributes;
 using Dortanix.Entities.Outposts;
 using Dortanix.GamePieces.Structures;
 using Dortanix.Managers;
-using Dortanix.Shared.Commons.Constants;
 
 namespace Dortanix.Achievements.Actions
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Dortanix.Commons.Constants;
 using Dortanix.Commons.Entities;
 using Dortanix.Commons.Events.Movers;
 using Dortanix.Entities.Stations;

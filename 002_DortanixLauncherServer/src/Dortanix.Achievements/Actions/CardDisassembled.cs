@@ -1,4 +1,3 @@
-using Dortanix.Cards;
 
 namespace Dortanix.Achievements.Actions
 {

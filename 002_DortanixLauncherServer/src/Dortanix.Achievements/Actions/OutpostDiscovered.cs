@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Dortanix.Core.Observers.Outposts;
 using Dortanix.Entities.Outposts;
 
 namespace Dortanix.Achievements.Actions

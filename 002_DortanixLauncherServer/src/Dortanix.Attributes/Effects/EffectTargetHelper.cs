@@ -1,6 +1,6 @@
 using Dortanix.Commons.Board;
 using Dortanix.Commons.Rules;
-using Dortanix.Entities.Outposts;
+using OutpostType = Dortanix.Entities.Outposts.OutpostType;
 using Dortanix.GamePieces.Structures.Buildings;
 using System;
 using System.Collections.Generic;

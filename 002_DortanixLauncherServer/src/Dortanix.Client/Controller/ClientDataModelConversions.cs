@@ -1,7 +1,4 @@
 using Dortanix.Commons;
-using Dortanix.Core.DataModel.ClaimManagement;
-using Dortanix.Fleets;
-using Dortanix.Map.Maps;
 using Dortanix.Managers;
 
 namespace Dortanix.Shared

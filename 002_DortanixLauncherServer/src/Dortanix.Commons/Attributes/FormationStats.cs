@@ -47,7 +47,7 @@ namespace Dortanix.Commons.Attributes
         {
             if (_allStats.Count > 0)
             {
-                var attributeValue = _allStats.Sum(stats => stats.GetAttributeWithCount(attribute, overrideSupplyMod: overrideSupplyMod));
+                var attributeValue = _allStats.Sum(stats => stats.GetAttributeWithCount(attribute, overrideSupplyModifier: overrideSupplyMod));
 
                 attributeValue = GetModifiedValueIfApplicable(attribute, attributeValue);
 
@@ -63,7 +63,7 @@ namespace Dortanix.Commons.Attributes
             foreach (var stats in _allStats)
             {
                 stats.Context.MovementContext = context;
-                attributeValue += stats.GetAttributeWithCount(attribute, overrideSupplyMod: overrideSupplyMod);
+                attributeValue += stats.GetAttributeWithCount(attribute, overrideSupplyModifier: overrideSupplyMod);
             }
 
             attributeValue = GetModifiedValueIfApplicable(attribute, attributeValue);
@@ -88,7 +88,7 @@ namespace Dortanix.Commons.Attributes
         {
             if (_allStats.Count > 0)
             {
-                var attributeValue = _allStats.Max(stats => stats.GetAttributeWithCount(attribute, overrideSupplyMod: overrideSupplyMod));
+                var attributeValue = _allStats.Max(stats => stats.GetAttributeWithCount(attribute, overrideSupplyModifier: overrideSupplyMod));
 
                 attributeValue = GetModifiedValueIfApplicable(attribute, attributeValue);
 
@@ -104,7 +104,7 @@ namespace Dortanix.Commons.Attributes
             foreach (var stats in _allStats)
             {
                 stats.Context.MovementContext = context;
-                var attribValue = stats.GetAttributeWithCount(attribute, overrideSupplyMod: overrideSupplyMod);
+                var attribValue = stats.GetAttributeWithCount(attribute, overrideSupplyModifier: overrideSupplyMod);
                 attribValue = GetModifiedValueIfApplicable(attribute, attribValue);
                 if (attribValue > attributeValue) attributeValue = attribValue;
             }
@@ -115,7 +115,7 @@ namespace Dortanix.Commons.Attributes
         {
             if (_allStats.Count > 0)
             {
-                var attributeValue = _allStats.Average(stats => stats.GetAttributeWithCount(attribute, overrideSupplyMod: overrideSupplyMod));
+                var attributeValue = _allStats.Average(stats => stats.GetAttributeWithCount(attribute, overrideSupplyModifier: overrideSupplyMod));
 
                 attributeValue = GetModifiedValueIfApplicable(attribute, attributeValue);
 
@@ -134,7 +134,7 @@ namespace Dortanix.Commons.Attributes
             foreach (var stats in AllStats)
             {
                 stats.Context.MovementContext = context;
-                var attribValue = stats.GetAttributeWithCount(attribute, overrideSupplyMod: overrideSupplyMod);
+                var attribValue = stats.GetAttributeWithCount(attribute, overrideSupplyModifier: overrideSupplyMod);
                 attribValue = GetModifiedValueIfApplicable(attribute, attribValue);
                 attributeValue += attribValue;
             }
@@ -146,7 +146,7 @@ namespace Dortanix.Commons.Attributes
         {
             if (_allStats.Count > 0)
             {
-                var attributeValue = _allStats.Min(stats => stats.GetAttributeWithCount(attribute, overrideSupplyMod: overrideSupplyMod));
+                var attributeValue = _allStats.Min(stats => stats.GetAttributeWithCount(attribute, overrideSupplyModifier: overrideSupplyMod));
 
                 attributeValue = GetModifiedValueIfApplicable(attribute, attributeValue);
 
@@ -162,7 +162,7 @@ namespace Dortanix.Commons.Attributes
             foreach (var stats in _allStats)
             {
                 stats.Context.MovementContext = context;
-                var attribValue = stats.GetAttributeWithCount(attribute, overrideSupplyMod: overrideSupplyMod);
+                var attribValue = stats.GetAttributeWithCount(attribute, overrideSupplyModifier: overrideSupplyMod);
                 attribValue = GetModifiedValueIfApplicable(attribute, attribValue);
                 if (attribValue < attributeValue) attributeValue = attribValue;
             }

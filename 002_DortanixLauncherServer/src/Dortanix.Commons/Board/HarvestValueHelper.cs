@@ -5,7 +5,6 @@ using Dortanix.Commons;
 using Dortanix.Commons.Entities;
 using Dortanix.Commons.Rules;
 using Dortanix.Entities.Empires;
-using Dortanix.Entities.Players;
 using Dortanix.Entities.Stations;
 
 namespace Dortanix.Commons.Board

@@ -1,5 +1,4 @@
 using System;
-using Cyvinix.Math;
 using MessagePack;
 using MongoDB.Bson.Serialization.Attributes;
 using Dortanix.Commons.Entities;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using Dortanix.Core.Rules;
 using Dortanix.Shared.ApiClientServer;
 using Dortanix.Shared.Commons.Entities.Policies;
 

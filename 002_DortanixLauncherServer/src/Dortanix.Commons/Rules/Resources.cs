@@ -1,5 +1,3 @@
-using Dortanix.API.ViewModels;
-using Dortanix.Commons.View;
 
 namespace Dortanix.Commons.Rules
 {

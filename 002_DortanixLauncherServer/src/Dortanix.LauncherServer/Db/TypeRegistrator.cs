@@ -28,6 +28,7 @@ using Dortanix.Entities.Alliances;
 using Dortanix.Entities.Coalitions;
 using Dortanix.Entities.Empires;
 using Dortanix.Entities.Outposts;
+using Dortanix.Entities.Outposts.FixedOutposts;
 using Dortanix.GameEvents;
 using Dortanix.GamePieces.Structures;
 using Dortanix.Messages;
@@ -151,7 +152,7 @@ namespace Dortanix
             TryRegisterClassMap<SabotageStation>(cm => cm.AutoMap());
             TryRegisterClassMap<CompleteEvent>(cm => cm.AutoMap());
             TryRegisterClassMap<CompleteMission>(cm => cm.AutoMap());
-            TryRegisterClassMap<CompleteStarMission>(cm => cm.AutoMap());
+            TryRegisterClassMap<Dortanix.Commons.Events.Movers.CompleteStarMission>(cm => cm.AutoMap());
             TryRegisterClassMap<BuildStation>(cm => cm.AutoMap());
             TryRegisterClassMap<BuildAllianceStation>(cm => cm.AutoMap());
             TryRegisterClassMap<BuildOutpost>(cm => cm.AutoMap());
@@ -163,7 +164,7 @@ namespace Dortanix
             TryRegisterClassMap<ReturnWithMaterials>(cm => cm.AutoMap());
             TryRegisterClassMap<FakeAttackMover>(cm => cm.AutoMap());
             TryRegisterClassMap<Sabotage>(cm => cm.AutoMap());
-            TryRegisterClassMap<BoostOutpost>(cm => cm.AutoMap());
+            TryRegisterClassMap<Dortanix.Commons.Events.Movers.BoostOutpost>(cm => cm.AutoMap());
             TryRegisterClassMap<AllianceAssault>(cm => cm.AutoMap());
             TryRegisterClassMap<AllianceBuildStation>(cm => cm.AutoMap());
             TryRegisterClassMap<Mission>(cm => cm.AutoMap());

@@ -1,7 +1,6 @@
 using MongoDB.Bson.Serialization.Attributes;
 using Dortanix.Commons.Entities;
 using Dortanix.Players;
-using Dortanix.Utility;
 
 namespace Dortanix.Commons.ClientObjects.Claims
 {

@@ -1,6 +1,5 @@
 using MongoDB.Bson.Serialization.Attributes;
 using Dortanix.Commons.Entities;
-using Dortanix.Utility;
 
 namespace Dortanix.Commons.ClientObjects.Claims
 {

@@ -1,6 +1,5 @@
 using Dortanix.Attributes;
 using Dortanix.Attributes.Cards;
-using Dortanix.Population;
 using Dortanix.Shared.Commons.Entities.Events;
 
 namespace Dortanix.Commons.ClientObjects.Requests

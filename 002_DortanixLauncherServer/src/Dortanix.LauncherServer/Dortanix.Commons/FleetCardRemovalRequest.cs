@@ -1,8 +1,6 @@
 using MongoDB.Bson.Serialization.Attributes;
 using Dortanix.Attributes;
 using Dortanix.Attributes.Cards;
-using Dortanix.Population;
-using Dortanix.Shared.Constants;
 
 namespace Dortanix.Commons.ClientObjects.Requests
 {

@@ -3,7 +3,6 @@ using MongoDB.Bson.Serialization.Attributes;
 using Dortanix.Entities.Alliances;
 using Dortanix.Players;
 using Dortanix.Shared.Commons.Entities.Events;
-using Dortanix.Utility;
 
 namespace Dortanix.Commons.ClientObjects.Alliances
 {

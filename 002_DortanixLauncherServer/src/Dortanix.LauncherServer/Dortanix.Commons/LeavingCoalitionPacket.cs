@@ -4,7 +4,6 @@ using Dortanix.Entities.Alliances;
 using Dortanix.Entities.Coalitions;
 using Dortanix.Players;
 using Dortanix.Shared.Commons.Entities.Events;
-using Dortanix.Utility;
 
 namespace Dortanix.Commons.ClientObjects.Coalitions
 {

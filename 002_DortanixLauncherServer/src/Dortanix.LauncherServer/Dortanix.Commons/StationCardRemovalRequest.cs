@@ -3,8 +3,6 @@ using Dortanix.Attributes.Cards;
 using Dortanix.Entities.Stations;
 using Dortanix.GamePieces.Structures;
 using Dortanix.Commons.Entities;
-using Dortanix.OrbitalMechanics;
-using Dortanix.Resources;
 
 
 namespace Dortanix.Commons.ClientObjects.Requests

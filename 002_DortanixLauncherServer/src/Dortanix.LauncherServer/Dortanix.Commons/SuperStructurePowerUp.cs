@@ -4,15 +4,11 @@ using MongoDB.Bson.Serialization.Options;
 using Newtonsoft.Json;
 using Dortanix.Attributes;
 using Dortanix.Commons.Entities;
-using Dortanix.Commons.Interfaces.Entities;
-using Dortanix.Commons.OrbitalMechanics;
 using Dortanix.Commons.Rules;
 using Dortanix.Entities;
 using Dortanix.Entities.Stations;
 using Dortanix.GamePieces.Structures;
-using Dortanix.Resources;
 using Dortanix.Shared.Commons.Entities.Events;
-using Dortanix.Utility;
 
 
 namespace Dortanix.Commons.ClientObjects.Requests

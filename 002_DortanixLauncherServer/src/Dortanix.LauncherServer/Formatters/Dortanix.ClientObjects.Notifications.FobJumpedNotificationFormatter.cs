@@ -8,8 +8,6 @@ using Dortanix;
 using Dortanix.Commons.Entities;
 using System.Linq;
 using Dortanix.Commons;
-using Dortanix.Data.Models;
-using Dortanix.Data;
 using Dortanix.ClientObjects.Notifications;
 
 namespace MessagePack.Formatters.Dortanix.ClientObjects.Notifications

@@ -3,12 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using Dortanix.Attributes;
 using Dortanix.Commons.Attributes;
-using Dortanix.GamePieces.Units;
 using Dortanix.Shared.Commons;
 using Dortanix.Shared.Commons.Attributes;
 using Dortanix.Shared.Commons.Attributes.Effects;
-using Dortanix.Shared.Commons.Assets;
-using Dortanix.Shared.Commons.Gameplay.Shapes;
 
 namespace Dortanix.Shared.Commons.Managers {
     /// <summary>

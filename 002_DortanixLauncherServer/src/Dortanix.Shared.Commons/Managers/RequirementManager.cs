@@ -1,5 +1,4 @@
 using System.Linq;
-using Dortanix.GamePieces.Units;
 using Dortanix.Shared.Commons.Attributes;
 
 namespace Dortanix.Shared.Commons.Managers {

@@ -1,5 +1,4 @@
 using MongoDB.Bson.Serialization.Attributes;
-using DravaRix.XSystems;
 using Dortanix.Attributes.Effects.Context;
 using Dortanix.Commons.Rules;
 using Dortanix.Entities.Outposts;

@@ -5,7 +5,7 @@ using Dortanix.Attributes.Effects.Context;
 using Dortanix.Commons;
 using Dortanix.Commons.Attributes;
 using Dortanix.Commons.Board;
-using Dortanix.Entities.Fleets;
+using Dortanix.Commons.Rules;
 using Dortanix.Entities.Outposts;
 using Dortanix.Entities.Stations;
 using Dortanix.GamePieces;

@@ -4,8 +4,6 @@ using Dortanix.GamePieces.Structures;
 using Dortanix.Managers;
 using Dortanix.Shared.Commons.Entities.Movers;
 using Dortanix.Shared.Commons.Events.Movers.Validators;
-using Dortanix.Shared.Commons.Logging.Events.Old;
-using Dortanix.Shared.Commons.Managers.Authority;
 
 namespace Dortanix.Commons.Events.Movers
 {

@@ -1,9 +1,7 @@
 using System;
 using MessagePack;
 using Dortanix.WebCore;
-using Dortanix.WebCore.BusinessModels;
 using Dortanix.WebCore.Common;
-using Dortanix.WebCore.Entities;
 
 namespace Dortanix.Commons.Rules
 {

@@ -12,7 +12,7 @@ namespace Dortanix.Managers
             try
             {
                 return
-                    MissionManager.GetAt(pos) ??
+                    (IPositionedGameEvent)MissionManager.GetAt(pos) ??
                     StarMissionManager.GetAt(pos);
             }
             catch (Exception)
@@ -26,7 +26,7 @@ namespace Dortanix.Managers
             try
             {
                 return
-                    MissionManager.GetAtFor(pos, empire) ??
+                    (IPositionedGameEvent)MissionManager.GetAtFor(pos, empire) ??
                     StarMissionManager.GetAtFor(pos, empire);
             }
             catch (Exception)

@@ -85,7 +85,7 @@ namespace Dortanix.Shared.Commons.Networking.DataModels
         public int? OutpostSlotId { get; set; }
 
         [Key(25)]
-        public Dortanix.Shared.Commons.Networking.DataModels.OutpostUpgradeType? OutpostUpgradeType { get; set; }
+        public Dortanix.OutpostUpgradeType? OutpostUpgradeType { get; set; }
 
         [Key(26)]
         public StationType? StationTypeToBuild { get; set; }

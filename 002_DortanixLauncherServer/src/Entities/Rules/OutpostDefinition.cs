@@ -7,7 +7,6 @@ using Dortanix.Entities.Outposts;
 using Dortanix.GamePieces.Structures.Buildings;
 using Dortanix.Shared.Commons.Attributes;
 using Dortanix.Shared.Commons.Attributes.Effects;
-using Dortanix.Universe.Locations;
 using System.Collections.Generic;
 using System.Linq;
 

@@ -2,11 +2,9 @@ using Dortanix.Entities.Outposts;
 using Dortanix.Commons.Events.Movers;
 using Dortanix.GamePieces.Structures.Buildings;
 using Dortanix.GamePieces.Structures;
-using Dortanix.GamePieces.Structures.Stations;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Dortanix.Commons.Networking.Rpc.RpcResponses;
 
 namespace Dortanix.Commons.Rules
 {

@@ -5,9 +5,6 @@ using Dortanix.Commons.Rules;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Dortanix.Commons.Economy;
-using Dortanix.Shared.Commons.Economy;
-using Dortanix.Commons.Buildings;
 using Dortanix.Shared.Commons.Attributes.Cards;
 
 namespace Dortanix.Commons.Attributes

@@ -4,13 +4,7 @@ using MessagePack;
 using Dortanix.Achievements.Actions;
 using Dortanix.Commons.Events;
 using Dortanix.Commons.Rules;
-using Dortanix.Core.Combats;
-using Dortanix.Models.Abilities;
-using Dortanix.Models.Abilities.Types;
-using Dortanix.Models.Abilities.Types.BombTypes;
 using Dortanix.Shared.ApiClientServer.Models.Response;
-using static Dortanix.Commons.Rules.CocRules;
-using static Dortanix.Core.Combats.InterphaseCalculations;
 
 namespace Dortanix.Achievements.Triggers {
     // Don't change the order of UnionAttributes, new entries must be added to the end of the list.

@@ -2,7 +2,6 @@ using MessagePack;
 using MongoDB.Bson.Serialization.Attributes;
 using DravaRix;
 using Dortanix.Entities.Empires;
-using Dortanix.Entities.Map;
 using Dortanix.Entities.Stations;
 using Dortanix.GameEvents;
 using Dortanix.GamePieces.Structures;

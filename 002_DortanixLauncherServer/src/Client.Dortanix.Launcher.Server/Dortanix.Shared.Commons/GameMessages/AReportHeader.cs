@@ -69,7 +69,7 @@ namespace Dortanix.Shared.Commons.GameMessages
         {
             switch (combatReport.CombatType)
             {
-                case CombatType.Station or CombatType.Remote:
+                case CombatType.Raid or CombatType.Assault:
                     return StationCombatReportHeader.GetHeaderForRecipient(combatReport, empireId);
                 case CombatType.Sabotage:
                     return SabotageReportHeader.GetHeaderForRecipient(combatReport, empireId);

@@ -1,10 +1,7 @@
 using Dortanix.Commons.Events;
-using Dortanix.Commons.Events.Effects;
 using Dortanix.Commons.Events.Movers;
-using Dortanix.Commons.StarChart;
 using Dortanix.Commons.Board;
 using Dortanix.Entities;
-using Dortanix.Commons.Events.Tasks;
 using Dortanix.Commons.Managers.Events;
 using Dortanix.Entities.Empires;
 

@@ -1,6 +1,5 @@
 using MongoDB.Bson.Serialization.Attributes;
 using Dortanix.Commons.Attributes;
-using Dortanix.Commons.Attributes.Effects.Containers;
 
 namespace Dortanix.Commons.Events.Movers
 {

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using Dortanix.Attributes.Effects.Context;
 using Dortanix.Commons.Attributes;
-using Dortanix.Commons.Attributes.Effects.Containers;
-using Dortanix.Commons.Effects;
 using Dortanix.Shared.Commons.CombatSystem;
 using Dortanix.Shared.Commons.CombatSystem.Actors.Units;
 using Dortanix.Shared.Commons.CombatSystem.Initialization;

@@ -4,7 +4,6 @@ using Newtonsoft.Json;
 using Dortanix.Commons.Board;
 using Dortanix.Commons.Entities.Caches;
 using Dortanix.Commons.Rules;
-using Dortanix.Commons.Validation.Abstractions;
 using Dortanix.GameEvents;
 using Dortanix.Shared.Commons.Entities.GameEvents;
 using Dortanix.Shared.Commons.Resolvers;
@@ -82,5 +81,13 @@ namespace Dortanix.GameEvents
 		public double GetHintInterference() => GameEventRules.MissionHintInterferenceTable[Level - 1];
 		public int GetHintRadius() => Level;
 		public IEnumerable<HexIndex> GetDetectionArea() => XHex.GetArea(Position, GetHintRadius());
+
+		/// <summary>
+		/// A mission is active once it has been placed on the map, until it is completed and removed.
+		/// </summary>
+		public override GameEventState GetState() =>
+			GameEventID < 0 ? GameEventState.Uninitialized
+			: Position == HexIndex.Unknown ? GameEventState.Unspawned
+			: GameEventState.Active;
 	}
 }

@@ -1,10 +1,11 @@
 using MessagePack;
 using MongoDB.Bson.Serialization.Attributes;
 using Newtonsoft.Json;
+using Dortanix.Commons;
 using Dortanix.Commons.Board;
+using Dortanix.Commons.Events;
 using Dortanix.Commons.Events.Movers;
 using Dortanix.Commons.Rules;
-using Dortanix.Commons.Validation.Abstractions;
 using Dortanix.Shared.Commons.Entities.GameEvents;
 using Dortanix.Shared.Commons.Resolvers;
 using Dortanix.Shared.Commons.Validation.Units.StarMissions;
@@ -75,6 +76,14 @@ namespace Dortanix.GameEvents
 		[IgnoreMember]
 		public GameEventState State => GetState();
 		#endregion
+
+		/// <summary>
+		/// A star mission is active from its placement on the map until its timer ends.
+		/// </summary>
+		public GameEventState GetState() =>
+			Position == HexIndex.Unknown ? GameEventState.Unspawned
+			: StarTime.Now > TimerEnd ? GameEventState.Discarded
+			: GameEventState.Active;
 
 		public void Copy(StarMission toCopy)
 		{

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using MessagePack;
 using Newtonsoft.Json;
+using Dortanix.Achievements;
 using Dortanix.Achievements.Triggers;
 using Dortanix.Commons;
 using MongoDB.Bson.Serialization.Attributes;

@@ -3,7 +3,6 @@ using MessagePack;
 using Newtonsoft.Json;
 using Dortanix.Commons;
 using Dortanix.Entities.Empires;
-using Dortanix.Entities.Fleets;
 
 namespace Dortanix.Achievements.Actions
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Dortanix.Commons.Managers.Handlers;
-using Dortanix.DataStructures.GameEvents;
 using Dortanix.Entities.Empires;
 using Dortanix.GameEvents;
 using Dortanix.Shared.Commons;

@@ -1,13 +1,8 @@
 using Dortanix.Achievements;
-using Dortanix.Entities.Players;
-using Dortanix.Entities.Relics;
-using Dortanix.Entities.Resources;
 using System;
 using System.Collections.Generic;
 using Dortanix.Achievements.Triggers;
 using Dortanix.Commons;
-using Dortanix.Dtos;
-using Dortanix.Serialization.Utf8Json;
 
 namespace Dortanix.Shared.Commons.DailyChallenges
 {

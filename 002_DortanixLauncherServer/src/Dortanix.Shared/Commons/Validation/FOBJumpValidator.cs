@@ -67,7 +67,7 @@ namespace Dortanix.Shared.Commons.Validation
             if (Context.IncomingJumpAtDestination)
                 return FOBJumpValidity.AnotherFOBInboundAtDestination;
 
-            double maxRangeValue = Context.FOBStats.GetAttribute(Attrib.STATION_JUMP_RANGE);
+            double maxRangeValue = Context.FOBStats.GetAttribute(Attrib.FOB_LOCAL_JUMP_RANGE);
 
             if (Context.FOB.Position.DistanceTo(Context.Destination) > maxRangeValue) {
 

@@ -5,13 +5,10 @@ using Dortanix.Attributes.Effects.Context;
 using Dortanix.Entities.Empires;
 using Dortanix.Entities.Outposts;
 using Dortanix.GamePieces.Structures;
-using Dortanix.Housing;
 using Dortanix.Managers;
-using Dortanix.Mechanics.Scans;
 using Dortanix.Shared.Commons.Attributes;
 using Dortanix.Shared.Commons.Attributes.Effects;
 using Dortanix.Entities.Stations;
-using Dortanix.Model.Commons.Geometry;
 using Dortanix.Shared.Commons.Models;
 
 namespace Dortanix.Entities.Outposts.FixedOutposts

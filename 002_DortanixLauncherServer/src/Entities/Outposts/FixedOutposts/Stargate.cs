@@ -2,13 +2,10 @@ using MongoDB.Bson.Serialization.Attributes;
 using Dortanix.Attributes.Effects;
 using Dortanix.Entities.Empires;
 using Dortanix.Entities.Outposts;
-using Dortanix.Mechanics.Paths;
 using MessagePack;
 using Dortanix.Attributes.Effects.Context;
 using Dortanix.Entities.Stations;
 using Dortanix.GamePieces.Structures;
-using Dortanix.Housing;
-using Dortanix.Model.Commons.Geometry;
 using Dortanix.Shared.Commons.Attributes.Effects;
 using Dortanix.Shared.Commons.Models;
 

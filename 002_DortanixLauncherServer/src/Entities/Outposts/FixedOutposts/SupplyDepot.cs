@@ -4,10 +4,8 @@ using Dortanix.Attributes.Effects.Context;
 using Dortanix.Entities.Empires;
 using Dortanix.Entities.Outposts;
 using Dortanix.GamePieces.Structures;
-using Dortanix.Housing;
 using MessagePack;
 using Dortanix.Entities.Stations;
-using Dortanix.Model.Commons.Geometry;
 using Dortanix.Shared.Commons.Attributes.Effects;
 using Dortanix.Shared.Commons.Models;
 

@@ -1,27 +1,19 @@
 using System;
 using System.Collections.Generic;
 using MongoDB.Bson.Serialization.Attributes;
-using OrbitalFury.Server.Mechanics.Turns.Tiers;
 using Dortanix.Attributes;
 using Dortanix.Attributes.Effects;
 using Dortanix.Attributes.Effects.Context;
-using Dortanix.Autonomous;
 using Dortanix.Commons.Board;
 using Dortanix.Commons.Rules;
 using Dortanix.Entities.Empires;
 using Dortanix.Entities.Outposts;
 using Dortanix.GamePieces.Structures;
-using Dortanix.Housing;
-using Dortanix.Logistics.Streaming;
 using Dortanix.Shared.Commons.Attributes;
 using Dortanix.Shared.Commons.Attributes.Effects;
-using Dortanix.Components;
 using Dortanix.Entities.Stations;
-using Dortanix.Memory.Board;
-using Dortanix.Model.Commons.Geometry;
 using Dortanix.Players;
 using Dortanix.Shared.Commons.Models;
-using Component = Dortanix.Core.Components.Component;
 
 namespace Dortanix.Entities.Outposts.FixedOutposts
 {

@@ -1,5 +1,4 @@
 using MessagePack;
-using Dortanix.Commons.Supplies;
 
 namespace Dortanix.ClientObjects.Notifications
 {

@@ -3,7 +3,6 @@ using System.Linq;
 using MessagePack;
 using MongoDB.Bson.Serialization.Attributes;
 using Dortanix.Shared.Commons.GamePieces.Cards;
-using Dortanix.Entities.Units;
 
 
 namespace Dortanix.ClientObjects.Notifications

@@ -1,5 +1,4 @@
 using MessagePack;
-using Dortanix.Entities.Reports;
 
 namespace Dortanix.ClientObjects.Notifications
 {

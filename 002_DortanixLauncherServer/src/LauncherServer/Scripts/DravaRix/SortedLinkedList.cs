@@ -5,6 +5,18 @@ namespace DravaRix
 {
     public class SortedLinkedList<T> : LinkedList<T>
     {
+        /// <summary>
+        /// Adds the item after every item that does not sort after it.
+        /// </summary>
+        public LinkedListNode<T> Add(T item)
+        {
+            var comparer = Comparer<T>.Default;
+            var node = First;
+            while (node != null && comparer.Compare(node.Value, item) <= 0)
+                node = node.Next;
+            return node == null ? base.AddLast(item) : base.AddBefore(node, item);
+        }
+
         public new LinkedListNode<T> AddLast(T item)
         {
             throw new InvalidOperationException("AddLast() can not be used. Please use Add() instead");

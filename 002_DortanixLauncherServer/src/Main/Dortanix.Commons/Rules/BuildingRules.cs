@@ -1,10 +1,9 @@
 using System.Collections.Generic;
 using System.Linq;
 using Dortanix.Attributes;
+using Dortanix.Attributes.RestrictionsConditions;
 using Dortanix.Entities.Outposts;
 using Dortanix.GamePieces.Structures.Buildings;
-using Dortanix.GamePieces.Structures.Types;
-using Dortanix.GamePieces.Structures.WorkerPools;
 using Dortanix.Shared.Commons.Attributes.Effects;
 
 namespace Dortanix.Commons.Rules

@@ -2,7 +2,6 @@ using Newtonsoft.Json;
 using Dortanix.Entities.Outposts;
 using Dortanix.Entities.Stations;
 using Dortanix.GamePieces.Structures.Buildings;
-using Dortanix.GamePieces.Structures.WorkerPools;
 
 namespace Dortanix.Commons.Rules
 {

@@ -4,32 +4,22 @@ using Dortanix.Attributes;
 using Dortanix.Attributes.Effects;
 using Dortanix.Attributes.Effects.Context;
 using Dortanix.Commons.Board;
-using Dortanix.Commons.Board.Detection;
 using Dortanix.Commons.Detection;
 using Dortanix.Commons.Entities;
-using Dortanix.Commons.Entities.Buildings.Outposts;
 using Dortanix.Commons.Rules;
 using Dortanix.Entities.Empires;
 using Dortanix.Entities.Outposts.FixedOutposts;
 using Dortanix.Entities.Stations;
 using Dortanix.GamePieces;
 using Dortanix.GamePieces.Structures;
-using Dortanix.Housing;
 using Dortanix.Managers;
-using Dortanix.Mechanics.Fleets;
-using Dortanix.Model.Commons.Geometry;
-using Dortanix.Modifications;
 using Dortanix.Players;
 using Dortanix.Shared.Commons.Attributes;
 using Dortanix.Shared.Commons.Attributes.Effects;
 using Dortanix.Shared.Commons.Managers;
 using Dortanix.Shared.Commons.Models;
-using Dortanix.Utility;
 using MongoDB.Bson.Serialization.Attributes;
-using Dortanix.Model.Commons.Entities;
-using Dortanix.Commons.RadarScan;
 using MessagePack;
-using Component = Dortanix.Core.Components.Component;
 
 namespace Dortanix.Entities.Outposts
 {

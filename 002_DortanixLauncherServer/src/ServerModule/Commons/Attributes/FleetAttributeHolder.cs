@@ -1,6 +1,5 @@
 using Dortanix.Attributes.Effects;
 using Dortanix.Commons.Rules;
-using Dortanix.Rules.Unit;
 using Dortanix.Shared.Commons.Attributes.Effects;
 using System;
 

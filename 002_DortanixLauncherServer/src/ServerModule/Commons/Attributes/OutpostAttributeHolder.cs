@@ -1,7 +1,6 @@
 using Dortanix.Attributes.Effects;
 using Dortanix.Commons.Rules;
 using Dortanix.Entities.Outposts;
-using Dortanix.Rules.Outpost;
 using Dortanix.Shared.Commons.Attributes.Effects;
 using System;
 using System.Collections.Generic;

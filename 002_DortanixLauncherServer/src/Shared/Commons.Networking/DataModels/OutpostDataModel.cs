@@ -2,6 +2,7 @@ using System;
 using MessagePack;
 using Dortanix.Commons.Detection;
 using Dortanix.Entities.Outposts;
+using Dortanix.Entities.Outposts.FixedOutposts;
 using System.Collections.Generic;
 using System.Linq;
 

@@ -49,6 +49,14 @@ namespace Dortanix.Commons.Board.Galaxy
             };
         }
 
+        public override void SetPosition(HexIndex position)
+        {
+            var offset = position - Position;
+            StarA.SetPosition(StarA.Position + offset);
+            StarB.SetPosition(StarB.Position + offset);
+            Position = position;
+        }
+
         public override void Rotate(int r)
         {
             Position.RotateCw(r);

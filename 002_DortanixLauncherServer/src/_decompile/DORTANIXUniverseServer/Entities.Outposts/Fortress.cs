@@ -1,6 +1,5 @@
 using MongoDB.Bson.Serialization.Attributes;
 using Dortanix.Commons.Board;
-using Dortanix.Commons.Health;
 using Dortanix.Entities.Outposts;
 
 namespace Dortanix.Entities.Outposts

@@ -3,7 +3,6 @@ using MongoDB.Bson.Serialization.Attributes;
 using Dortanix.Attributes.Effects;
 using Dortanix.Commons.Board;
 using Dortanix.Entities.Outposts;
-using Dortanix.Entities.Utils;
 using Dortanix.GamePieces.Structures;
 using Dortanix.Shared.Commons.Attributes.Effects;
 using System.Collections.Generic;

@@ -1,7 +1,5 @@
 using MessagePack;
 using MongoDB.Bson.Serialization.Attributes;
-using Dortanix.Commons.Health;
-using Dortanix.Commons.Resources;
 using Dortanix.Entities.Outposts;
 using Dortanix.Entities.Stations;
 using Dortanix.Shared.Commons.Attributes.Effects;

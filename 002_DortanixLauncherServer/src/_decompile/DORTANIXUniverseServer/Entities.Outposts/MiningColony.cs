@@ -1,7 +1,6 @@
 using MessagePack;
 using MongoDB.Bson.Serialization.Attributes;
 using Dortanix.Commons.Board;
-using Dortanix.Commons.Resources;
 using Dortanix.GamePieces.Structures;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,8 +1,6 @@
 using MessagePack;
 using MongoDB.Bson.Serialization.Attributes;
 using Dortanix.Commons.Board;
-using Dortanix.Commons.Health;
-using Dortanix.Commons.Resources;
 using Dortanix.Entities.Outposts;
 using Dortanix.GamePieces.Structures;
 using System.Collections.Generic;

@@ -1,8 +1,6 @@
 using MongoDB.Bson.Serialization.Attributes;
 using Dortanix.Commons.Board;
-using Dortanix.Commons.Entities.Base;
 using Dortanix.Commons.Rules;
-using Dortanix.Entities.Utils;
 using Dortanix.GamePieces.Structures.Buildings;
 using Dortanix.Shared.Commons.Attributes.Effects;
 using Dortanix.Shared.Commons.ClientObjects.Requests;

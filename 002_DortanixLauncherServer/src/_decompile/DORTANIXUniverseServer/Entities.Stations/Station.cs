@@ -1,6 +1,5 @@
 using MongoDB.Bson.Serialization.Attributes;
 using Dortanix.Commons.Board;
-using Dortanix.Commons.Resources;
 using Dortanix.GamePieces.Structures;
 using Dortanix.GamePieces.Structures.Buildings;
 using Dortanix.Players;
@@ -55,7 +54,7 @@ namespace Dortanix.Entities.Stations
       this.ObservedEffects = observedEffects;
       this.Level = level;
       this.ResourceHandler = resourceHandler;
-      this.Buildings = (IDictionary<int, BuildingSlot>) new Dictionary<int, BuildingSlot>();
+      this.Buildings = new Dictionary<int, BuildingSlot>();
     }
 
     public override Dortanix.Commons.Rules.StationType StationType => Dortanix.Commons.Rules.StationType.Normal;

@@ -41,6 +41,18 @@ namespace Dortanix.Commons.Board.Galaxy
 			Name = name;
 		}
 
+		/// <summary>
+		/// Moves the star to a position, and its orbiting bodies with it.
+		/// </summary>
+		public void SetPosition ( HexIndex position )
+		{
+			var offset = position - Position;
+			var bodies = new System.Collections.Generic.List<ABody> ( );
+			GetBodies ( bodies );
+			foreach ( var body in bodies )
+				body.Position += offset;
+		}
+
 		public override OrbitingBodyType GetBodyType ( )
 		{
 			return OrbitingBodyType.Star;

@@ -3,7 +3,6 @@ namespace Dortanix.Commons.Board.Galaxy
 	using System.Collections.Generic;
 	using System.Linq;
 
-	using Dortanix.Commons.Board.Permissions;
 	using MessagePack;
 
 	[ MessagePackObject ( false ) ]

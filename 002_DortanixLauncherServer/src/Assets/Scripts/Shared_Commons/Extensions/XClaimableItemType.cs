@@ -9,8 +9,6 @@ namespace Dortanix.Shared.Commons.Extensions
         {
             switch (claimableItemType)
             {
-                case ClaimableItemType.CacheResource1:
-                case ClaimableItemType.CacheResource2:
                 case ClaimableItemType.PrestigeCache1:
                 case ClaimableItemType.PrestigeCache2:
                 case ClaimableItemType.PrestigeCache3:

@@ -1,8 +1,6 @@
 using Dortanix.Attributes;
-using Dortanix.Attributes.Buffs;
 using Dortanix.Attributes.Cards;
 using Dortanix.Shared.Commons.Attributes.Cards.Slots;
-using Dortanix.Shared.Commons.Attributes.Items.Inventories;
 using Dortanix.Shared.Commons.Entities;
 using Dortanix.Shared.Commons.Networking.DataModels;
 using System;

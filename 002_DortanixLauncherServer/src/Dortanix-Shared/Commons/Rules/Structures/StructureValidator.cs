@@ -1,7 +1,6 @@
 using Dortanix.Commons.Board;
 using Dortanix.Commons.Entities.Claims;
 using Dortanix.Commons.Managers;
-using Dortanix.Commons.Tiles;
 using Dortanix.Entities.Empires;
 using Dortanix.Entities.Outposts;
 using Dortanix.Entities.Stations;

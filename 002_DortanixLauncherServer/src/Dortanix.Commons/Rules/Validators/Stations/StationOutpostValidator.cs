@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using Dortanix.Attributes.Effects.Containers;
 using Dortanix.Commons;
 using Dortanix.Commons.Events.Movers;
 using Dortanix.Commons.Managers.Events;

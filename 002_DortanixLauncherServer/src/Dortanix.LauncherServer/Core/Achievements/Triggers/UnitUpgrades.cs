@@ -1,5 +1,4 @@
 using Dortanix.Achievements.Actions;
-using Dortanix.GamePieces.Structures.Ships;
 using MessagePack;
 using MongoDB.Bson.Serialization.Attributes;
 using DravaRix;

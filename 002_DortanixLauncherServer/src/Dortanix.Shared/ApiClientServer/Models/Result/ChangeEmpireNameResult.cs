@@ -1,4 +1,3 @@
-using Dortanix.ApiClientServer.Models.Response;
 using Dortanix.Shared.Universal.Models.Results;
 
 namespace Dortanix.Shared.ApiClientServer.Models.Results

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using Dortanix.Attributes.Effects;
 using Dortanix.Attributes.RestrictionsConditions;
-using Attrib = Dortanix.Attributes.Attrib;
+using Attrib = Dortanix.Attrib;
 
 namespace Dortanix.Shared.Commons.Attributes.Effects
 {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Dortanix.Attributes.Effects;
 using Dortanix.Attributes.RestrictionsConditions;
 using Dortanix.Commons.Attributes.Calculators;
-using Attrib = Dortanix.Attributes.Attrib;
+using Attrib = Dortanix.Attrib;
 
 namespace Dortanix.Shared.Commons.Attributes.Effects
 {

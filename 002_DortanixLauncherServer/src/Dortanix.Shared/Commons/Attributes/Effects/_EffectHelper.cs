@@ -4,7 +4,7 @@ using System.Linq;
 using Dortanix.Attributes.Effects.Context;
 using Dortanix.Attributes.RestrictionsConditions;
 using Dortanix.Attributes.Effects;
-using Attrib = Dortanix.Attributes.Attrib;
+using Attrib = Dortanix.Attrib;
 
 namespace Dortanix.Shared.Commons.Attributes.Effects
 {

@@ -2,7 +2,6 @@ using Dortanix.Entities.Empires;
 using System.Collections.Generic;
 using System.Linq;
 using Dortanix.Attributes.Effects;
-using Dortanix.Assets;
 
 namespace Dortanix.Shared.Commons.Attributes.Effects
 {

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using MessagePack;
 
 namespace Dortanix.Shared.Commons.CombatSystem.Actors;

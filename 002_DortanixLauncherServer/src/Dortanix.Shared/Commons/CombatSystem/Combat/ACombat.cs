@@ -3,7 +3,6 @@ using Dortanix.Commons.Entities.Caches;
 using Dortanix.Shared.Commons.CombatSystem.Actors.Forces;
 using Dortanix.Shared.Commons.CombatSystem.Actors.Forces.Settings;
 using Dortanix.Shared.Commons.CombatSystem.Actors.Units;
-using Dortanix.Shared.Commons.CombatSystem.Combat.Relationships;
 using Dortanix.Shared.Commons.CombatSystem.Combat.Results;
 
 namespace Dortanix.Shared.Commons.CombatSystem.Combat

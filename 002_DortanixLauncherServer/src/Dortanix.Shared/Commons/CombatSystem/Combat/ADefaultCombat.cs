@@ -4,7 +4,6 @@ using Dortanix.Shared.Commons.CombatSystem.Actors.Forces.Settings;
 using Dortanix.Shared.Commons.CombatSystem.Actors.Units;
 using Dortanix.Shared.Commons.CombatSystem.Combat.Phased;
 using Dortanix.Shared.Commons.CombatSystem.Combat.Phased.Phases;
-using Dortanix.Shared.Commons.CombatSystem.Combat.Relationships;
 using Dortanix.Shared.Commons.CombatSystem.Combat.Results;
 using Dortanix.Shared.Commons.CombatSystem.Tactics;
 using System;

@@ -3,7 +3,6 @@ using System.Linq;
 using MongoDB.Bson.Serialization.Attributes;
 using Dortanix.Attributes.Effects;
 using Dortanix.Attributes.Effects.Context;
-using Dortanix.Attributes.Effects.Default;
 using Dortanix.Attributes.RestrictionsConditions;
 using Dortanix.Shared.Commons.Attributes.Effects;
 

@@ -68,6 +68,8 @@ namespace Dortanix.Commons.Events.Movers
         public override MovementValidity IsValidOnStart() => IsValid();
         public override MovementValidity IsValidOnLanding () => IsValid();
 
+        private MovementValidity IsValid() => Formation?.Fleets.Count > 0 ? MovementValidity.Valid : MovementValidity.NoUnits;
+
         public static ReturnMove From(AFormationMover mover)
         {
             return new ReturnMove(mover);

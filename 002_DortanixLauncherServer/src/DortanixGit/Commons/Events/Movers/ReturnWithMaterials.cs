@@ -1,5 +1,3 @@
-using Dortanix.Shared.Commons.Logging;
-using Dortanix.Shared.Commons.VoyageLogs;
 using MongoDB.Bson.Serialization.Attributes;
 using Dortanix.Commons.Attributes;
 using Dortanix.Attributes.Effects.Context;

@@ -8,11 +8,9 @@ using Dortanix.Attributes.Effects;
 using Dortanix.Attributes.Effects.Context;
 using Dortanix.Shared.Commons.Attributes;
 using Dortanix.Shared.Commons.Events.Movers.Validators;
-using Dortanix.Shared.Commons.Logging;
 using Dortanix.Shared.Commons.Managers;
 using Dortanix.Entities;
 using Dortanix.Managers;
-using Dortanix.Shared.Commons.Logging.Events;
 using Dortanix.Commons.Detection;
 using Dortanix.Commons.Attributes;
 using Newtonsoft.Json;
@@ -97,7 +95,7 @@ namespace Dortanix.Commons.Events.Movers
 			int radius = (int)tempStats.GetAttributeWithMaxValue(Attrib.UNIT_SCAN_RADIUS, false);
             double ScanStrength = 0;
 			if(tempStats.AllStats.Any()) // Needs one or more fleets in the formation
-				ScanStrength = tempStats.AllStats.Max(s => s.GetAttributeWithCount(Attrib.UNIT_SCANSTR, false) + s.GetAttribute(Attrib.UNIT_BONUS_SCANSTR, false));
+				ScanStrength = tempStats.AllStats.Max(s => s.GetAttributeWithCount(Attrib.UNIT_SCANSTR, overrideSupplyModifier: false) + s.GetAttribute(Attrib.UNIT_BONUS_SCANSTR, false));
 
             var timeModifier = tempStats.GetModifier(Attrib.UNIT_PROBE_LIFETIME);
 			double speed = tempStats.Speed;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using MongoDB.Bson.Serialization.Attributes;
-using Dortanix.Shared.Commons.Logging.Events;
 using Dortanix.Shared.Commons.Events.Movers.Validators;
 using Newtonsoft.Json;
 using Dortanix.Managers;

@@ -7,7 +7,6 @@ using Dortanix.Attributes;
 using Dortanix.Attributes.Effects.Context;
 using Dortanix.Commons.Attributes;
 using Dortanix.Commons.Attributes.Calculators;
-using Dortanix.Commons.Entities.AntiMatter;
 using Dortanix.Commons.Events.Movers;
 using Dortanix.Commons.Managers.Events;
 using Dortanix.Entities.Empires;
@@ -18,7 +17,7 @@ using Dortanix.Managers;
 using Dortanix.Shared.Commons.Entities.GameEvents;
 using Dortanix.Shared.Commons.Managers;
 using Dortanix.Shared.Commons.Managers.GameEvents;
-using Formation = Dortanix.Entities.Formation;
+using Formation = Dortanix.Formation;
 
 namespace Dortanix.Commons.Events.Movers
 {

@@ -3,15 +3,13 @@ using MessagePack;
 using MongoDB.Bson.Serialization.Attributes;
 using Newtonsoft.Json;
 using Dortanix.Attributes.Effects.Context;
-using Dortanix.Commons.Entities.AntiMatter;
 using Dortanix.Commons.Managers.Events;
 using Dortanix.GameEvents;
-using Dortanix.Gateway.Managers;
 using Dortanix.GamePieces.Structures;
 using Dortanix.Managers;
 using Dortanix.Shared.Commons.Managers;
 using Dortanix.Shared.Commons.Managers.GameEvents;
-using Formation = Dortanix.Entities.Formation;
+using Formation = Dortanix.Formation;
 
 namespace Dortanix.Commons.Events.Movers
 {

@@ -11,11 +11,10 @@ using Dortanix.Entities.Empires;
 using Dortanix.Entities.Stations;
 using Dortanix.GameEvents;
 using Dortanix.GamePieces.Structures;
-using Dortanix.Helpers;
 using Dortanix.Managers;
 using Dortanix.Shared.Commons.Managers;
 using Dortanix.Shared.Commons.Managers.GameEvents;
-using Formation = Dortanix.Entities.Formation;
+using Formation = Dortanix.Formation;
 
 namespace Dortanix.Commons.Events.Movers
 {

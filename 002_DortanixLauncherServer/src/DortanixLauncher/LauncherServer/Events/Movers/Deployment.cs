@@ -6,7 +6,7 @@ using Dortanix.Attributes.Effects.Context;
 using Dortanix.Managers;
 using Dortanix.Shared.Commons.Events.Movers.Validators;
 using Dortanix.Shared.Commons.Managers;
-using Formation = Dortanix.Entities.Formation;
+using Formation = Dortanix.Formation;
 
 namespace Dortanix.Commons.Events.Movers
 {

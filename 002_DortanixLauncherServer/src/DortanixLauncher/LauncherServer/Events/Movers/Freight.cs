@@ -5,7 +5,6 @@ using Dortanix.Attributes;
 using Dortanix.Attributes.Effects.Context;
 using Dortanix.Commons.Attributes;
 using Dortanix.Commons.Rules;
-using Dortanix.Commons.Utility;
 using Dortanix.Entities.Stations;
 using Dortanix.Managers;
 using System;
@@ -48,7 +47,7 @@ namespace Dortanix.Commons.Events.Movers
         }
         
         public IMover Cancel() => null;
-        public MovementValidity IsValidOnStart(DateTime? dateTime) => MovementValidity.Valid;
+        public MovementValidity IsValidOnStart(DateTime? dateTime = null) => MovementValidity.Valid;
         public MovementValidity IsValidOnDeparture() => IsValidOnStart();
         public MovementValidity IsValidOnLanding() => MovementValidity.Valid;
 

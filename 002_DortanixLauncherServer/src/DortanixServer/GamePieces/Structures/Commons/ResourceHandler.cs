@@ -108,5 +108,7 @@ namespace Dortanix.GamePieces.Structures
         [JsonIgnore]
         [IgnoreMember]
         public DynamicResource ResourcesNow => GetExtrapolatedResources();
+
+        public bool Affords(DynamicResource cost) => ResourcesNow >= cost;
     }
 }

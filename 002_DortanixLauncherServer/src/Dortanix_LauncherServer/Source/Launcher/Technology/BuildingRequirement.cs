@@ -78,7 +78,7 @@ namespace Dortanix.Attributes.RestrictionsConditions {
 
 		public AttributeRequirement() { }
 
-		public Shared.Attrib Attribute { get; set; }
+		public Attrib Attribute { get; set; }
 		public double Value { get; set; }
 
 

@@ -1,7 +1,5 @@
 using System;
 using Dortanix.Commons;
-using Dortanix.Shared.Commons.GamePieces.CardModifiersIntermediate;
-using Dortanix.Shared.Commons.Rules;
 
 namespace Dortanix.Shared.Commons.GamePieces.Cards
 {

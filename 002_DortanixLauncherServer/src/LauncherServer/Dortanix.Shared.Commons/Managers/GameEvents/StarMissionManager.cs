@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Dortanix.Entities.Empires;
 using Dortanix.GameEvents;
 using Dortanix.Managers;
-using Dortanix.Planets;
 
 namespace Dortanix.Shared.Commons.Managers.GameEvents
 {

@@ -3,8 +3,6 @@ using Dortanix.Commons.Events;
 using Dortanix.Entities.Alliances;
 using Dortanix.Entities.Empires;
 using Dortanix.Entities.Stations;
-using Dortanix.PGL;
-using Dortanix.Shared.ApiClientServer.Models.Requests;
 using Dortanix.Shared.Commons.Entities.ScheduledAllianceOperations;
 
 namespace Dortanix.Shared.Commons.Validation.AllianceOperations

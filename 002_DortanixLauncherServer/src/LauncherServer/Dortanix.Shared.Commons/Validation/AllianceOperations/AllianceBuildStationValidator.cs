@@ -7,8 +7,6 @@ using Dortanix.Commons.Events;
 using Dortanix.Commons.Rules;
 using Dortanix.Entities.Alliances;
 using Dortanix.Entities.Stations;
-using Dortanix.PGL;
-using Dortanix.Shared.ApiClientServer.Models.Requests;
 using Dortanix.Shared.Commons.Entities.ScheduledAllianceOperations;
 using Dortanix.GamePieces.Structures;
 using Dortanix.Entities.Empires;
@@ -114,7 +112,7 @@ namespace Dortanix.Shared.Commons.Validation.AllianceOperations
             }
 
             var structureValidator = new StructureValidator();
-            if (!structureValidator.CanBePlacedOn(StructureType.ALLIANCE_STATION_2, _destination, empire, _gameDay))
+            if (!structureValidator.CanBePlacedOn(StructureType.AllianceStation, _destination, empire, _gameDay))
                 return MovementValidity.DestinationIncompatible;
 
             return MovementValidity.Valid;

@@ -1,4 +1,3 @@
-using Dortanix.Commons.GameProcesses;
 using Dortanix.Entities.Empires;
 
 namespace Dortanix.Shared.Commons.Networking.DataModels

@@ -1,6 +1,5 @@
 using System;
 using MessagePack;
-using Dortanix.Commons.Ids;
 using Dortanix.Entities.Alliances;
 using Dortanix.Shared.Commons.Entities.Alliances;
 

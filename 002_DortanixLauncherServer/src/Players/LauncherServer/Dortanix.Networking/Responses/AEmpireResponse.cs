@@ -31,7 +31,7 @@ namespace Dortanix.Shared.Commons.Networking.Responses
         /// The challenge updates.
         /// </value>
         [Key(0)]
-        public DailyChallenges.EmpireDailyChallenge[] ChallengeUpdates { get; set; }
+        public global::Dortanix.DailyChallenges.EmpireDailyChallenge[] ChallengeUpdates { get; set; }
 
         /// <summary>
         /// Gets or sets the additional challenge updates.
@@ -40,7 +40,7 @@ namespace Dortanix.Shared.Commons.Networking.Responses
         /// The additional challenge updates.
         /// </value>
         [Key(1)]
-        public DailyChallenges.EmpireDailyChallenge[] AdditionalChallengeUpdates { get; set; }
+        public global::Dortanix.DailyChallenges.EmpireDailyChallenge[] AdditionalChallengeUpdates { get; set; }
 
         /// <summary>
         /// Gets or sets the recycled today.
@@ -75,7 +75,7 @@ namespace Dortanix.Shared.Commons.Networking.Responses
         /// </value>
 
         [Key(1)]
-        public DailyChallenges.EmpireDailyChallenge[] ChallengeUpdates { get; set; }
+        public global::Dortanix.DailyChallenges.EmpireDailyChallenge[] ChallengeUpdates { get; set; }
 
         /// <summary>
         /// Gets or sets the additional challenge updates.
@@ -84,7 +84,7 @@ namespace Dortanix.Shared.Commons.Networking.Responses
         /// The additional challenge updates.
         /// </value>
         [Key(2)]
-        public DailyChallenges.EmpireDailyChallenge[] AdditionalChallengeUpdates { get; set; }
+        public global::Dortanix.DailyChallenges.EmpireDailyChallenge[] AdditionalChallengeUpdates { get; set; }
 
         /// <summary>
         /// Gets or sets the recycled today.

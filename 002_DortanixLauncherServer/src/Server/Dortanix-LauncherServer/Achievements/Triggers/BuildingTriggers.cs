@@ -5,8 +5,6 @@ using DravaRix;
 using Dortanix.Achievements.Actions;
 using Dortanix.Achievements.Triggers;
 using Dortanix.Commons.Rules;
-using Dortanix.Commons.Rules.Definitions;
-using Dortanix.Shared.Commons.Actions;
 
 namespace Dortanix.Achievements.Triggers {
 

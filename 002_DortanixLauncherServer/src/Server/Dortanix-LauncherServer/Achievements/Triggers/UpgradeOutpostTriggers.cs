@@ -5,7 +5,6 @@ using Dortanix.Achievements.Actions;
 using Dortanix.Achievements.Triggers;
 using Dortanix.Entities.Outposts;
 using Dortanix.Entities.Stations;
-using Dortanix.Shared.Commons.Actions;
 using DravaRix;
 
 namespace Dortanix.Achievements.Triggers {

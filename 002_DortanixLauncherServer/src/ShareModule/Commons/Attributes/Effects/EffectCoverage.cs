@@ -14,7 +14,7 @@ namespace Dortanix.Shared.Commons.Attributes.Effects
         /// <summary>
         /// Based on the passed other, determines which of the supplied outpost effects are relevant to apply to it
         /// </summary>
-        public static IEnumerable<IEffect> GetEffectsFromRelation(this ILocationEffectProvider provider, Entities.Empires.AEmpire other)
+        public static IEnumerable<IEffect> GetEffectsFromRelation(this ILocationEffectProvider provider, global::Dortanix.Entities.Empires.AEmpire other)
         {
             if (!(provider is IOwnedLocationEffectProvider owned)) return provider.GetLocationEffects();
             else if (owned.EmpireId == other.Id) return provider.GetLocationEffects().GetEffectsByCoverage(OwnerCoverage);
@@ -27,7 +27,7 @@ namespace Dortanix.Shared.Commons.Attributes.Effects
 
             var myAlliance = myEmpire.Alliance;
 
-            if (myAlliance.GetRelationWith(other.AllianceId.Value) == Entities.Alliances.AllianceRelationType.AtWar) return provider.GetLocationEffects().GetEffectsByCoverage(EnemyCoverage);
+            if (myAlliance.GetRelationWith(other.AllianceId.Value) == global::Dortanix.Entities.Alliances.AllianceRelationType.AtWar) return provider.GetLocationEffects().GetEffectsByCoverage(EnemyCoverage);
 
             return provider.GetLocationEffects().GetEffectsByCoverage(NeutralCoverage);
         }

@@ -1,12 +1,10 @@
 using Dortanix.Commons;
-using Dortanix.Commons.Collections.StarMaps;
 using Dortanix.Commons.Entities;
 using Dortanix.GameEvents;
 using Dortanix.GamePieces.Structures;
 using static Dortanix.Commons.Rules.CombatManagerRules;
 using MongoDB.Bson.Serialization.Attributes;
 using Dortanix.Commons.Events;
-using Dortanix.Entities.Warfare.Harvesting;
 
 namespace Dortanix.Shared.Commons.Entities.Events
 {

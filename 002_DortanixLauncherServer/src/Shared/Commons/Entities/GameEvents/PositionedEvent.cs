@@ -1,5 +1,4 @@
 using MongoDB.Bson.Serialization.Attributes;
-using Dortanix.Shared.ApiClientServer.GameModels.GameEvents;
 using Dortanix.GameEvents;
 
 namespace Dortanix.Shared.Commons.Entities.GameEvents

@@ -3,30 +3,12 @@ namespace MessagePack.Formatters.Dortanix.Shared.Commons.Networking.BindingModel
     using System.Buffers;
     using MessagePack;
     using global::Dortanix;
-    using global::Dortanix.Commons.Combat;
     using global::Dortanix.Commons.Events;
-    using global::Dortanix.Commons.General;
     using global::Dortanix.Commons.Rules;
     using global::Dortanix.Entities.Alliances;
-    using global::Dortanix.Entities.Avatars;
-    using global::Dortanix.Entities.Cards;
-    using global::Dortanix.Entities.Messages;
-    using global::Dortanix.Entities.Messages.Bodies;
-    using global::Dortanix.Entities.Missions;
     using global::Dortanix.Entities.Outposts;
     using global::Dortanix.Entities.Stations;
-    using global::Dortanix.Entities.Stations.Epublics;
-    using global::Dortanix.Entities.Stations.StationBoxes;
-    using global::Dortanix.Entities.Stations.StationBoxes.Buildings;
-    using global::Dortanix.Entities.Stations.StationBoxes.Buildings.Epublic;
-    using global::Dortanix.Entities.Stations.StationBoxes.Empires;
     using global::Dortanix.Shared.Commons.Networking.BindingModels;
-    using global::Dortanix.Shared.Commons.Networking.Results.Avatars;
-    using global::Dortanix.Shared.Commons.Networking.Results.Combat;
-    using global::Dortanix.Shared.Commons.Networking.Results.General;
-    using global::Dortanix.Shared.Commons.Networking.Results.Global;
-    using global::Dortanix.Shared.Commons.Networking.Results.Stations;
-    using global::Dortanix.Shared.Commons.Networking.Results.Stations.StationBox;
 
     /// <summary>
     /// AddPlayerBindingModel

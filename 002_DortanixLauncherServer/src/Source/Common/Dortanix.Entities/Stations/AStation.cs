@@ -9,6 +9,7 @@ using Dortanix.Commons.Attributes.Cards;
 using Dortanix.Commons.Board;
 using Dortanix.Commons.ClientObjects.Requests;
 using Dortanix.Commons.Entities;
+using Dortanix.Commons.Events;
 using Dortanix.Commons.Rules;
 using Dortanix.Entities.Empires;
 using Dortanix.Entities.Outposts;
@@ -303,7 +304,7 @@ namespace Dortanix.Entities.Stations
 
             var levelAfterConstruction = level + BuildingConstructionQueue
                 .Where(x => (x.BuildingTypeId == typeId && x.BuildingSlot == slotId))
-                .Sum(x => x.ConstructionType == BuildingConstructionType.Construction ? +1 : -1);
+                .Sum(x => x.ConstructionType == ConstructionType.Construction ? +1 : -1);
 
             return levelAfterConstruction;
         }

@@ -16,7 +16,7 @@ namespace Dortanix.Attributes.Effects.Context {
 	/// <summary>
 	/// Evaluation Context for Fleets
 	/// </summary>
-	public class FleetContext : IUnitContext {
+	public class FleetContext : IUnitContext, IContextProvider<IMovementTypeContext>, IContextProvider<ICellContext>, IContextProvider<ITargetEmpireContext>, IContextProvider<IRoleContext>, IContextProvider<ICombatRoleContext>, IContextProvider<IStationContext> {
         public Fleet Fleet { get; private set; }
         public AStation Supplier => this.Fleet.Station;
         public AEmpire Empire => EmpireManager.Get(this.Fleet.EmpireId);

@@ -5,6 +5,7 @@ using System;
 using Dortanix.GamePieces.Structures.Buildings;
 using Dortanix.Entities.Outposts;
 using Dortanix.Entities.Stations;
+using Dortanix.GamePieces.Structures;
 
 namespace Dortanix.Attributes.Effects.Context
 {

@@ -1,5 +1,4 @@
 using Dortanix.Commons.Board;
-using Dortanix.Commons.Entities.Stations;
 using Dortanix.Entities.Empires;
 using Dortanix.Entities.Outposts;
 using Dortanix.Entities.Stations;

@@ -141,7 +141,7 @@ public abstract class AFormationMover : IMover
 
         //You can't move into a sector with a star
         CellContentType cellType = this.Destination.GetHexContentType();
-        if (cellType == CellContentType.Star) return MovementValidity.CannotMoveToSectorWithStar;
+        if (cellType.Type == ContentType.Star) return MovementValidity.CannotMoveToSectorWithStar;
 
         if (formation.Fleets.Any(x => x.EmpireId != empireId))
             return MovementValidity.MixedEmpires;

@@ -1,7 +1,6 @@
 using MongoDB.Bson.Serialization.Attributes;
 using Dortanix.Attributes.Effects.Context;
 using Dortanix.Commons.Attributes;
-using Dortanix.Commons.Events.Movers.Validators;
 using Dortanix.Shared.Commons.CombatSystem;
 using Dortanix.Shared.Commons.CombatSystem.Tactics;
 using Dortanix.Shared.Commons.Managers;

@@ -3,8 +3,6 @@ using MongoDB.Bson.Serialization.Attributes;
 using Dortanix.Attributes.Effects.Context;
 using Dortanix.Attributes.Materials;
 using Dortanix.Commons.Attributes;
-using Dortanix.Commons.Events.Movers.Validators;
-using Dortanix.Commons.GalaxyEvents.Alliances;
 using Dortanix.Commons.Rules;
 using Dortanix.Entities;
 using Dortanix.Entities.Alliances;

@@ -1,7 +1,7 @@
 using Dortanix.Attributes.Effects.Context;
 using MongoDB.Bson.Serialization.Attributes;
+using Dortanix.Commons.Attributes;
 using Dortanix.Commons.Entities;
-using Dortanix.Commons.Events.Movers.Validators;
 using Dortanix.Entities.Stations;
 using Dortanix.GamePieces.Structures;
 using Dortanix.Shared.Commons.CombatSystem;

@@ -2,13 +2,13 @@ using System.Linq;
 using Dortanix.Attributes.Effects.Context;
 using MongoDB.Bson.Serialization.Attributes;
 using DravaRix;
+using Dortanix.Commons.Attributes;
 using Dortanix.Commons.Board;
 using Dortanix.Commons.Rules;
 using Dortanix.Entities;
 using Dortanix.Entities.Empires;
 using Dortanix.Entities.Outposts;
 using Dortanix.Shared.Commons.Managers;
-using Dortanix.Commons.Events.Movers.Validators;
 using Dortanix.Commons.Managers.Events;
 
 namespace Dortanix.Commons.Events.Movers;

@@ -1,4 +1,3 @@
-using Dortanix.Accounting;
 using System.Collections.Generic;
 
 namespace Dortanix.Commons.Rules

@@ -1,7 +1,6 @@
 using Dortanix.Attributes.Effects;
 using Dortanix.Entities.Alliances;
 using Dortanix.Entities.Stations;
-using Individual = Dortanix.Accounting.Player;
 
 namespace Dortanix.Entities.Empires
 {

@@ -32,6 +32,18 @@ namespace Dortanix.GamePieces.Structures
 
         Unknown = 14,
 
+        Outpost = 15,
+
+        Metallopole = 16,
+
+        Blackholium = 17,
+
+        Billitonite = 18,
+
+        Dantarion = 19,
+
+        Codexis = 20,
+
         StationVersion0 = 128,
 
         StationVersion1 = 129,
@@ -45,5 +57,7 @@ namespace Dortanix.GamePieces.Structures
        AllianceStation = 133,
 
        SuperStructure = 134,
+
+       Station = 135,
     }
 }

@@ -20,7 +20,7 @@ namespace Dortanix.GamePieces.Structures
             try
             {
                 // find station or outpost
-                return StationManager.At(pos) ?? OutpostManager.At(pos);
+                return (IStructure)StationManager.At(pos) ?? OutpostManager.At(pos);
             }
             catch (Exception)
             {

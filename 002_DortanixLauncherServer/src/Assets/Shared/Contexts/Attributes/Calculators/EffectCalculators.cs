@@ -1,7 +1,6 @@
 namespace Dortanix.Commons.Attributes.Calculators
 {
     using Dortanix.Commons.Entities;
-    using Dortanix.Commons.Events.Quests.TaskTracking;
     using System;
 
     public class EffectCalculators

@@ -1,7 +1,7 @@
 using Dortanix.Commons.Entities;
 using Dortanix.Shared.Commons;
 using Dortanix.Shared.Commons.Networking.DataModels;
-using Dortanix.Shared.DataModelConversions;
+using static Dortanix.Shared.DataModelConversions;
 
 namespace Dortanix.Extensions
 {

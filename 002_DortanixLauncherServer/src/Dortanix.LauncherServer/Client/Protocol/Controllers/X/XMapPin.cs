@@ -1,6 +1,6 @@
 using Dortanix.Shared.Commons;
 using Dortanix.Shared.Commons.Networking.DataModels;
-using Dortanix.Shared.DataModelConversions;
+using static Dortanix.Shared.DataModelConversions;
 
 namespace Dortanix.Extensions
 {

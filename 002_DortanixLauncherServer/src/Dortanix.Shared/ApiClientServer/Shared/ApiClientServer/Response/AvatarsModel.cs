@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Dortanix.Shared.ApiClientServer;
 using Dortanix.Shared.Commons.Avatars;
-using Dortanix.Shared.Commons.Avatars._Converters;
 
 namespace Dortanix.Shared.ApiClientServer.Models.Response
 {

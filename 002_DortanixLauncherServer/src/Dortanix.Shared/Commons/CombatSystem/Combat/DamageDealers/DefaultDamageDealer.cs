@@ -1,3 +1,6 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
 using Dortanix.Shared.Commons.CombatSystem.Actors;
 using Dortanix.Shared.Commons.CombatSystem.Actors.Structures.Outposts;
 using Dortanix.Shared.Commons.CombatSystem.Actors.Units;

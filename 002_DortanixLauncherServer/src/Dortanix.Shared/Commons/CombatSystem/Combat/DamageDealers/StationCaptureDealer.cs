@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Linq;
 using Dortanix.Shared.Commons.CombatSystem.Actors.Structures.Stations;
 using Dortanix.Shared.Commons.CombatSystem.Actors.Units;
 

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Dortanix.Shared.Commons.CombatSystem.Actors.Units;
 
 namespace Dortanix.Shared.Commons.CombatSystem.Combat.DamageDealers;

@@ -1,4 +1,3 @@
-using Dortanix.Attributes.Empire;
 
 namespace Dortanix.Shared.Commons.Attributes.Effects
 {
@@ -16,6 +15,11 @@ namespace Dortanix.Shared.Commons.Attributes.Effects
         AlliesOnly = 4,
 
         Enemies = 5,
-        Everyone = 6
+        Everyone = 6,
+
+        Ally = Allies,
+        Self = AlliesOnly,
+        Enemy = Enemies,
+        Global = Everyone
     }
 }

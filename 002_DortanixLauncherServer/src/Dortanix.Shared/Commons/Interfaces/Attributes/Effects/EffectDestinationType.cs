@@ -1,4 +1,3 @@
-using Dortanix.Attributes.Empire;
 using System;
 
 namespace Dortanix.Shared.Commons.Attributes.Effects

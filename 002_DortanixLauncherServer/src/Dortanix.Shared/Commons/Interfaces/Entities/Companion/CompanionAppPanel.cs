@@ -1,5 +1,4 @@
 using Dortanix.Shared.Commons.Entities;
-using Dortanix.Shared.Commons.Entities.Outposts;
 
 namespace Dortanix.Shared.Commons.Entities.Companion
 {

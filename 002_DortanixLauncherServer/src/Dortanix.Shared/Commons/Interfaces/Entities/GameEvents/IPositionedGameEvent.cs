@@ -1,5 +1,4 @@
 using Dortanix.GameEvents;
-using Dortanix.Shared.Commons.GameEvents;
 
 namespace Dortanix.Shared.Commons.Entities.GameEvents
 {

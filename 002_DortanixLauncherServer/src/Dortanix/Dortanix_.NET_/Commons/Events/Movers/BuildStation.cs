@@ -2,7 +2,6 @@ using System.Linq;
 using MongoDB.Bson.Serialization.Attributes;
 using Dortanix.Attributes.Effects.Context;
 using Dortanix.Commons.Board;
-using Dortanix.Commons.Entities.Stats;
 using Dortanix.Commons.Managers;
 using Dortanix.Commons.Rules;
 using Dortanix.Entities.Stations;

@@ -5,23 +5,16 @@ using Dortanix.Attributes;
 using Dortanix.Attributes.Effects.Context;
 using Dortanix.Commons.Attributes;
 using Dortanix.Commons.Board;
-using Dortanix.Commons.Entities.ResourceCollectors;
 using Dortanix.Commons.Managers;
 using Dortanix.Commons.Rules;
 using Dortanix.Entities;
 using Dortanix.Entities.Outposts;
-using Dortanix.Entities.Resources;
-using Dortanix.Entities.Shadow.Templating;
 using Dortanix.Entities.Stations;
-using Dortanix.Entities.Stations.Templating;
 using Dortanix.GamePieces.Structures;
 using Dortanix.Managers;
 using System.Linq;
-using Dortanix.Factions;
-using Dortanix.Gateway.Managers;
 using Dortanix.Shared.Commons.Managers;
-using Dortanix.Shared.Commons.Services;
-using Formation = Dortanix.Entities.Formation;
+using Formation = Dortanix.Formation;
 
 namespace Dortanix.Commons.Events.Movers
 {

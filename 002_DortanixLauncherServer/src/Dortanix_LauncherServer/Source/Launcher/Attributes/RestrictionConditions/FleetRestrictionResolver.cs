@@ -1,8 +1,6 @@
 using System.Linq;
 using Dortanix.Attributes.Cards;
-using Dortanix.Attributes.Causers;
 using Dortanix.Commons;
-using Dortanix.Entities.Ships;
 using Dortanix.Shared.Commons.Attributes;
 
 namespace Dortanix.Attributes.RestrictionsConditions {

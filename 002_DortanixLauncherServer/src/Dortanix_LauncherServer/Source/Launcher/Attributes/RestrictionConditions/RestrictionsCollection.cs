@@ -5,7 +5,6 @@ using Dortanix.Attributes.Effects;
 using Dortanix.Attributes.Effects.Context;
 using Dortanix.Commons.Entities;
 using Dortanix.Commons.Rules;
-using Dortanix.Core.Restrictions;
 
 
 namespace Dortanix.Attributes.RestrictionsConditions {

@@ -1,6 +1,5 @@
 using System.Linq;
 using Dortanix.Attributes.Cards;
-using Dortanix.Attributes.Causers;
 using Dortanix.Commons;
 using Dortanix.Entities.Outposts;
 using Dortanix.Entities.Stations;

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using Dortanix.Attributes.Causers;
 using Dortanix.Attributes.Effects;
 using Dortanix.Attributes.Effects.Context;
 using Dortanix.Commons;

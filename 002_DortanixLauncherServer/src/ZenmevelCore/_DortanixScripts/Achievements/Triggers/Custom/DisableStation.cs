@@ -2,7 +2,6 @@ using MessagePack;
 using DravaRix;
 using Dortanix.Achievements.Actions;
 using Dortanix.Shared.Commons.Achievements.Actions;
-using Dortanix.Shared.Commons.Progression;
 
 namespace Dortanix.Achievements.Triggers
 {

@@ -1,7 +1,6 @@
 using MessagePack;
 using DravaRix;
 using Dortanix.Achievements.Actions;
-using Dortanix.Entities.Empires.PlayerEmpire;
 
 namespace Dortanix.Achievements.Triggers
 {

@@ -3,7 +3,6 @@ using System.Linq;
 using MessagePack;
 using DravaRix;
 using Dortanix.Achievements.Actions;
-using Dortanix.GamePieces.Fleets;
 
 namespace Dortanix.Achievements.Triggers
 {

@@ -5,7 +5,6 @@ using DravaRix;
 using Dortanix.Achievements.Actions;
 using Dortanix.GamePieces.Structures;
 using Dortanix.Shared.Commons.Attributes.Cards.Slots;
-using Dortanix.Shared.Commons.Players.Stations;
 
 namespace Dortanix.Achievements.Triggers
 {

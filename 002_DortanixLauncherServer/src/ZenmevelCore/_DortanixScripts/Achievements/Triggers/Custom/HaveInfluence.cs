@@ -3,7 +3,6 @@ using MessagePack;
 using Dortanix.Achievements.Actions;
 using Dortanix.GamePieces.Structures;
 using Dortanix.Shared.Commons.Achievements.Actions;
-using Dortanix.Shared.Commons.Progression;
 
 namespace Dortanix.Achievements.Triggers
 {

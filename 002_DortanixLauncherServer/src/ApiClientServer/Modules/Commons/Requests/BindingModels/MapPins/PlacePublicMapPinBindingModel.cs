@@ -1,4 +1,3 @@
-using Dortanix.Commons.Networking;
 using MessagePack;
 
 namespace Dortanix.Shared.Commons.Networking.BindingModels.MapPins

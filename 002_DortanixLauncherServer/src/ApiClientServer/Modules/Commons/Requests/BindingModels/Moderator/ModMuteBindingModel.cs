@@ -1,5 +1,4 @@
 using System;
-using Dortanix.Commons.Networking;
 using MessagePack;
 
 namespace Dortanix.Shared.Commons.Networking.BindingModels.Moderator

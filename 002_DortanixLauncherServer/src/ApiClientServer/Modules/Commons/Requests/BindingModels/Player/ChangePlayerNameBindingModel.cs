@@ -1,4 +1,3 @@
-using Dortanix.Commons.Networking;
 
 namespace Dortanix.Shared.Commons.Networking.BindingModels.Player
 {

@@ -1,4 +1,3 @@
-using Dortanix.Commons.Networking;
 using Dortanix.Shared.Commons.Entities;
 using MessagePack;
 

@@ -1,6 +1,4 @@
-using Dortanix.Commons.Networking;
 using Dortanix.Shared.Commons.Entities;
-using Dortanix.Shared.ApiClientServer.FormModels.Requests;
 using MessagePack;
 
 namespace Dortanix.Shared.Commons.Networking.BindingModels.Player

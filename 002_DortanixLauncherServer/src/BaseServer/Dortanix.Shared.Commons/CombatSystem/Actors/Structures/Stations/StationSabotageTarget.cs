@@ -7,7 +7,6 @@ using Dortanix.Shared.Commons.Attributes.Cards.Slots;
 using Dortanix.Shared.Commons.CombatSystem.Actors.Structures.Outposts;
 using System.Collections.Generic;
 using Dortanix.Shared.Commons.Entities.Events;
-using Dortanix.Shared.Commons.Entities.Outposts;
 
 namespace Dortanix.Shared.Commons.CombatSystem.Actors.Structures.Stations
 {

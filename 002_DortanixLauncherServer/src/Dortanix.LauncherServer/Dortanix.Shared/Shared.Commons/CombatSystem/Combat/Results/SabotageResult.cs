@@ -67,7 +67,7 @@ namespace Dortanix.Shared.Commons.CombatSystem.Combat.Results
 
 			var combatCopy = new SabotageCombat(
 				combat.Target, combat.Attackers, new Defenders(), new TacticContainer(combat.AttackerTactics, true),
-				new TacticContainer(CombatTactic.Passive), combat.Phases);
+				new TacticContainer(CombatTactic.None), combat.Phases);
 
 			return new SabotageResult(Position, Participants, combatCopy, false, true)
 			{

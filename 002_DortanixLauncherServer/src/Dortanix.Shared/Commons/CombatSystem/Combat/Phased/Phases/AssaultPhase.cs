@@ -1,3 +1,4 @@
+using System;
 using MessagePack;
 using Dortanix.Shared.Commons.CombatSystem.Actors.Forces;
 using Dortanix.Shared.Commons.CombatSystem.Actors.Structures.Stations;

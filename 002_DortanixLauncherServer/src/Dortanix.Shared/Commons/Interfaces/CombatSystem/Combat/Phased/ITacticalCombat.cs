@@ -2,6 +2,9 @@ using Dortanix.Shared.Commons.CombatSystem.Tactics;
 
 namespace Dortanix.Shared.Commons.CombatSystem.Combat.Phased
 {
+    public interface ITacticalCombat : ITacticalAttackerCombat, ITacticalDefenderCombat
+    {
+    }
     public interface ITacticalAttackerCombat
     {
         TacticContainer AttackerTactics { get; }

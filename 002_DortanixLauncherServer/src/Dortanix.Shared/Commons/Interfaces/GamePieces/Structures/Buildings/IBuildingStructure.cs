@@ -1,5 +1,4 @@
 using Dortanix.Attributes.Cards;
-using Dortanix.Buildings;
 using Dortanix.Commons.Attributes.Cards;
 using Dortanix.Commons.Board;
 using Dortanix.Commons.ClientObjects.Requests;

@@ -1,4 +1,3 @@
-using Dortanix.Commons.Requests;
 using MessagePack;
 
 namespace Dortanix.Shared.Commons.Networking.BindingModels.Moderator

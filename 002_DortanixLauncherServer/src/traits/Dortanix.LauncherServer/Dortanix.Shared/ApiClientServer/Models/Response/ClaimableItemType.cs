@@ -9,6 +9,8 @@ namespace Dortanix.Shared.ApiClientServer.Models.Response
         /// </summary>
         Unknown = 0,
 
+        Nothing = 1,
+
         StarterPackage = 2,
 
         CarePackage = 3,

@@ -1,3 +1,5 @@
+using System;
+using System.Linq;
 using Dortanix.Shared.Commons.CombatSystem.Actors.Forces;
 using Dortanix.Shared.Commons.CombatSystem.Actors.Structures.Stations;
 using Dortanix.Shared.Commons.CombatSystem.Combat.DamageDealers;

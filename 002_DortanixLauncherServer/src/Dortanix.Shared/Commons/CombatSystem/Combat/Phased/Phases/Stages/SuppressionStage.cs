@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Dortanix.Shared.Commons.CombatSystem.Actors.Forces;
 using Dortanix.Shared.Commons.CombatSystem.Actors.Units;
 using Dortanix.Shared.Commons.CombatSystem.Combat.DamageDealers;

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using Dortanix.Achievements;
-using Dortanix.ApiClientServer.Validation;
-using Dortanix.Localization;
 
 namespace Dortanix.Shared.Commons.ApiRewards
 {

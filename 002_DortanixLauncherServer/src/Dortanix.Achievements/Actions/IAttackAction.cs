@@ -1,0 +1,6 @@
+namespace Dortanix.Achievements.Actions
+{
+    public interface IAttackAction : ICombatAction
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Dortanix.Attributes.Effects.Context
+{
+    public interface IBuildingLevelContext : IContext
+    {
+        int GetBuildingLevel(int buildingId);
+    }
+}

@@ -1,0 +1,9 @@
+using Dortanix.Shared.Commons.Attributes.Effects;
+
+namespace Dortanix.Attributes.Effects.Context
+{
+    public interface ICellOwnerRelationCoverageContext : IContext
+    {
+        bool IsValid(EffectCoverage coverage);
+    }
+}

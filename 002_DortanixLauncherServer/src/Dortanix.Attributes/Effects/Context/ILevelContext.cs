@@ -1,0 +1,7 @@
+namespace Dortanix.Attributes.Effects.Context
+{
+    public interface ILevelContext : IContext
+    {
+        int Level { get; }
+    }
+}

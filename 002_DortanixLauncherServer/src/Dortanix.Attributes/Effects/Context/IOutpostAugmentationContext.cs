@@ -1,0 +1,10 @@
+using Dortanix.Entities.Outposts;
+
+namespace Dortanix.Attributes.Effects.Context
+{
+    public interface IOutpostAugmentationContext : IContext
+    {
+        OutpostAugmentation Augmentation { get; }
+        bool HasHpAugmentation { get; }
+    }
+}

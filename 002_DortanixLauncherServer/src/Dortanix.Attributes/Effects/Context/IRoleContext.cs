@@ -1,0 +1,7 @@
+namespace Dortanix.Attributes.Effects.Context
+{
+    public interface IRoleContext : IContext
+    {
+        UnitRole Role { get; }
+    }
+}

@@ -1,0 +1,9 @@
+using Dortanix.Entities.Stations;
+
+namespace Dortanix.Attributes.Effects.Context
+{
+    public interface IStationContext : IContext
+    {
+        AStation Station { get; }
+    }
+}

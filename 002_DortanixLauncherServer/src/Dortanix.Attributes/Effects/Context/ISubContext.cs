@@ -1,0 +1,10 @@
+namespace Dortanix.Attributes.Effects.Context
+{
+    /// <summary>
+    /// Wraps another context.
+    /// </summary>
+    public interface ISubContext : IContext
+    {
+        IContext Context { get; }
+    }
+}

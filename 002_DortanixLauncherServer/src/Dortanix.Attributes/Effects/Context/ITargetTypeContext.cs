@@ -1,0 +1,7 @@
+namespace Dortanix.Attributes.Effects.Context
+{
+    public interface ITargetTypeContext : IContext
+    {
+        EffectTarget TargetType { get; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Dortanix.Attributes.Effects.Context
+{
+    public interface IUnitContext : IUnitTypeContext, ITargetTypeContext
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Dortanix.Attributes.Effects
+{
+    /// <summary>
+    /// Something that carries effects (a card holder).
+    /// </summary>
+    public interface IEffective
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Dortanix.Commons.Board
+{
+    /// <summary>
+    /// The size of a hex content.
+    /// </summary>
+    public enum ContentSize
+    {
+    }
+}

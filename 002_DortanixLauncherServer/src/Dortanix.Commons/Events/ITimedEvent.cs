@@ -1,0 +1,9 @@
+namespace Dortanix.Commons.Events
+{
+    /// <summary>
+    /// An event that runs for a time.
+    /// </summary>
+    public interface ITimedEvent
+    {
+    }
+}

@@ -1,0 +1,25 @@
+namespace Dortanix.Shared.Commons.CombatSystem.Combat.Results
+{
+	/// <summary>
+	/// The result of an assault on a station.
+	/// </summary>
+	public class AssaultCombatResult : AStationCombatResult
+	{
+		public AssaultCombatResult()
+		{
+		}
+
+		public override string GetTargetName()
+		{
+			return Combat.DefenderStation.Name;
+		}
+
+		/// <summary>
+		/// Attackers and defenders of a station see the same result.
+		/// </summary>
+		public override ACombatResult GetCopyFor(int participantId)
+		{
+			return this;
+		}
+	}
+}

@@ -1,0 +1,10 @@
+namespace Dortanix.ClientObjects.UpdateBundles
+{
+    /// <summary>
+    /// A set of changes applied together.
+    /// </summary>
+    public interface IUpdateBundle
+    {
+        void Apply();
+    }
+}

@@ -1,0 +1,9 @@
+namespace Dortanix.Commons.Entities
+{
+    /// <summary>
+    /// A structure that lays a claim.
+    /// </summary>
+    public interface IClaimProvider
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using Dortanix.Entities.Outposts;
+
+namespace Dortanix.Attributes.RestrictionsConditions
+{
+    public interface IOutpostRestrictionSolver : IRestrictionSolver
+    {
+        Outpost GetOutpost(OutpostType type);
+    }
+}

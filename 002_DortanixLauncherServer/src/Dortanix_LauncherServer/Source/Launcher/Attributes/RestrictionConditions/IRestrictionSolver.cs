@@ -1,0 +1,9 @@
+namespace Dortanix.Attributes.RestrictionsConditions
+{
+    /// <summary>
+    /// Answers restrictions for one holder (a station, a ship type...).
+    /// </summary>
+    public interface IRestrictionSolver
+    {
+    }
+}

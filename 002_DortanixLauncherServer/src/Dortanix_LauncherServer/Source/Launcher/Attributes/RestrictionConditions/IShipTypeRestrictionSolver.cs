@@ -1,0 +1,7 @@
+namespace Dortanix.Attributes.RestrictionsConditions
+{
+    public interface IShipTypeRestrictionSolver : IRestrictionSolver
+    {
+        UnitType GetUnitType();
+    }
+}

@@ -1,0 +1,9 @@
+namespace Dortanix.Commons.Board.Galaxy
+{
+    /// <summary>
+    /// A galaxy map.
+    /// </summary>
+    public interface IMap
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Dortanix.Commons.Rules
+{
+    /// <summary>
+    /// Rules of the combat manager.
+    /// </summary>
+    public static class CombatManagerRules
+    {
+    }
+}

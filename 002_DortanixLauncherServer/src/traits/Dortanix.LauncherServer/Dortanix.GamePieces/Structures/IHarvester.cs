@@ -1,0 +1,9 @@
+namespace Dortanix.GamePieces.Structures
+{
+    /// <summary>
+    /// A structure that harvests the hexes around it.
+    /// </summary>
+    public interface IHarvester
+    {
+    }
+}
