@@ -53,6 +53,46 @@ namespace Dortanix.Shared.Universal
 		/// <summary>
 		/// Moderator of the game.
 		/// </summary>
-		Moderator = 9
+		Moderator = 9,
+
+		/// <summary>
+		/// Announcer of games, who joins without an empire.
+		/// </summary>
+		Announcer = 10,
+
+		/// <summary>
+		/// Player of the game.
+		/// </summary>
+		Player = 11,
+
+		/// <summary>
+		/// Player of a demo account.
+		/// </summary>
+		Demo = 12,
+
+		/// <summary>
+		/// Developer with access to every web API.
+		/// </summary>
+		Dev = 13,
+
+		/// <summary>
+		/// Support staff, with access to the test web API.
+		/// </summary>
+		Support = 14,
+
+		/// <summary>
+		/// Translator of the game's texts.
+		/// </summary>
+		LocText = 15,
+
+		/// <summary>
+		/// Tester of game servers, who sees their developer details.
+		/// </summary>
+		Test = 16,
+
+		/// <summary>
+		/// Commander of an empire in a game.
+		/// </summary>
+		Commander = 17
 	}
 }

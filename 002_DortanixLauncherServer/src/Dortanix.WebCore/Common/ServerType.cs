@@ -23,6 +23,11 @@ namespace Dortanix.WebCore.Common
 		/// <summary>
 		/// A game where users are free to attack each other on preset starting locations.
 		/// </summary>
-		DeadZone = 3
+		DeadZone = 3,
+		DeadZones = DeadZone,
+		/// <summary>
+		/// A game that teaches a new player the basics.
+		/// </summary>
+		Tutorial = 4
 	}
 }

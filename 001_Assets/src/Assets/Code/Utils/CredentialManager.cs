@@ -4,7 +4,6 @@ using System.Security.Cryptography;
 using System.Text;
 using System.Threading.Tasks;
 using Dortanix.Client.Code.Components.Network;
-using Dortanix.Client.Core.Runtime;
 using UnityEngine;
 
 namespace Assets.Code.Utils
@@ -17,7 +16,7 @@ namespace Assets.Code.Utils
         {
             return Task.Run(() =>
             {
-                var data = DravaRix.ToJson(new SavedCredentials
+                var data = Dortanix.Client.Code.Components.Network.DravaRix.ToJson(new SavedCredentials
                 {
                     Password = password,
                     Email = email,
@@ -42,7 +41,7 @@ namespace Assets.Code.Utils
                         var encryptedData = File.ReadAllBytes(CredentialPath);
 
                         var decryptedData = ProtectedData.Unprotect(encryptedData, null, DataProtectionScope.CurrentUser);
-                        return DravaRix.FromJson<SavedCredentials>(Encoding.UTF8.GetString(decryptedData));
+                        return Dortanix.Client.Code.Components.Network.DravaRix.FromJson<SavedCredentials>(Encoding.UTF8.GetString(decryptedData));
                     }
 
                 }

@@ -1,5 +1,4 @@
 using AssetBundles;
-using Dortanix.Client.Code.Components.Assets;
 using Dortanix.Client.Code.Components.Network;
 using UnityEngine;
 using UnityEngine.UI;

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Reflection;
 
 using System.Threading.Tasks;
-using obvolin;
 using mixpanel;
 using Newtonsoft.Json;
 using Dortanix.Client.Code.Components.Network;

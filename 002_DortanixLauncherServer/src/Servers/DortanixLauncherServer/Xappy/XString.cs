@@ -6,6 +6,11 @@ using System.Text.RegularExpressions;
 namespace DravaRix {
 
 public static class XString {
+    /// <summary>
+    /// Whether the string is null or has no characters.
+    /// </summary>
+    public static bool IsEmpty(this string input) => string.IsNullOrEmpty(input);
+
     #region Animation
     
     private static DateTime _start = DateTime.UtcNow;

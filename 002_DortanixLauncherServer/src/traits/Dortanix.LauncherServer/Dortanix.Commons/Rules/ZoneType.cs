@@ -7,6 +7,7 @@ namespace Dortanix.Commons.Rules
         LowValueZone,
         MedValueZone,
         HighValueZone,
-        RestrictedZone
+        RestrictedZone,
+        Corp
     }
 }

@@ -10,6 +10,9 @@ namespace Dortanix.Shared.ApiClientServer
         Active = 10,
         Destroyed = 20,
         Culled = 30,
-        RemovedByAdmin = 40
+        RemovedByAdmin = 40,
+        PermanentlyDestroyed = 50,
+        HangingOn = 60,
+        Banned = 70
     }
 }

@@ -5,7 +5,6 @@ using System.Linq;
 using Assets.Code.Utils;
 using DravaRix;
 using Dortanix.Client.Assets.Graphics.Avatars;
-using Dortanix.Client.Core.Runtime;
 using Dortanix.Shared.Commons.Entities.Avatars;
 
 namespace Assets.UI_Resources.UI_Scripts.Panels.PlayerSummary

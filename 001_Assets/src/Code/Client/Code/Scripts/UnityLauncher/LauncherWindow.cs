@@ -147,7 +147,7 @@ public class LauncherWindow : MonoBehaviour
     {
         var writeAllow = false;
         var writeDeny = false;
-        var accessControlList = Directory.GetAccessControl(path);
+        var accessControlList = new DirectoryInfo(path).GetAccessControl();
 
         if (accessControlList == null)
             return false;
