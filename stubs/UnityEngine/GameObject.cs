@@ -53,9 +53,19 @@ namespace UnityEngine
 
         public T GetComponent<T>() => (T)(object)Components.FirstOrDefault(c => c is T && !c.IsDestroyed);
 
-        public T AddComponent<T>() where T : Component, new()
+        public T AddComponent<T>() where T : Component, new() => (T)AddComponent(typeof(T));
+
+        /// <summary>
+        /// Adds a component, and first the components it requires that the object lacks.
+        /// </summary>
+        public Component AddComponent(Type componentType)
         {
-            var component = new T();
+            foreach (RequireComponent required in componentType.GetCustomAttributes(typeof(RequireComponent), true))
+            {
+                if (!required.RequiredType.IsAbstract && !Components.Any(c => required.RequiredType.IsInstanceOfType(c)))
+                    AddComponent(required.RequiredType);
+            }
+            var component = (Component)Activator.CreateInstance(componentType);
             component.Reset(this);
             Attach(component);
             if (activeInHierarchy)
