@@ -91,10 +91,6 @@ namespace mixpanel
             set => _properties[key] = value;
         }
 
-        public IEnumerable<string> Keys => _properties.Keys;
-
-        public object Raw => _value;
-
         public static implicit operator Value(string value) => new Value(value);
         public static implicit operator Value(bool value) => new Value(value);
         public static implicit operator Value(byte value) => new Value(value);

@@ -36,8 +36,6 @@ namespace UnityEngine
         public void SetColor(string property, Color value) => Properties[property] = value;
 
         public void SetVector(string property, Vector4 value) => Properties[property] = value;
-
-        public float GetFloat(string property) => Properties.TryGetValue(property, out var value) && value is float f ? f : 0f;
     }
 
     public class Texture : Object
@@ -73,8 +71,6 @@ namespace UnityEngine
         private readonly Dictionary<string, bool> _bools = new Dictionary<string, bool>();
 
         public void SetBool(string name, bool value) => _bools[name] = value;
-
-        public bool GetBool(string name) => _bools.TryGetValue(name, out var value) && value;
     }
 
     public class CanvasGroup : Component

@@ -153,15 +153,11 @@ namespace UnityEngine
         }
     }
 
-    public class Transform : Component, IEnumerable
+    public class Transform : Component
     {
         internal readonly List<Transform> Children = new List<Transform>();
 
         public Transform parent { get; private set; }
-
-        public int childCount => Children.Count;
-
-        public Transform GetChild(int index) => Children[index];
 
         public void SetParent(Transform newParent, bool worldPositionStays)
         {
@@ -172,8 +168,6 @@ namespace UnityEngine
             if (!wasActive)
                 gameObject.Activate();
         }
-
-        public IEnumerator GetEnumerator() => Children.ToList().GetEnumerator();
     }
 
     public class RectTransform : Transform

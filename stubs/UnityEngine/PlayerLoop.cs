@@ -19,7 +19,7 @@ namespace UnityEngine
         /// <summary>
         /// How long a frame lasts at most while the loop waits for work.
         /// </summary>
-        public static TimeSpan FrameTime { get; set; } = TimeSpan.FromMilliseconds(16);
+        private static readonly TimeSpan FrameTime = TimeSpan.FromMilliseconds(16);
 
         internal static void Register(MonoBehaviour behaviour)
         {

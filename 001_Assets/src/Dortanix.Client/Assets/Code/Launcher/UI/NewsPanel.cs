@@ -4,12 +4,11 @@ using System.Threading.Tasks;
 using Dortanix.Client.Code.Components.Network;
 using Dortanix.Shared.ApiClient.Models.Binding;
 using Dortanix.Shared.ApiClient.Models.Response;
-using Obvolin;
 using TMPro;
 using UnityEngine;
 
 /// <summary>
-/// The news of the web API, newest first.
+/// The news of the web API, pinned and newest first; each title links to its page.
 /// </summary>
 public class NewsPanel : MonoBehaviour
 {
@@ -34,12 +33,5 @@ public class NewsPanel : MonoBehaviour
         NewsItems.AddRange(news.NewsItems.Where(i => i.IsEnabled).OrderByDescending(i => i.IsPinned).ThenByDescending(i => i.DateCreated));
         if (NewsText)
             NewsText.text = string.Join("\n", NewsItems.Select(i => $"<link=\"{i.NewsLink}\">{i.Title}</link>"));
-    }
-
-    public void OpenNewsItem(int index)
-    {
-        var item = NewsItems[index];
-        ObvolinAnalytics.NewsItemSelected(item.Title);
-        Application.OpenURL(item.NewsLink);
     }
 }
