@@ -159,6 +159,10 @@ namespace UnityEngine
 
         public Transform parent { get; private set; }
 
+        public int childCount => Children.Count;
+
+        public Transform GetChild(int index) => Children[index];
+
         public void SetParent(Transform newParent, bool worldPositionStays)
         {
             var wasActive = gameObject.activeInHierarchy;

@@ -1,13 +1,15 @@
 // Stand-in for UnityEngine.Networking over HttpClient: UnityWebRequest with upload and download handlers.
 // As in Unity, an HTTP error status sets error to "HTTP/1.1 <code> <reason>" and keeps the body; a request
 // that reaches no server sets "Cannot connect to destination host". This machine has no network, so only
-// requests to this machine (loopback) go out; any other host answers as an unreachable one.
+// requests to this machine (loopback) go out; any other host answers as an unreachable one, unless the host's
+// settings point it at a stand-in on this machine (OutsideHosts).
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Text;
+using System.Threading;
 using System.Threading.Tasks;
 
 namespace UnityEngine.Networking
@@ -15,6 +17,15 @@ namespace UnityEngine.Networking
     public class UnityWebRequest : IDisposable
     {
         private static readonly HttpClient Client = new HttpClient();
+        private static int _inFlight;
+
+        /// <summary>
+        /// Hosts outside this machine that the code names, each pointed at the base URL of a stand-in on this machine.
+        /// </summary>
+        public static readonly Dictionary<string, string> OutsideHosts = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+
+        internal static bool AnyInFlight => Volatile.Read(ref _inFlight) > 0;
+
         private readonly List<KeyValuePair<string, string>> _headers = new List<KeyValuePair<string, string>>();
 
         public UnityWebRequest(string url, string method)
@@ -56,6 +67,7 @@ namespace UnityEngine.Networking
         public UnityWebRequestAsyncOperation SendWebRequest()
         {
             var operation = new UnityWebRequestAsyncOperation();
+            Interlocked.Increment(ref _inFlight);
             Task.Run(async () =>
             {
                 try
@@ -69,6 +81,7 @@ namespace UnityEngine.Networking
                 finally
                 {
                     operation.isDone = true;
+                    Interlocked.Decrement(ref _inFlight);
                 }
             });
             return operation;
@@ -77,6 +90,8 @@ namespace UnityEngine.Networking
         private async Task SendAsync()
         {
             var uri = new Uri(url);
+            if (OutsideHosts.TryGetValue(uri.Host, out var standIn))
+                uri = new Uri(standIn.TrimEnd('/') + uri.PathAndQuery);
             if (!uri.IsLoopback)
             {
                 error = "Cannot connect to destination host";

@@ -1,5 +1,5 @@
 // Stand-in for UnityEngine.Object: names, the destroyed-object "== null", Instantiate (a clone of a whole
-// GameObject hierarchy, with references inside the hierarchy pointed at the clones), Destroy and FindObjectOfType.
+// GameObject hierarchy, with references inside the hierarchy pointed at the clones), Destroy and FindObjectOfType(s).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -87,6 +87,13 @@ namespace UnityEngine
                     return component;
             }
             return null;
+        }
+
+        public static T[] FindObjectsOfType<T>() where T : Object
+        {
+            return GameObject.All.Where(g => g.activeInHierarchy)
+                .SelectMany(g => g is T found ? new[] { found } : g.Components.OfType<T>().Where(c => !c.IsDestroyed))
+                .ToArray();
         }
 
         private static GameObject Clone(GameObject original, Transform parent)

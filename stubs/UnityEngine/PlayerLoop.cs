@@ -64,6 +64,20 @@ namespace UnityEngine
             }
         }
 
+        /// <summary>
+        /// Runs frames until the scripts are idle: nothing is posted or being requested, and either no async void handler
+        /// is running or none has gone on for the quiet time (it waits for the player). False if the time is up.
+        /// </summary>
+        public static bool RunUntilIdle(TimeSpan quiet, TimeSpan timeout)
+        {
+            var settled = TimeSpan.FromMilliseconds(100);
+            return RunUntil(() =>
+            {
+                var still = Clock.Elapsed - Context.LastWork;
+                return Context.IsEmpty && !Networking.UnityWebRequest.AnyInFlight && still >= settled && (Context.Running == 0 || still >= quiet);
+            }, timeout);
+        }
+
         private static void RunFrame()
         {
             Context.RunPosted();
@@ -100,6 +114,14 @@ namespace UnityEngine
             private readonly ManualResetEventSlim _posted = new ManualResetEventSlim();
 
             internal Thread MainThread;
+            internal int Running;
+            internal TimeSpan LastWork;
+
+            internal bool IsEmpty => _queue.IsEmpty;
+
+            public override void OperationStarted() => Interlocked.Increment(ref Running);
+
+            public override void OperationCompleted() => Interlocked.Decrement(ref Running);
 
             public override void Post(SendOrPostCallback d, object state)
             {
@@ -129,6 +151,7 @@ namespace UnityEngine
                 var count = _queue.Count;
                 for (var i = 0; i < count && _queue.TryDequeue(out var item); i++)
                 {
+                    LastWork = Clock.Elapsed;
                     try
                     {
                         item.callback(item.state);

@@ -28,11 +28,18 @@ namespace UnityEngine
         /// </summary>
         public static string version { get; set; } = "1.0.0";
 
+        /// <summary>
+        /// True when the host runs the scripts as the editor's Play mode does, where Quit is ignored.
+        /// </summary>
+        public static bool isEditor { get; set; }
+
         public static bool IsQuitting { get; private set; }
 
         public static void Quit()
         {
-            Debug.Log("Application.Quit");
+            Debug.Log(isEditor ? "Application.Quit (ignored in the editor)" : "Application.Quit");
+            if (isEditor)
+                return;
             PlayerPrefs.Save();
             IsQuitting = true;
         }

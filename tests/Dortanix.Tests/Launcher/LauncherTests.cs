@@ -2,6 +2,7 @@ using System;
 using Dortanix.Client.Code.Components.Network;
 using Dortanix.Shared.ApiClientServer.Models.Response;
 using Dortanix.Shared.Universal;
+using Dortanix.Shared.Universal.Validators;
 using UnityEngine;
 using Xunit;
 
@@ -20,6 +21,13 @@ namespace Dortanix.Tests.Launcher
 
             login.CheckPassword("abcdef");
             Assert.Equal(string.Empty, login.PasswordError.text);
+        }
+
+        [Fact]
+        public void DisplayNamesFollowTheWebApiRules()
+        {
+            Assert.Equal((false, "Text needs to be 3-32 characters"), StringValidationRules.DisplayNameIsValid("ab"));
+            Assert.Equal((true, ""), StringValidationRules.DisplayNameIsValid("Bob_Smith-2"));
         }
 
         [Fact]

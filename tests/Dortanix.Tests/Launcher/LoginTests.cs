@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Threading.Tasks;
 using Dortanix.Client.Code.Components.Network;
@@ -16,7 +15,7 @@ namespace Dortanix.Tests.Launcher
         [Fact]
         public void RefusedSignInShowsTheServersReason()
         {
-            var port = FreePort();
+            var port = Host.FreePort();
             var listener = new HttpListener();
             listener.Prefixes.Add($"http://localhost:{port}/");
             listener.Start();
@@ -58,15 +57,6 @@ namespace Dortanix.Tests.Launcher
             {
                 listener.Stop();
             }
-        }
-
-        private static int FreePort()
-        {
-            var socket = new TcpListener(IPAddress.Loopback, 0);
-            socket.Start();
-            var port = ((IPEndPoint)socket.LocalEndpoint).Port;
-            socket.Stop();
-            return port;
         }
     }
 }

@@ -57,6 +57,7 @@ namespace Dortanix.Client.Code.Components.Network
         private const string LauncherClientId = "launcher";
         private const string UserNamePath = "/api/Player/GetUserName";
         private const string UserIdPath = "/api/Player/GetUserId";
+        private const string LogoutPath = "/api/Account/Logout";
 
         public static ApiHandler Instance { get; } = new ApiHandler();
 
@@ -83,11 +84,15 @@ namespace Dortanix.Client.Code.Components.Network
             });
         }
 
-        public Task Logout()
+        /// <summary>
+        /// Ends the sign-in at the sign-in API, then forgets the token and its roles.
+        /// </summary>
+        public async Task Logout()
         {
+            if (Credentials != null)
+                await new WebApi(LauncherConfig.GetAuthApiUrl(ApiType), this).PostFormAsync<string>(LogoutPath, null);
             Credentials = null;
             RolesSupported.Clear();
-            return Task.CompletedTask;
         }
 
         public async Task<ApiResponse<string>> GetUsernameAsync() => await ResourceApi().GetAsync<string>(UserNamePath);
