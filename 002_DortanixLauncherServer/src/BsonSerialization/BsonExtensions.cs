@@ -171,7 +171,7 @@ namespace Dortanix.Shared.Commons.Serialization.Bson
         {
             if (name != null)
                 writer.WriteName(name);
-            var datum = new[] { (byte)Enum.Parse(typeof(T), item.ToString()) };
+            var datum = new[] { Convert.ToByte(item) };
             writer.WriteBytes(datum);
         }
     }

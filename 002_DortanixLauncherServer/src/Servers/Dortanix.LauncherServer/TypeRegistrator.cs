@@ -88,6 +88,8 @@ namespace Dortanix
             TryRegisterClassMap<Achievements.Triggers.EquipCardOfGroup>(cm => cm.AutoMap());
             TryRegisterClassMap<Achievements.Triggers.ExchangeResources>(cm => cm.AutoMap());
             TryRegisterClassMap<Achievements.Triggers.JoinAlliance>(cm => cm.AutoMap());
+            TryRegisterClassMap<Achievements.Triggers.ChangeAvatar>(cm => cm.AutoMap());
+            TryRegisterClassMap<Achievements.Triggers.CoalitionLeft>(cm => cm.AutoMap());
             TryRegisterClassMap<Achievements.Triggers.LeaveAlliance>(cm => cm.AutoMap());
             TryRegisterClassMap<Achievements.Triggers.LevelEmpireToLevel>(cm => cm.AutoMap());
             TryRegisterClassMap<Achievements.Triggers.RenameStations>(cm => cm.AutoMap());

@@ -4,13 +4,13 @@ using MongoDB.Bson.IO;
 using MongoDB.Bson.Serialization;
 
 namespace Dortanix {
-    public class DynamicResourceSerializer : IBsonSerializer
+    public class DynamicResourceSerializer : MongoDB.Bson.Serialization.Serializers.SerializerBase<DynamicResource>
     {
         private const string KeyDeuterium = "d", KeyMetals = "m", KeyGases = "g", KeyCrystals = "c";
 
         public Type ValueType { get; } = typeof(DynamicResource);
 
-        public object Deserialize(BsonDeserializationContext context, BsonDeserializationArgs args)
+        public override DynamicResource Deserialize(BsonDeserializationContext context, BsonDeserializationArgs args)
         {
             IBsonReader reader = context.Reader;
             reader.ReadStartDocument();
@@ -23,7 +23,7 @@ namespace Dortanix {
             return dynamicResource;
         }
 
-        public void Serialize(BsonSerializationContext context, BsonSerializationArgs args, object value)
+        public override void Serialize(BsonSerializationContext context, BsonSerializationArgs args, DynamicResource value)
         {
             var rs = (DynamicResource)value;
             IBsonWriter writer = context.Writer;

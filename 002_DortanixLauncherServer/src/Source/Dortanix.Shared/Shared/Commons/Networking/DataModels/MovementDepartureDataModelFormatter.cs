@@ -231,6 +231,7 @@ namespace MessagePack.Formatters.Dortanix.Shared.Commons.Networking.DataModels
 
             var ____result = new global::Dortanix.Shared.Commons.Networking.DataModels.MovementDepartureDataModel();
             ____result.MaxTravelTimeInHours = __MaxTravelTimeInHours__;
+            ____result.ArrivalTime = __ArrivalTime__;
             ____result.EmpireId = __EmpireId__;
             ____result.SimpleMover = __SimpleMover__;
             ____result.Type = __Type__;
