@@ -43,7 +43,7 @@ namespace Dortanix
         /// </summary>
         /// <param name="hex"></param>
         /// <returns></returns>
-        public static void RotateCw(this HexIndex hex, int n)
+        public static void RotateCw(this ref HexIndex hex, int n)
         {
             if (n <= 0 || n >= 6) return;
             for (int i = 0; i < n; i++) hex.RotateCw();
@@ -52,7 +52,7 @@ namespace Dortanix
         /// <summary>
         /// Computes the new position of the HexIndex if its result was rotatated once abound (0, 0).
         /// </summary>
-        public static void RotateCw(this HexIndex hex)
+        public static void RotateCw(this ref HexIndex hex)
         {
             hex.R += hex.Q;
             hex.Q -= hex.R;
@@ -65,7 +65,7 @@ namespace Dortanix
         /// </summary>
         /// <param name="hex"></param>
         /// <returns></returns>
-        public static void RotateCcw(this HexIndex hex, int n)
+        public static void RotateCcw(this ref HexIndex hex, int n)
         {
             if (n <= 0 || n >= 6) return;
             for (int i = 0; i < n; i++) hex.RotateCcw();
@@ -73,7 +73,7 @@ namespace Dortanix
         /// <summary>
         /// Computes the new position of the HexIndex if its result was rotatated once abound (0, 0).
         /// </summary>
-        public static void RotateCcw(this HexIndex hex)
+        public static void RotateCcw(this ref HexIndex hex)
         {
             hex.Q += hex.R;
             hex.R -= hex.Q;
@@ -222,7 +222,7 @@ namespace Dortanix
         /// </summary>
         /// <param name="hex">The HexIndex to alter.</param>
         /// <param name="value">The new length of the HexIndex.</param>
-        public static void SetFromLength(this HexIndex hex, int value)
+        public static void SetFromLength(this ref HexIndex hex, int value)
         {
             double lengthDifference = (double)value / hex.GetLength();
             hex.Q = (int)Math.Round(hex.Q * lengthDifference);
@@ -323,7 +323,7 @@ namespace Dortanix
         /// <summary>
         /// Retrieves the x, y coords of a given index in a spiral pattern that continues infinately, starting at the center.
         /// </summary>
-        public static void SetFromSpiralIndex(this HexIndex hex, int spiralIndex)
+        public static void SetFromSpiralIndex(this ref HexIndex hex, int spiralIndex)
         {
             if (spiralIndex < 0)
             {

@@ -176,6 +176,7 @@ namespace Dortanix.Commons.Rules
             MaxPublicMapPins = rules.MaxPublicMapPins;
             MaxAllianceMapPins = rules.MaxAllianceMapPins;
             MaxCoalitionMapPins = rules.MaxCoalitionMapPins;
+            MaxDestroyedStations = rules.MaxDestroyedStations;
             DefaultAvatarImageIds = rules.DefaultAvatarImageIds;
             MissionHintInterference = rules.MissionHintDetectionRadius;
 

@@ -26,6 +26,8 @@ namespace Dortanix.Commons.Rules
             Restricted = other.Restricted;
             HasDysonSphere = other.HasDysonSphere;
             UnlocksOnGameDay = other.UnlocksOnGameDay;
+            Type = other.Type;
+            IsCountedForTerritorialVictory = other.IsCountedForTerritorialVictory;
         }
 
         public ZoneDefinition GetCopy()
@@ -37,7 +39,9 @@ namespace Dortanix.Commons.Rules
                 ShowName = ShowName,
                 Restricted = Restricted,
                 HasDysonSphere = HasDysonSphere,
-                UnlocksOnGameDay = UnlocksOnGameDay
+                UnlocksOnGameDay = UnlocksOnGameDay,
+                Type = Type,
+                IsCountedForTerritorialVictory = IsCountedForTerritorialVictory
             };
         }
     }

@@ -95,7 +95,7 @@ namespace Dortanix.Commons.Board
             {
                 int n = id - 1;
                 HexIndex p = new HexIndex();
-                XHex.SetFromSpiralIndex(p, n);
+                XHex.SetFromSpiralIndex(ref p, n);
                 _q = (short)p.Q;
                 _r = (short)p.R;
             }

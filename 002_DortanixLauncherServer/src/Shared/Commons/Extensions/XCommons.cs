@@ -8,11 +8,11 @@ namespace Dortanix.Commons
     {
         public static string AsOrdinalNumber(this int num)
         {
-            return num switch
+            return (num % 100 is 11 or 12 or 13 ? 0 : num % 10) switch
             {
-                1 => "1st",
-                2 => "2nd",
-                3 => "3rd",
+                1 => $"{num}st",
+                2 => $"{num}nd",
+                3 => $"{num}rd",
                 _ => $"{num}th",
             };
         }

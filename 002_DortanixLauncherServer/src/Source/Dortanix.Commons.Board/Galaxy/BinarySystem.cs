@@ -59,7 +59,9 @@ namespace Dortanix.Commons.Board.Galaxy
 
         public override void Rotate(int r)
         {
-            Position.RotateCw(r);
+            var position = Position;
+            position.RotateCw(r);
+            Position = position;
             StarA.Rotate(r);
             StarB.Rotate(r);
         }

@@ -56,7 +56,7 @@ namespace Dortanix.Commons.Rules.Validators.Stations
 					.SelectMany(i => i.Outposts)
 					.Count(x => x.OPType == outpostDefinition.Type);
 
-				if (outpostCount > 1)
+				if (outpostCount > 0)
 					return false;
 			}
 

@@ -133,10 +133,10 @@ namespace Dortanix.Commons.Attributes.Calculators
 
         private static int Factorial(int value)
         {
-            if (value <= 0)
+            if (value < 0)
                 throw new ArgumentOutOfRangeException();
 
-            if (value == 1)
+            if (value <= 1)
                 return 1;
             return value * (Factorial(value - 1));
 
