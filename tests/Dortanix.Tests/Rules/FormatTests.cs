@@ -1,4 +1,5 @@
 using System;
+using Dortanix.Commons;
 using DravaRix;
 using Xunit;
 
@@ -10,6 +11,16 @@ namespace Dortanix.Tests.Rules
         public void TimeSpanInDortanixFormat()
         {
             Assert.Equal("1:5:3.250", new TimeSpan(0, 1, 5, 3, 250).ToDortanixFormat());
+        }
+
+        [Fact]
+        public void NumbersAndWordsForPlayers()
+        {
+            Assert.Equal("1 M", 1234567.ToDortanixFormat("m"));
+            Assert.Equal("Heavy Ship Assembly", "HeavyShipAssembly".SplitCamelCase());
+            Assert.Equal(new[] { "1st", "2nd", "11th", "12th", "21st", "22nd", "103rd" }, Array.ConvertAll(new[] { 1, 2, 11, 12, 21, 22, 103 }, n => n.AsOrdinalNumber()));
+            Assert.Equal("an Empire", "Empire".WithIndefiniteArticle());
+            Assert.Equal("a fleet", "fleet".WithIndefiniteArticle());
         }
     }
 }
