@@ -11,6 +11,7 @@ using Xunit;
 
 namespace Dortanix.Tests.Rules
 {
+    [Collection("Game world")]
     public class AttributeRuleTests
     {
         [Fact]

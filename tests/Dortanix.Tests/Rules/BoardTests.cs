@@ -1,10 +1,14 @@
+using System;
 using System.Collections.Generic;
+using Dortanix.Commons.Detection;
+using Dortanix.Commons.Entities.Detection;
 using System.Linq;
 using Dortanix.Commons.Board;
 using Xunit;
 
 namespace Dortanix.Tests.Rules
 {
+    [Collection("Game world")]
     public class BoardTests
     {
         private static readonly HexIndex Planet = new HexIndex(3, 4);
@@ -27,6 +31,21 @@ namespace Dortanix.Tests.Rules
             Assert.Equal(2, map.GetSectorIdAt(Planet));
             Assert.Equal(-1, map.GetSectorIdAt(new HexIndex(9, 0)));
             Assert.Equal("Union of Sol", map.GetSectorAt(Moon).Name);
+        }
+
+        [Fact]
+        public void VisionIsTheStrongestProbeAgainstTheInterference()
+        {
+            var probes = new IVisionProvider[]
+            {
+                new ScanProbe(1, HexIndex.Zero, 2, DateTime.UtcNow, 60, 12),
+                new ScanProbe(1, new HexIndex(1, 0), 1, DateTime.UtcNow, 60, 30),
+            };
+
+            Assert.Equal(Visibility.Full, probes.GetVisibility(new HexIndex(1, 0), 25));
+            Assert.Equal(Visibility.Partial, probes.GetVisibility(new HexIndex(1, 0), 40));
+            Assert.Equal(Visibility.None, probes.GetVisibility(new HexIndex(5, 0), 1));
+            Assert.Equal(12, probes.CalculateVisionAt(new HexIndex(-2, 0)));
         }
 
         [Fact]

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Dortanix.Tests.Rules
 {
-    [Collection("Game clock")]
+    [Collection("Game world")]
     public class EntityTests
     {
         private sealed class FixedClock : ITimeProvider
@@ -65,6 +65,7 @@ namespace Dortanix.Tests.Rules
         [Fact]
         public void ManagersNeedTheHandlerTheServerHandsIn()
         {
+            StationManager.AssignHandler(null);
             var error = Assert.Throws<NullReferenceException>(() => StationManager.At(HexIndex.Zero));
 
             Assert.Equal("StationManager: No IStationHandler has been set", error.Message);
