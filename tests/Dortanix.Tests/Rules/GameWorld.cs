@@ -30,6 +30,7 @@ namespace Dortanix.Tests.Rules
         public readonly List<AEmpire> Empires = new List<AEmpire>();
         public readonly List<AStation> Stations = new List<AStation>();
         public readonly List<Fleet> Fleets = new List<Fleet>();
+        public readonly List<Outpost> Outposts = new List<Outpost>();
 
         public GameWorld(params UnitDefinition[] units)
         {
@@ -94,10 +95,10 @@ namespace Dortanix.Tests.Rules
         IEnumerable<Fleet> IFleetHandler.GetFor(AEmpire empire) => Fleets.Where(f => f.EmpireId == empire.Id);
         IEnumerable<Fleet> IFleetHandler.GetFor(AStation station) => Fleets.Where(f => f.StationId == station.Id);
 
-        Outpost IOutpostHandler.WithId(int id) => null;
-        Outpost IOutpostHandler.At(HexIndex pos) => null;
-        IEnumerable<T> IOutpostHandler.All<T>() => Enumerable.Empty<T>();
-        IEnumerable<Outpost> IOutpostHandler.For(AStation station) => Enumerable.Empty<Outpost>();
+        Outpost IOutpostHandler.WithId(int id) => Outposts.FirstOrDefault(o => o.Id == id);
+        Outpost IOutpostHandler.At(HexIndex pos) => Outposts.FirstOrDefault(o => o.Position == pos);
+        IEnumerable<T> IOutpostHandler.All<T>() => Outposts.OfType<T>();
+        IEnumerable<Outpost> IOutpostHandler.For(AStation station) => Outposts.Where(o => o.StationId == station.Id);
 
         IEnumerable<Alliance> IAllianceHandler.GetAll() => Enumerable.Empty<Alliance>();
         Alliance IAllianceHandler.Get(int id) => null;

@@ -1,0 +1,36 @@
+using Dortanix.Commons.Rules;
+using Dortanix.Commons.Rules.Validators.Stations;
+using Dortanix.Entities.Outposts;
+using Dortanix.Entities.Outposts.FixedOutposts;
+using Xunit;
+
+namespace Dortanix.Tests.Rules
+{
+    [Collection("Game world")]
+    public class ValidatorTests
+    {
+        [Fact]
+        public void SignupChecksEmailAndPasswordStrength()
+        {
+            Assert.Null(SignupValidator.CheckEmail("bob@example.test"));
+            Assert.Equal("Email malformed", SignupValidator.CheckEmail("bob@"));
+            Assert.Equal("Password must be at least 6 character long", SignupValidator.CheckPassword("abc", "bob", out _));
+            Assert.Equal("Username cannot be used in password", SignupValidator.CheckPassword("bobby12", "bob", out _));
+            Assert.Equal("Password strength: too low", SignupValidator.CheckPassword("abcdef", "bob", out var type));
+            Assert.Equal(ValidatorMessageType.Invalid, type);
+        }
+
+        [Fact]
+        public void EmpireUniqueOutpostCanNotBeBuiltTwice()
+        {
+            var world = new GameWorld();
+            var empire = world.AddEmpire(1);
+            var station = world.AddStation(10, empire, HexIndex.Zero);
+            var second = world.AddStation(11, empire, new HexIndex(4, 0));
+            world.Outposts.Add(new Scanner(station, 1, new HexIndex(1, 0)) { Id = 5 });
+            var unique = new OutpostDefinition { Type = OutpostType.Scanner, Multiplicity = BuildingMultiplicity.EmpireUnique };
+
+            Assert.False(new StationOutpostValidator().CanHandle(empire, second, unique, true));
+        }
+    }
+}
