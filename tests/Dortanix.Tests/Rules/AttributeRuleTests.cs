@@ -1,9 +1,5 @@
 using System;
-using System.Collections.Generic;
 using Dortanix.Attributes;
-using Dortanix.Attributes.Materials;
-using Dortanix.GamePieces.Structures.Buildings;
-using Dortanix.Shared.Commons.Attributes.Cards.Slots;
 using Dortanix.Commons.Attributes.Calculators;
 using Dortanix.Commons.Rules;
 using Dortanix.Commons.Rules.Experience.Awards;
@@ -39,16 +35,7 @@ namespace Dortanix.Tests.Rules
         [Fact]
         public void RuleTablesAnswerFromTheirDefinitions()
         {
-            StationRules.Initialize(new StationRuleDefinitions
-            {
-                InfluenceThresholds = new double[] { 100, 300, 600 },
-                CapitalStats = new List<ScalingAttribute>(), NormalStats = new List<ScalingAttribute>(), AllianceStationStats = new List<ScalingAttribute>(),
-                ForwardBaseStats = new List<ScalingAttribute>(), SuperStructureStats = new List<ScalingAttribute>(),
-                CapitalInitialBuildings = new List<BuildingSlot>(), NormalInitialBuildings = new List<BuildingSlot>(), HurriedInitialBuildings = new List<BuildingSlot>(),
-                AllianceInitialBuildings = new List<BuildingSlot>(), ForwardBaseInitialBuildings = new List<BuildingSlot>(), SuperStructureInitialBuildings = new List<BuildingSlot>(),
-                SuperStructurePowerUps = new List<PowerUpDefinition>(), CardSlotConfiguration = Array.Empty<ICardSlot>(),
-                CapitalStartingResources = new Resources(), NormalStartingResources = new Resources(),
-            });
+            GameWorld.InitializeStationRules(new double[] { 100, 300, 600 });
 
             Assert.Equal(2, StationRules.CalculateEffectiveLevel(350, 1));
             Assert.Equal(0, StationRules.CalculateEffectiveLevel(99, 1));

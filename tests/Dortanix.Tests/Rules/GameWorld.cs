@@ -3,7 +3,10 @@ using System.Collections.Generic;
 using System.Linq;
 using Dortanix.Commons;
 using Dortanix.Commons.Board;
+using Dortanix.Attributes;
+using Dortanix.Attributes.Materials;
 using Dortanix.Commons.Rules;
+using Dortanix.GamePieces.Structures.Buildings;
 using Dortanix.Entities.Alliances;
 using Dortanix.Entities.Coalitions;
 using Dortanix.Entities.Empires;
@@ -34,7 +37,7 @@ namespace Dortanix.Tests.Rules
 
         public GameWorld(params UnitDefinition[] units)
         {
-            GameAttributes.Initialize(Enumerable.Empty<Dortanix.Attributes.AttributeDefinition>());
+            GameAttributes.Initialize(Enumerable.Empty<AttributeDefinition>());
             UnitRules.Initialize(new UnitRuleDefinitions
             {
                 Units = units.ToList(), StatProgression = new List<ScalingEffect>(), CardSlotConfiguration = Array.Empty<ICardSlot>(),
@@ -51,6 +54,23 @@ namespace Dortanix.Tests.Rules
             AllianceManager.AssignHandler(this);
             CoalitionManager.AssignHandler(this);
             FleetEffectManager.AssignHandler(this);
+        }
+
+        /// <summary>
+        /// Fills the station rule table from definitions, as the game server does when it loads them.
+        /// </summary>
+        public static void InitializeStationRules(double[] influenceThresholds, params ICardSlot[] cardSlots)
+        {
+            StationRules.Initialize(new StationRuleDefinitions
+            {
+                InfluenceThresholds = influenceThresholds,
+                CapitalStats = new List<ScalingAttribute>(), NormalStats = new List<ScalingAttribute>(), AllianceStationStats = new List<ScalingAttribute>(),
+                ForwardBaseStats = new List<ScalingAttribute>(), SuperStructureStats = new List<ScalingAttribute>(),
+                CapitalInitialBuildings = new List<BuildingSlot>(), NormalInitialBuildings = new List<BuildingSlot>(), HurriedInitialBuildings = new List<BuildingSlot>(),
+                AllianceInitialBuildings = new List<BuildingSlot>(), ForwardBaseInitialBuildings = new List<BuildingSlot>(), SuperStructureInitialBuildings = new List<BuildingSlot>(),
+                SuperStructurePowerUps = new List<PowerUpDefinition>(), CardSlotConfiguration = cardSlots,
+                CapitalStartingResources = new Resources(), NormalStartingResources = new Resources(),
+            });
         }
 
         public Empire AddEmpire(int id, bool isNpc = false, int daysSinceJoining = 30)
