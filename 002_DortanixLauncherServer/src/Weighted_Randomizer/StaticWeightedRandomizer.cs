@@ -1,5 +1,3 @@
-// Stand-in for the Weighted_Randomizer library's StaticWeightedRandomizer (not served as a package):
-// picks items at random in proportion to their integer weights, from a seeded System.Random.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -7,6 +5,10 @@ using System.Linq;
 
 namespace Weighted_Randomizer
 {
+    /// <summary>
+    /// Picks items at random in proportion to their integer weights, from a seeded <see cref="Random"/> (assault combat
+    /// picks the buildings its bombers target with it).
+    /// </summary>
     public class StaticWeightedRandomizer<T> : IEnumerable<T>
     {
         private readonly Random _random;
