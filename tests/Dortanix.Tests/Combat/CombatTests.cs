@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Dortanix.Commons.Rules;
 using Dortanix.Shared.Commons.Attributes;
+using Dortanix.Shared.Commons.Attributes.Cards.Slots;
 using Dortanix.Shared.Commons.CombatSystem;
 using Dortanix.Shared.Commons.CombatSystem.Actors.Forces;
 using Dortanix.Shared.Commons.CombatSystem.Actors.Forces.Settings;
@@ -12,6 +13,7 @@ using Dortanix.Shared.Commons.CombatSystem.Combat;
 using Dortanix.Shared.Commons.CombatSystem.Combat.Phased;
 using Dortanix.Shared.Commons.CombatSystem.Combat.Phased.Phases;
 using Dortanix.Shared.Commons.CombatSystem.Combat.Results;
+using Dortanix.Shared.Commons.CombatSystem.Combat.Sabotage;
 using Dortanix.Shared.Commons.CombatSystem.Combat.Stages;
 using Dortanix.Shared.Commons.CombatSystem.Tactics;
 using Xunit;
@@ -94,6 +96,23 @@ namespace Dortanix.Tests.Combat
 
             Assert.Equal(CombatOutcomeType.StationCaptured, assault.CombatOutcome);
             Assert.Equal(default(DynamicResource), assault.ResourcesLooted);
+        }
+
+        [Theory]
+        [InlineData(300, CombatOutcomeType.Failure)]
+        [InlineData(240, CombatOutcomeType.Success)]
+        public void SabotageSucceedsWhenTheSurvivorsFirepowerReachesTheDefense(int defense, CombatOutcomeType outcome)
+        {
+            var target = new StationSabotageTarget(2, "Vega Prime", new HexIndex(3, 0), 2, defense, new Dictionary<CardSlotIndex, int>(), null, 0);
+            var attackers = new Attackers(new List<ACombatUnit> { Fleet(1, UnitType.Scout, 10, 10, 24) }, new Dictionary<int, AttackerDetails>(), 1);
+            var defenders = new Defenders(new List<ACombatUnit> { Fleet(2, UnitType.LightDefense, 3, 100, 2) }, new List<CombatOutpost>());
+            var sabotage = new SabotageCombat(target, attackers, defenders, new TacticContainer(), new TacticContainer(),
+                new List<ICombatPhase> { new SabotagePhase(CombatPhaseType.CloseRange, 1) });
+
+            sabotage.Process();
+
+            Assert.Equal(240, target.TotalDamageReceived);
+            Assert.Equal(outcome, sabotage.ComputeCombatOutcome());
         }
 
         [Fact]

@@ -44,12 +44,12 @@ namespace Dortanix.Shared.Commons.CombatSystem
 
 			var maxSecondHalfBase = 1.0f;
 			var maxSecondHalfWithBonus = maxSecondHalfBase + efficiencyBonus;
-			var timeLeftOfSecondHalf = Math.Min(maxSecondHalfBase, hoursPassed - halfWayMarkHours);
+			var timeLeftOfSecondHalf = Math.Min(latterHalfHours, hoursPassed - halfWayMarkHours);
 
 			// Compute the latterHalf of the tactics
 			var latterHalf = latterHalfHours <= 0
 				? maxSecondHalfWithBonus
-				: Math.Max(0, timeLeftOfSecondHalf * hoursPassed / latterHalfHours * 0.5);
+				: Math.Max(0, timeLeftOfSecondHalf / latterHalfHours * 0.5);
 
 			var proficiency = Math.Min(maxSecondHalfWithBonus, firstHalf + latterHalf);
 
