@@ -99,19 +99,20 @@ namespace Dortanix.Tests.Combat
         }
 
         [Theory]
-        [InlineData(300, CombatOutcomeType.Failure)]
-        [InlineData(240, CombatOutcomeType.Success)]
-        public void SabotageSucceedsWhenTheSurvivorsFirepowerReachesTheDefense(int defense, CombatOutcomeType outcome)
+        [InlineData(300, 1, CombatOutcomeType.Failure)]
+        [InlineData(240, 1, CombatOutcomeType.Success)]
+        [InlineData(240, 0.5, CombatOutcomeType.Failure)]
+        public void SabotageSucceedsWhenTheSurvivorsFirepowerReachesTheDefense(int defense, double phaseModifier, CombatOutcomeType outcome)
         {
             var target = new StationSabotageTarget(2, "Vega Prime", new HexIndex(3, 0), 2, defense, new Dictionary<CardSlotIndex, int>(), null, 0);
             var attackers = new Attackers(new List<ACombatUnit> { Fleet(1, UnitType.Scout, 10, 10, 24) }, new Dictionary<int, AttackerDetails>(), 1);
             var defenders = new Defenders(new List<ACombatUnit> { Fleet(2, UnitType.LightDefense, 3, 100, 2) }, new List<CombatOutpost>());
             var sabotage = new SabotageCombat(target, attackers, defenders, new TacticContainer(), new TacticContainer(),
-                new List<ICombatPhase> { new SabotagePhase(CombatPhaseType.CloseRange, 1) });
+                new List<ICombatPhase> { new SabotagePhase(CombatPhaseType.CloseRange, phaseModifier) });
 
             sabotage.Process();
 
-            Assert.Equal(240, target.TotalDamageReceived);
+            Assert.Equal(240 * phaseModifier, target.TotalDamageReceived);
             Assert.Equal(outcome, sabotage.ComputeCombatOutcome());
         }
 

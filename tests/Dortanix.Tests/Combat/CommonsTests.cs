@@ -51,8 +51,10 @@ namespace Dortanix.Tests.Combat
         public void ManagersRefuseToWorkWithoutTheirHandler()
         {
             StationEffectManager.AssignHandler(null);
+            OutpostEffectManager.AssignHandler(null);
 
             Assert.Equal("StationEffectHandler has not been assigned!", Assert.Throws<ArgumentException>(() => StationEffectManager.Handler).Message);
+            Assert.Equal("OutpostEffectManager has not been assigned!", Assert.Throws<ArgumentException>(() => OutpostEffectManager.Handler).Message);
         }
     }
 }

@@ -4,7 +4,9 @@ using Dortanix.Commons.Events;
 using Dortanix.Commons.Rules;
 using Dortanix.Entities.Alliances;
 using Dortanix.Shared.Commons.Attributes;
+using Dortanix.Shared.Commons.Managers;
 using Dortanix.Shared.Commons.Validation.AllianceOperations;
+using Dortanix.Shared.Commons.Validation.Units.FleetEvents;
 using Dortanix.Tests.Rules;
 using Xunit;
 
@@ -13,6 +15,18 @@ namespace Dortanix.Tests.Combat
     [Collection("Game world")]
     public class ValidationTests
     {
+        [Fact]
+        public void FleetEventRequirementReadsTheFormationsFirepower()
+        {
+            var world = new GameWorld(new UnitDefinition { Type = UnitType.HeavyAssault, Name = "Heavy Assault", Stats = new Dictionary<Attrib, double> { [Attrib.UNIT_FIREPOWER] = 30 } });
+            var fleet = world.AddFleet(1, world.AddStation(10, world.AddEmpire(1), HexIndex.Zero), UnitType.HeavyAssault, 10);
+
+            var stats = new Formation(fleet).GetTempStats();
+
+            Assert.Equal(30, stats.Firepower);
+            Assert.Equal(30, new FleetEventRequirementValidator(3).GetStatValue(stats));
+        }
+
         [Fact]
         public void AllianceAssaultNeedsRoomForAnotherOperationAndThePermission()
         {

@@ -18,7 +18,7 @@ namespace Dortanix.Shared.Commons.Managers {
         public static IOutpostEffectHandler Handler {
             get {
                 if (_handler == null)
-                    throw new ArgumentException("FleetEffectManager has not been assigned!");
+                    throw new ArgumentException("OutpostEffectManager has not been assigned!");
                 return _handler;
             }
         }

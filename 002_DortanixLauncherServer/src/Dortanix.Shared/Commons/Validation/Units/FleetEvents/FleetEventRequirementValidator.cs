@@ -18,7 +18,7 @@ namespace Dortanix.Shared.Commons.Validation.Units.FleetEvents
         public override IEnumerable<Attrib> GetRequiredAttributes() => new Attrib[] { Attrib.UNIT_FIREPOWER };
 
         public override double GetStatValue(Dortanix.Commons.Attributes.FormationStats formationStats) {
-            return formationStats.Firepower + formationStats.Firepower;
+            return formationStats.Firepower;
         }
 
         public double GetStatResult(IGameEventPerformer performer) 

@@ -42,8 +42,8 @@ public class SabotagePhase : ICombatPhase
         Defenders defenders, TacticContainer defenderTactics)
     {
         DamageStage ds = new DamageStage();
-        double attackerMods = attackerTactics.IsSuperior ? attackerTactics.FirepowerBoost : 1.0f;
-        double defenderMods = defenderTactics.IsSuperior ? defenderTactics.FirepowerBoost : 1.0f;
+        double attackerMods = PhaseModifier * (attackerTactics.IsSuperior ? attackerTactics.FirepowerBoost : 1.0f);
+        double defenderMods = PhaseModifier * (defenderTactics.IsSuperior ? defenderTactics.FirepowerBoost : 1.0f);
         ds.Process(target, attackers, attackerMods, defenders, defenderMods);
     }
 
@@ -51,8 +51,8 @@ public class SabotagePhase : ICombatPhase
         Defenders defenders, TacticContainer defenderTactics)
     {
         SabotageDamageStage ds = new SabotageDamageStage();
-        double attackerMods = attackerTactics.IsSuperior ? attackerTactics.FirepowerBoost : 1.0f;
-        double defenderMods = defenderTactics.IsSuperior ? defenderTactics.FirepowerBoost : 1.0f;
+        double attackerMods = PhaseModifier * (attackerTactics.IsSuperior ? attackerTactics.FirepowerBoost : 1.0f);
+        double defenderMods = PhaseModifier * (defenderTactics.IsSuperior ? defenderTactics.FirepowerBoost : 1.0f);
         ds.Process(target, attackers, attackerMods, defenders, defenderMods);
     }
 }
