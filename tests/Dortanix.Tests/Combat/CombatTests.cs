@@ -3,7 +3,10 @@ using System.Linq;
 using Dortanix.Commons.Rules;
 using Dortanix.Shared.Commons.Attributes;
 using Dortanix.Shared.Commons.Attributes.Cards.Slots;
+using Dortanix.Commons.Entities.Messages;
 using Dortanix.Shared.Commons.CombatSystem;
+using Dortanix.Shared.Commons.CombatSystem.Actors.Empires;
+using Dortanix.Shared.Commons.GameMessages;
 using Dortanix.Shared.Commons.CombatSystem.Actors.Forces;
 using Dortanix.Shared.Commons.CombatSystem.Actors.Forces.Settings;
 using Dortanix.Shared.Commons.CombatSystem.Actors.Structures.Outposts;
@@ -126,6 +129,24 @@ namespace Dortanix.Tests.Combat
             Assert.Equal(CombatOutcomeType.AttackerVictory, raid.CombatOutcome);
             Assert.Equal((9, 2), (raid.Attackers.AllUnits[0].RemainingShips, raid.Defenders.AllUnits[0].RemainingShips));
             Assert.Equal(new DynamicResource(0, 270, 135, 45), raid.ResourcesLooted);
+        }
+
+        [Fact]
+        public void ReportHeaderTellsEachSideItsHealth()
+        {
+            var raid = Raid(1000);
+            raid.Process();
+            var participants = new CombatParticipants(new CombatParticipant { EmpireId = 1, Name = "Bob" }, new Dictionary<int, CombatParticipant>(),
+                new CombatParticipant { EmpireId = 2, Name = "Vega" }, new Dictionary<int, CombatParticipant>());
+            var report = new CombatReport(1, 8, "Raid on Vega Prime", CombatType.Raid) { Results = new RaidCombatResult { Combat = raid, Participants = participants } };
+
+            var header = Assert.IsType<StationCombatReportHeader>(AReportHeader.GetHeaderForRecipient(report, 1));
+
+            Assert.True(header.RecipientIsAttacker);
+            Assert.Equal(0.9, header.AttackerHealth, 5);
+            Assert.Equal(0.4, header.DefenderHealth, 5);
+            Assert.Equal(new DynamicResource(0, 270, 135, 45), header.Resources);
+            Assert.False(Assert.IsType<StationCombatReportHeader>(AReportHeader.GetHeaderForRecipient(report, 2)).RecipientIsAttacker);
         }
 
         [Fact]
