@@ -1,5 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using Dortanix.Commons.Rules;
+using Dortanix.Shared.Commons.Entities.StationResources;
 using Dortanix.Attributes.Effects;
 using Dortanix.Commons.Events;
 using Dortanix.Shared.Commons.Attributes.Effects;
@@ -24,6 +27,30 @@ namespace Dortanix.Tests.Combat
             var distinct = new IEffect[] { Effect(0.1, true), Effect(0.3, true), Effect(5, false) }.GetDistinctEffects();
 
             Assert.Equal(new[] { 5, 0.3 }, distinct.Select(e => e.Modifier));
+        }
+
+        [Fact]
+        public void ResourceStreamsAddToTheReceiverAndTakeFromTheOrigin()
+        {
+            var streams = new[] { new StationResourceStream { StreamingResources = new DynamicResource(0, 100, 0, 0) } };
+
+            var incoming = streams.GetIncomingEffects().Single();
+            var outgoing = streams.GetOutgoingEffects().Single();
+
+            Assert.Equal((Attrib.STAT_STREAM_PROD_MTL, 100d), (incoming.TargetAttribute, incoming.Modifier));
+            Assert.Equal((Attrib.STAT_STREAM_PROD_MTL, -100d), (outgoing.TargetAttribute, outgoing.Modifier));
+        }
+
+        [Fact]
+        public void RequirementResultIsTheFormationsStatOverTheRequiredAmount()
+        {
+            var world = new Rules.GameWorld(new UnitDefinition { Type = UnitType.HeavyAssault, Name = "Heavy Assault", Stats = new Dictionary<Attrib, double> { [Attrib.UNIT_FIREPOWER] = 1500 } });
+            var formation = new Formation(world.AddFleet(1, world.AddStation(10, world.AddEmpire(1), HexIndex.Zero), UnitType.HeavyAssault, 1));
+            var boost = new BoostOutpostDefinition { AttributeRequirements = new List<AttributePair> { new AttributePair { Attribute = Attrib.UNIT_FIREPOWER, Amount = 1000 } } };
+
+            Assert.Equal(1.5, RequirementManager.GetStatResult(boost, formation));
+            Assert.Equal(1, RequirementManager.GetCompletionSpeedModifier(boost, formation));
+            Assert.True(RequirementManager.FulfillsAttributeRequirementWithMinimum(boost, formation));
         }
 
         [Fact]
