@@ -32,6 +32,7 @@ namespace Dortanix.Shared.Commons.Networking.DataModels
             InfrastructurePointsBase = dm.InfrastructurePointsBase,
             InfrastructurePointsReserved = dm.InfrastructurePointsReserved,
             InfrastructurePointsReservedReleaseTime = dm.InfrastructurePointsReservedReleaseTime,
+            InfrastructurePointsSpent = dm.InfrastructurePointsSpent,
             OperativeRandomFactor = dm.OperativeRandomFactor,
             SectorId = dm.SectorId,
             CompanyCount = dm.CompanyCount,

@@ -235,7 +235,7 @@ namespace Dortanix.Shared.Commons.Networking.DataModels
                 case MovementType.Raid:
                     return new Raid(model.GetFormation(fleetFunc), model.Position, model.Destination, new Cargo(model.CargoSpace.Value), model.BaseSpeed, model.BaseSpeed, model.SignalInterference);
                 case MovementType.BuildStation:
-                    return new BuildStation(model.GetFormation(fleetFunc), model.Position, model.Destination, new Cargo(model.CargoSpace.Value, new[] { model.Resources.Value }), model.StationTypeToBuild.Value, model.BaseSpeed, model.SignalInterference, model.GameDay, model.HasReturn.Value);
+                    return new BuildStation(model.GetFormation(fleetFunc), model.Position, model.Destination, new Cargo(model.CargoSpace.Value, new[] { model.Resources.GetValueOrDefault() }), model.StationTypeToBuild.Value, model.BaseSpeed, model.SignalInterference, model.GameDay, model.HasReturn.Value);
                 case MovementType.Scan:
                     return new Scan(model.GetFormation(fleetFunc), model.Position, model.Destination, model.TotalDuration, 0, 0, model.BaseSpeed, model.SignalInterference);
                 case MovementType.Freight:
