@@ -22,7 +22,7 @@ namespace Dortanix.Achievements.Triggers
 
         protected sealed override bool Trigger(OutpostAttacked action)
         {
-            if (!action.Target.IsNpc())
+            if (!action.Target.IsNpc() && action.Outpost.OPType == Type)
             {
                 AddProgress(1);
                 return true;
