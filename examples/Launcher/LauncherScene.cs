@@ -21,7 +21,8 @@ namespace Dortanix.Examples.Launcher
     public class LauncherScene
     {
         /// <summary>
-        /// Panels that the scene shows from the start; every other panel (a Fader) starts hidden.
+        /// Panels that the scene shows from the start; every other panel (a Fader) inside the scene or a prefab starts
+        /// hidden, while a prefab itself is active, as Unity's prefab assets are.
         /// </summary>
         private static readonly HashSet<string> ShownPanels = new HashSet<string> { "NewsSection" };
 
@@ -111,7 +112,7 @@ namespace Dortanix.Examples.Launcher
                 else if (typeof(MonoBehaviour).IsAssignableFrom(fieldType) && fieldType != typeof(Localize) && depth < 6)
                 {
                     var isPrefab = field.Name.EndsWith("Prefab") || fieldType == typeof(DevToolsOverlay);
-                    var built = Build(fieldType, isPrefab ? prefabs : panel.transform, field.Name, prefabs, depth + 1);
+                    var built = Build(fieldType, isPrefab ? prefabs : panel.transform, field.Name, prefabs, depth + 1, !isPrefab);
                     if (built is ServerItem item)
                         item.ServerPrefabType = PrefabType(field.Name);
                     field.SetValue(panel, built);
@@ -122,7 +123,7 @@ namespace Dortanix.Examples.Launcher
                 {
                     var items = Array.CreateInstance(fieldType.GetElementType(), 6);
                     for (var i = 0; i < items.Length; i++)
-                        items.SetValue(Build(fieldType.GetElementType(), panel.transform, field.Name + (i + 1), prefabs, depth + 1), i);
+                        items.SetValue(Build(fieldType.GetElementType(), panel.transform, field.Name + (i + 1), prefabs, depth + 1, true), i);
                     field.SetValue(panel, items);
                 }
                 else if (typeof(Component).IsAssignableFrom(fieldType) && !fieldType.IsAbstract)
@@ -157,11 +158,11 @@ namespace Dortanix.Examples.Launcher
             }
         }
 
-        private static MonoBehaviour Build(Type type, Transform parent, string name, Transform prefabs, int depth)
+        private static MonoBehaviour Build(Type type, Transform parent, string name, Transform prefabs, int depth, bool hideFader)
         {
             var gameObject = new GameObject(name);
             gameObject.transform.SetParent(parent, false);
-            if (typeof(Fader).IsAssignableFrom(type) && !ShownPanels.Contains(name))
+            if (hideFader && typeof(Fader).IsAssignableFrom(type) && !ShownPanels.Contains(name))
                 gameObject.SetActive(false);
             var panel = (MonoBehaviour)gameObject.AddComponent(type);
             Fill(panel, prefabs, depth);

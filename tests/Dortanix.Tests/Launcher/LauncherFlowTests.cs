@@ -30,6 +30,52 @@ namespace Dortanix.Tests.Launcher
             }
         }
 
+        [Theory]
+        [InlineData(96f, 1228f, 691f, 33.6f)]
+        [InlineData(192f, 1280f, 720f, 35f)]
+        public void WindowSizeFollowsTheMonitorsDpiUnlessItDoesNotFit(float dpi, float width, float height, float bar)
+        {
+            Screen.dpi = dpi;
+            var launcher = new GameObject("Launcher");
+            launcher.SetActive(false);
+            var window = launcher.AddComponent<PatchKit.Unity.Patcher.UI.BorderlessWindow>();
+            var script = launcher.AddComponent<LauncherWindow>();
+            script.width = 1280;
+            script.height = 720;
+            try
+            {
+                launcher.SetActive(true);
+
+                Assert.Equal(width, window.DraggableArea.width, 3);
+                Assert.Equal(height - bar, window.DraggableArea.y, 3);
+                Assert.Equal(bar, window.DraggableArea.height, 3);
+            }
+            finally
+            {
+                Screen.dpi = 96f;
+                UnityEngine.Object.Destroy(launcher);
+            }
+        }
+
+        [Fact]
+        public void TheOnlyRecommendedServerIsJoinedRightAway()
+        {
+            using (var host = new Host())
+            {
+                var alpha = host.Servers.Data.Games.Single(g => g.Name == "Alpha");
+                alpha.IsRecommended = true;
+                alpha.ServerStatus = Dortanix.Shared.ApiClientServer.Models.Response.ServerStatus.Online;
+                host.SignIn("dev@example.test", "devpass1");
+
+                Assert.Equal("Alpha", Host.Shown("MainScreenPrefab/PlayButtonServerName"));
+                Assert.Equal("Union of Sol", Host.Shown("MainScreenPrefab/SectorSelectionMap/Union of Sol/Name"));
+                Assert.Contains("GET /api/Launcher/GetPlayerCreationInfo", host.Servers.Requests);
+
+                host.Click("BackButton");
+                Assert.Equal("Alpha", Host.Shown("MainScreenPrefab/ServerSelection/Alpha/ServerName"));
+            }
+        }
+
         [Fact]
         public void NewerLauncherVersionRestartsTheLauncherInsteadOfSigningIn()
         {

@@ -24,6 +24,20 @@ namespace Dortanix.Tests.Launcher
         }
 
         [Fact]
+        public void MapNameFallsBackToTheDefaultMapWhenTheServerDoesNotAnswer()
+        {
+            var main = Ui.Create<MainScreen>();
+            main.SectorSelectionMap = Ui.Create<SectorSelectionPanel>();
+            (string, string, SectorSelectionPanel) result = default;
+
+            var done = false;
+            PlayerLoop.Run(async () => { result = await main.GetMapName(new ServerRestEndpoint("http://localhost:1/api/Launcher")); done = true; });
+            PlayerLoop.RunUntil(() => done, TimeSpan.FromSeconds(20));
+
+            Assert.Equal(("BetaMap", "", main.SectorSelectionMap), result);
+        }
+
+        [Fact]
         public void DisplayNamesFollowTheWebApiRules()
         {
             Assert.Equal((false, "Text needs to be 3-32 characters"), StringValidationRules.DisplayNameIsValid("ab"));

@@ -21,6 +21,16 @@ namespace Dortanix.Tests.Rules
         }
 
         [Fact]
+        public void BuildingConstructionIsRefusedForAnUnknownTypeOrSlot()
+        {
+            BuildingRules.Initialize(new BuildingRuleDefinitions());
+            var validator = new StationBuildingValidator();
+
+            Assert.Equal(ConstructionValidity.InvalidTypeId, validator.IsConstructionLegal(null, null, Dortanix.Commons.Events.ConstructionType.Upgrade, 1));
+            Assert.Equal(ConstructionValidity.InvalidSlot, validator.IsConstructionLegal(null, new BuildingDefinition { Id = 5 }, Dortanix.Commons.Events.ConstructionType.Upgrade, 99));
+        }
+
+        [Fact]
         public void EmpireUniqueOutpostCanNotBeBuiltTwice()
         {
             var world = new GameWorld();
