@@ -123,6 +123,22 @@ namespace Dortanix.Tests.Achievements
         }
 
         [Fact]
+        public void BuildingsAtLevelAreCountedAcrossTheEmpiresStations()
+        {
+            BuildingRules.Initialize(new BuildingRuleDefinitions { BuildingTypes = new List<BuildingTypeDefinition> { new BuildingTypeDefinition { Id = 5, Name = "Refinery", Role = BuildingRole.MetalProduction, Stats = new List<Dortanix.Attributes.ScalingAttribute>() } } });
+            var world = new GameWorld();
+            var empire = world.AddEmpire(1);
+            world.AddStation(10, empire, HexIndex.Zero).Buildings[1] = new GamePieces.Structures.Buildings.BuildingSlot { Id = 1, BuildingTypeId = 5, Level = 3 };
+            world.AddStation(11, empire, new HexIndex(5, 0)).Buildings[1] = new GamePieces.Structures.Buildings.BuildingSlot { Id = 1, BuildingTypeId = 5, Level = 4 };
+            var two = Needing<HaveBuildingsOfTypeAtLevel>(2, t => { t.Type = 5; t.Level = 3; });
+            var atFive = Needing<HaveBuildingsOfTypeAtLevel>(1, t => { t.Type = 5; t.Level = 5; });
+            var upgraded = new BuildingUpgraded { EmpireId = 1, StationId = 10, TypeId = 5 };
+
+            Assert.True(two.Trigger(upgraded) && two.Completed);
+            Assert.False(atFive.Trigger(upgraded));
+        }
+
+        [Fact]
         public void MovementStationAndGameEventTriggers()
         {
             var world = new GameWorld();

@@ -1,5 +1,13 @@
 using System.Collections.Generic;
+using Dortanix.Attributes;
 using Dortanix.Commons.Attributes;
+using Dortanix.Commons.Board;
+using Dortanix.Entities.Empires;
+using Dortanix.Entities.Stations;
+using Dortanix.Shared.Commons.ClientObjects.Requests;
+using Dortanix.Shared.Commons.Entities.ScheduledAllianceOperations;
+using Dortanix.Shared.Commons.Entities.SuperStructures;
+using Dortanix.Shared.Commons.Validation;
 using Dortanix.Commons.Events;
 using Dortanix.Commons.Rules;
 using Dortanix.Entities.Alliances;
@@ -25,6 +33,56 @@ namespace Dortanix.Tests.Combat
 
             Assert.Equal(30, stats.Firepower);
             Assert.Equal(30, new FleetEventRequirementValidator(3).GetStatValue(stats));
+        }
+
+        private static (GameWorld world, Empire member, Alliance alliance, EmpireStats stats) AllianceWorld(Dictionary<Attrib, double> baseStats)
+        {
+            GameRules.Initialize(new GameRuleDefinitions { EmpireBaseStats = baseStats });
+            var world = new GameWorld();
+            var member = world.AddEmpire(1);
+            var allianceEmpire = new AllianceEmpire { Id = 70, AllianceId = 7, EmpireName = "Concord" };
+            world.Empires.Add(allianceEmpire);
+            var alliance = new Alliance { Id = 7, EmpireId = 70, LeaderRoleId = 1, Members = new List<AllianceMember> { new AllianceMember { EmpireId = 1, RoleId = 1 } } };
+            return (world, member, alliance, new EmpireStats(allianceEmpire, new EmpireAttributeHolder(allianceEmpire.Id)));
+        }
+
+        [Fact]
+        public void ForwardBaseJumpsWithinItsRangeOnly()
+        {
+            GameWorld.InitializeStationRules(new double[] { 100 },
+                new List<ScalingAttribute> { new ScalingAttribute { TargetAttribute = Attrib.FOB_LOCAL_JUMP_RANGE, UseArray = true, ModifierArray = new double[] { 4, 4, 4 } } });
+            var (world, member, alliance, _) = AllianceWorld(new Dictionary<Attrib, double>());
+            var fob = new ForwardBase { Id = 80, EmpireId = 70, Position = HexIndex.Zero, ResourceHandler = new GamePieces.Structures.ResourceHandler() };
+            world.Stations.Add(fob);
+            var stats = new StationStats(fob, new StationAttributeHolder(fob));
+
+            FOBJumpValidity Jump(AEmpire jumper, HexIndex destination) => new FOBJumpValidator(new FOBJumpContext(fob, stats, world.Empires[1], jumper, alliance, destination,
+                ContentType.None, null, false, false, null, null, new HexIndex[0], new SuperStructure[0], new SuperStructure[0], new MapHexModel[0])).IsValid();
+
+            Assert.Equal(FOBJumpValidity.Valid, Jump(member, new HexIndex(3, 0)));
+            Assert.Equal(FOBJumpValidity.OutOfRange, Jump(member, new HexIndex(6, 0)));
+            Assert.Equal(FOBJumpValidity.PermissionRequired, Jump(world.AddEmpire(2), new HexIndex(3, 0)));
+            fob.ActiveJumpRequest = new ForwardBaseJumpRequest();
+            Assert.Equal(FOBJumpValidity.AlreadyJumping, Jump(member, new HexIndex(3, 0)));
+        }
+
+        [Fact]
+        public void AllianceBuildStationChecksPermissionRoomJumpsAndTheForwardBaseLimit()
+        {
+            var (world, member, alliance, stats) = AllianceWorld(new Dictionary<Attrib, double> { [Attrib.ALLIANCE_MAX_OPERATIONS_PER_TYPE] = 2, [Attrib.FOB_MAX_COUNT] = 1 });
+            var destination = new HexIndex(5, 0);
+            var none = new List<AllianceBuildStationOperation>();
+
+            MovementValidity Build(AEmpire empire, int running, IEnumerable<AStation> owned) =>
+                new AllianceBuildStationValidator(empire, alliance, stats, running, destination, StationType.ForwardBase, none, owned).GetCreationValidity();
+
+            Assert.Equal(MovementValidity.CannotConstructWithoutAnAlliance, Build(null, 0, new AStation[0]));
+            Assert.Equal(MovementValidity.PermissionsNeeded, Build(world.AddEmpire(2), 0, new AStation[0]));
+            Assert.Equal(MovementValidity.MaximumBuildMovementsReached, Build(member, 2, new AStation[0]));
+            world.IncomingJumps.Add(destination);
+            Assert.Equal(MovementValidity.IncomingJumpAtDestination, Build(member, 0, new AStation[0]));
+            world.IncomingJumps.Clear();
+            Assert.Equal(MovementValidity.CannotConstructMoreFOBs, Build(member, 0, new AStation[] { new ForwardBase() }));
         }
 
         [Fact]

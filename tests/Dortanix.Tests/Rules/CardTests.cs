@@ -12,7 +12,7 @@ namespace Dortanix.Tests.Rules
         [Fact]
         public void StationSlotsTakeModulesOfTheirAssignmentAndAUniqueCardOnce()
         {
-            GameWorld.InitializeStationRules(new double[] { 100 }, new PermanentSlot { Index = (CardSlotIndex)1 }, new PermanentSlot { Index = (CardSlotIndex)2 });
+            GameWorld.InitializeStationRules(new double[] { 100 }, null, new PermanentSlot { Index = (CardSlotIndex)1 }, new PermanentSlot { Index = (CardSlotIndex)2 });
             var slots = new[] { (CardSlotIndex)1, (CardSlotIndex)2 };
             var unique = new Card { ID = 9101, Name = "Unique", Type = CardType.Module, Duration = CardDuration.Permanent, Unique = true, AssignmentTypes = slots };
             var plain = new Card { ID = 9102, Name = "Plain", Type = CardType.Module, Duration = CardDuration.Permanent, AssignmentTypes = slots };

@@ -27,13 +27,14 @@ namespace Dortanix.Tests.Rules
     /// the definitions given.
     /// </summary>
     internal sealed class GameWorld : IPlayerHandler, IEmpireHandler, IStationHandler, IFleetHandler, IOutpostHandler,
-        IAllianceHandler, ICoalitionHandler, IFleetEffectHandler
+        IAllianceHandler, ICoalitionHandler, IFleetEffectHandler, IFOBJumpHandler, IStationEffectHandler
     {
         public readonly List<Player> Players = new List<Player>();
         public readonly List<AEmpire> Empires = new List<AEmpire>();
         public readonly List<AStation> Stations = new List<AStation>();
         public readonly List<Fleet> Fleets = new List<Fleet>();
         public readonly List<Outpost> Outposts = new List<Outpost>();
+        public readonly HashSet<HexIndex> IncomingJumps = new HashSet<HexIndex>();
 
         public GameWorld(params UnitDefinition[] units)
         {
@@ -54,18 +55,20 @@ namespace Dortanix.Tests.Rules
             AllianceManager.AssignHandler(this);
             CoalitionManager.AssignHandler(this);
             FleetEffectManager.AssignHandler(this);
+            FOBJumpManager.AssignHandler(this);
+            StationEffectManager.AssignHandler(this);
         }
 
         /// <summary>
         /// Fills the station rule table from definitions, as the game server does when it loads them.
         /// </summary>
-        public static void InitializeStationRules(double[] influenceThresholds, params ICardSlot[] cardSlots)
+        public static void InitializeStationRules(double[] influenceThresholds, List<ScalingAttribute> forwardBaseStats = null, params ICardSlot[] cardSlots)
         {
             StationRules.Initialize(new StationRuleDefinitions
             {
                 InfluenceThresholds = influenceThresholds,
                 CapitalStats = new List<ScalingAttribute>(), NormalStats = new List<ScalingAttribute>(), AllianceStationStats = new List<ScalingAttribute>(),
-                ForwardBaseStats = new List<ScalingAttribute>(), SuperStructureStats = new List<ScalingAttribute>(),
+                ForwardBaseStats = forwardBaseStats ?? new List<ScalingAttribute>(), SuperStructureStats = new List<ScalingAttribute>(),
                 CapitalInitialBuildings = new List<BuildingSlot>(), NormalInitialBuildings = new List<BuildingSlot>(), HurriedInitialBuildings = new List<BuildingSlot>(),
                 AllianceInitialBuildings = new List<BuildingSlot>(), ForwardBaseInitialBuildings = new List<BuildingSlot>(), SuperStructureInitialBuildings = new List<BuildingSlot>(),
                 SuperStructurePowerUps = new List<PowerUpDefinition>(), CardSlotConfiguration = cardSlots,
@@ -134,6 +137,11 @@ namespace Dortanix.Tests.Rules
         Coalition ICoalitionHandler.WithName(string name) => null;
         Coalition ICoalitionHandler.GetCoalitionFor(Alliance alliance) => null;
         Coalition ICoalitionHandler.GetCoalitionFor(int allianceId) => null;
+
+        StationAttributeHolder IStationEffectHandler.GetStationAttributes(AStation station) => new StationAttributeHolder(station);
+        void IStationEffectHandler.UpdateEffects(AStation station, EffectOrigin origin, IEnumerable<IEffect> effects) { }
+
+        bool IFOBJumpHandler.HasIncomingJump(HexIndex position) => IncomingJumps.Contains(position);
 
         FleetAttributeHolder IFleetEffectHandler.GetFleetAttributes(Fleet fleet) => new FleetAttributeHolder(fleet);
         void IFleetEffectHandler.UpdateEffects(Fleet fleet, EffectOrigin origin, IEnumerable<IEffect> effects) { }

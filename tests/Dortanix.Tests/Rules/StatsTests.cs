@@ -9,6 +9,16 @@ namespace Dortanix.Tests.Rules
     public class StatsTests
     {
         [Fact]
+        public void StationServicingMoreFleetsThanItsLimitIsPenalized()
+        {
+            var station = new Dortanix.Entities.Stations.Station { Id = 10, TotalFleetsServiced = 7, StackingLimit = 4 };
+
+            Assert.Equal(0.3, new Dortanix.Attributes.StationStats(station, new Shared.Commons.Attributes.StationAttributeHolder(station)).GetStackingPenalty(), 10);
+            station.TotalFleetsServiced = 3;
+            Assert.Equal(0, new Dortanix.Attributes.StationStats(station, new Shared.Commons.Attributes.StationAttributeHolder(station)).GetStackingPenalty());
+        }
+
+        [Fact]
         public void FleetUpkeepAddsThePenaltyThenTheFlatPart()
         {
             var world = new GameWorld(new UnitDefinition
