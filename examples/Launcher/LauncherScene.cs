@@ -18,7 +18,7 @@ namespace Dortanix.Examples.Launcher
     /// the fields they read, and the handlers the scene wires buttons, toggles and input fields to. It also delivers
     /// the player's actions as Unity does.
     /// </summary>
-    public class LauncherScene
+    public static class LauncherScene
     {
         /// <summary>
         /// Panels that the scene shows from the start; every other panel (a Fader) inside the scene or a prefab starts
@@ -64,14 +64,11 @@ namespace Dortanix.Examples.Launcher
             ["CancelButton"] = o => o.transform.GetComponentInParent<TournamentPopover>().CancelPressed(),
         };
 
-        public LauncherWindow Window { get; private set; }
-
         /// <summary>
         /// Builds the scene and wakes it, as Unity does when it loads the scene.
         /// </summary>
-        public static LauncherScene Load()
+        public static LauncherWindow Load()
         {
-            var scene = new LauncherScene();
             var eventSystem = new GameObject("EventSystem");
             EventSystem.current = eventSystem.AddComponent<EventSystem>();
 
@@ -84,12 +81,12 @@ namespace Dortanix.Examples.Launcher
             Fill(launcher.AddComponent<UIImageHandler>(), prefabs.transform, 0);
             launcher.AddComponent<AssetBundleLoader>();
             launcher.AddComponent<mixpanel.Mixpanel>();
-            scene.Window = launcher.AddComponent<LauncherWindow>();
-            scene.Window.width = 1280;
-            scene.Window.height = 720;
-            Fill(scene.Window, prefabs.transform, 0);
+            var window = launcher.AddComponent<LauncherWindow>();
+            window.width = 1280;
+            window.height = 720;
+            Fill(window, prefabs.transform, 0);
             launcher.SetActive(true);
-            return scene;
+            return window;
         }
 
         private static void Fill(MonoBehaviour panel, Transform prefabs, int depth)

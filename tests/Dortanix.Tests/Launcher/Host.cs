@@ -63,26 +63,23 @@ namespace Dortanix.Tests.Launcher
         /// <summary>
         /// Loads the launcher's scene, as Unity does when the launcher starts, and waits until it is idle.
         /// </summary>
-        public LauncherScene Boot()
+        public void Boot()
         {
-            LauncherScene scene = null;
-            PlayerLoop.Run(() => scene = LauncherScene.Load());
+            PlayerLoop.Run(() => LauncherScene.Load());
             Idle();
-            return scene;
         }
 
         /// <summary>
         /// Boots and signs in with the account of the stand-in servers.
         /// </summary>
-        public LauncherScene SignIn(string email = "bob@example.test", string password = "starfield", bool rememberMe = false)
+        public void SignIn(string email = "bob@example.test", string password = "starfield", bool rememberMe = false)
         {
-            var scene = Boot();
+            Boot();
             Type("Email", email);
             Type("Password", password);
             if (rememberMe)
                 Click("RememberMe");
             Click("LoginButton");
-            return scene;
         }
 
         public void Type(string path, string text) => Expect(null, () => LauncherScene.Type(path, text));
