@@ -27,6 +27,11 @@ namespace Dortanix.Examples.Launcher
         private static readonly HashSet<string> ShownPanels = new HashSet<string> { "NewsSection" };
 
         /// <summary>
+        /// Panels that the scene holds beside the panel whose field names them, so they can be shown while it is hidden.
+        /// </summary>
+        private static readonly HashSet<Type> PanelsBeside = new HashSet<Type> { typeof(MissingUserNamePanel) };
+
+        /// <summary>
         /// Buttons that the scene holds beside the fields of each panel.
         /// </summary>
         private static readonly Dictionary<Type, string[]> ExtraButtons = new Dictionary<Type, string[]>
@@ -109,7 +114,8 @@ namespace Dortanix.Examples.Launcher
                 else if (typeof(MonoBehaviour).IsAssignableFrom(fieldType) && fieldType != typeof(Localize) && depth < 6)
                 {
                     var isPrefab = field.Name.EndsWith("Prefab") || fieldType == typeof(DevToolsOverlay);
-                    var built = Build(fieldType, isPrefab ? prefabs : panel.transform, field.Name, prefabs, depth + 1, !isPrefab);
+                    var parent = isPrefab ? prefabs : PanelsBeside.Contains(fieldType) ? panel.transform.parent : panel.transform;
+                    var built = Build(fieldType, parent, field.Name, prefabs, depth + 1, !isPrefab);
                     if (built is ServerItem item)
                         item.ServerPrefabType = PrefabType(field.Name);
                     field.SetValue(panel, built);

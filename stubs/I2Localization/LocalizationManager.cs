@@ -1,6 +1,7 @@
 // Stand-in for the I2 Localization runtime's LocalizationManager: looks terms up in the language source that
 // ships with the launcher (001_Assets/Resources/I2Languages.csv, copied beside the program), a CSV of
-// "Key,<language>,<language>..." rows. A term the source lacks comes back as the term itself.
+// "Key,<language>,<language>..." rows. A term the source lacks comes back as the term itself. Setting the current
+// language shows every live Localize's term again in that language.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -21,7 +22,12 @@ namespace I2.Loc
         public static string CurrentLanguage
         {
             get => Source.CurrentLanguage;
-            set => Source.CurrentLanguage = value;
+            set
+            {
+                Source.CurrentLanguage = value;
+                foreach (var localize in UnityEngine.Object.FindObjectsOfType<Localize>())
+                    localize.OnLocalize();
+            }
         }
 
         public static void SetLanguageAndCode(string languageName, string languageCode, bool rememberLanguage = true)

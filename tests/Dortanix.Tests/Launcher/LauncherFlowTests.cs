@@ -27,6 +27,19 @@ namespace Dortanix.Tests.Launcher
                 Assert.Contains("GET /api/Launcher/GetLauncherVersion", host.Servers.Requests);
                 Assert.NotNull(LauncherScene.Find("LoginButton"));
                 Assert.False(LoadingOverlay.Main.gameObject.activeSelf);
+
+                var console = Console.Out;
+                var log = new StringWriter();
+                Console.SetOut(log);
+                try
+                {
+                    host.Click("ForgotPasswordButton");
+                }
+                finally
+                {
+                    Console.SetOut(console);
+                }
+                Assert.Contains("Application.OpenURL: " + LauncherConfig.GetResourceApiUrl(ApiType.Production) + "/PlayerManagement/Player/RequestPasswordReset", log.ToString());
             }
         }
 
@@ -127,6 +140,45 @@ namespace Dortanix.Tests.Launcher
                 var started = File.ReadAllLines(Path.Combine(LauncherProperties.RootPath, "Dortanix", "started-with.txt"));
                 Assert.Equal(new[] { "-role", "Commander", "-gameId", "1", "-gameName", "Alpha", "-map", "BetaMap" }, started);
                 Assert.Contains(mixpanel.Mixpanel.Tracked, e => e.EventName == "Server Selected");
+            }
+        }
+
+        [Fact]
+        public void PlayerWithoutAUserNameIsAskedForOneBeforeTheEmpireIsCreated()
+        {
+            using (var host = new Host())
+            {
+                host.SignIn("nova@example.test", "novapass1");
+                host.Click("Alpha/Button");
+                host.Type("MissingUserNamePanel/UserName", "ab");
+                host.Click("ContinueButton");
+
+                Assert.Equal("Text needs to be 3-32 characters", Host.Shown("MainScreenPrefab/MissingUserNamePanel/ErrorText"));
+                Assert.Null(Host.Shown("MainScreenPrefab/SectorSelectionMap/Outer Reach/Name"));
+
+                host.Type("MissingUserNamePanel/UserName", "Nova_Star-2");
+                host.Click("ContinueButton");
+                host.Click("Outer Reach/SectorBtn");
+                host.Click("JoinGameButton");
+
+                Assert.Equal("Nova_Star-2", host.Servers.Data.Games.Single(g => g.Name == "Alpha").Empires.Last().DisplayName);
+                Assert.True(File.Exists(Path.Combine(LauncherProperties.RootPath, "Dortanix", "started-with.txt")));
+            }
+        }
+
+        [Fact]
+        public void LanguageSwitchShowsTheTextsInGermanAndBackInEnglish()
+        {
+            using (var host = new Host())
+            {
+                host.SignIn("dev@example.test", "devpass1");
+                host.Click("LocalizeButton");
+
+                Assert.Equal("Beitreten", Host.Shown("MainScreenPrefab/ServerSelection/Alpha/ButtonText"));
+                Assert.Equal("Server wählen", Host.Shown("MainScreenPrefab/PlayButtonText"));
+
+                host.Click("LocalizeButton");
+                Assert.Equal("Join", Host.Shown("MainScreenPrefab/ServerSelection/Alpha/ButtonText"));
             }
         }
 

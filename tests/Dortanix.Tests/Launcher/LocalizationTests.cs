@@ -3,6 +3,7 @@ using Xunit;
 
 namespace Dortanix.Tests.Launcher
 {
+    [Collection("Launcher")]
     public class LocalizationTests
     {
         [Fact]

@@ -266,7 +266,7 @@ public class LoginScreen : Fader
 
 	public void ForgotPasswordPressed()
 	{
-		Application.OpenURL(LauncherConfig.GetResourceApiUrl(GetSelectedAPI()) + @"PlayerManagement/Player/RequestPasswordReset");
+		Application.OpenURL(LauncherConfig.GetResourceApiUrl(GetSelectedAPI()) + @"/PlayerManagement/Player/RequestPasswordReset");
 	}
 
 	public void CreateAccountPressed()
@@ -278,7 +278,7 @@ public class LoginScreen : Fader
         }
 		else
 		{
-            Application.OpenURL(LauncherConfig.GetResourceApiUrl(GetSelectedAPI()) + "register");
+            Application.OpenURL(LauncherConfig.GetResourceApiUrl(GetSelectedAPI()) + "/register");
         }
     }
 
