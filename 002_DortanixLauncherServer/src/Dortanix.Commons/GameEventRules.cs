@@ -104,6 +104,12 @@ namespace Dortanix.Commons.Rules
             StarMissionDifficultyTable = ruleDefinitions.StarMissionDifficultyTable;
             StarMissionSpawnChance = ruleDefinitions.StarMissionSpawnChance;
             StarMissionRefreshInterval = ruleDefinitions.StarMissionRefreshInterval;
+            FleetEventDifficultyTable = ruleDefinitions.FleetEventDifficultyTable;
+            MinimumToSucceedFleetEvent = ruleDefinitions.MinimumToSucceedFleetEvent;
+            FleetEventActiveTimeByGroup = ruleDefinitions.FleetEventActiveTimeByGroup;
+            FleetEventSpawnTimeByGroupInSeconds = ruleDefinitions.FleetEventSpawnTimeByGroupInSeconds;
+            FleetEventPendingTimeByDifficulty = ruleDefinitions.FleetEventPendingTimeByDifficulty;
+            FleetEventDurationModifier = ruleDefinitions.FleetEventDurationModifier;
         }
     }
 }

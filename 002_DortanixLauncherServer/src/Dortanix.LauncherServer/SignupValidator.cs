@@ -29,7 +29,7 @@ namespace Dortanix
                 return "Password must be at least 6 character long";
 
             if (username.Length > 0 && password.Contains(username.ToLower()))
-                return password == username ?
+                return password == username.ToLower() ?
                        "Username cannot be used as password" :
                        "Username cannot be used in password";
 

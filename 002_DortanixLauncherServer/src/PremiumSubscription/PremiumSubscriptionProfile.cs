@@ -34,6 +34,7 @@ namespace Dortanix.Shared.Commons.PremiumSubscription
         [IgnoreMember]
         public AEmpire Empire => EmpireManager.Get(EmpireId);
 
+        [SerializationConstructor]
         public PremiumSubscriptionProfile() { }
 
         public PremiumSubscriptionProfile(int empireId)

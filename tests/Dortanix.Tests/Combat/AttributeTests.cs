@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Dortanix.Attributes.Effects;
+using Dortanix.Commons.Attributes;
 using Dortanix.Commons.Rules;
 using Dortanix.Shared.Commons.Attributes;
 using Dortanix.Shared.Commons.Attributes.Effects;
@@ -14,7 +15,7 @@ namespace Dortanix.Tests.Combat
         [Fact]
         public void AttributeIsBasePlusModifierPlusPercentageTimesMultiplier()
         {
-            new GameWorld(new UnitDefinition { Type = UnitType.HeavyAssault, Name = "Heavy Assault", Stats = new Dictionary<Attrib, double> { [Attrib.UNIT_FIREPOWER] = 100 } });
+            var world = new GameWorld(new UnitDefinition { Type = UnitType.HeavyAssault, Name = "Heavy Assault", Stats = new Dictionary<Attrib, double> { [Attrib.UNIT_FIREPOWER] = 100 } });
             var holder = new FleetAttributeHolder(1, UnitType.HeavyAssault);
             holder.Update(EffectOrigin.Card, new IEffect[]
             {
@@ -26,6 +27,11 @@ namespace Dortanix.Tests.Combat
 
             Assert.Equal(195, holder.GetValue(Attrib.UNIT_FIREPOWER), 6);
             Assert.Equal("[ [ 100 + 10 ] + 20 ] * 1.50", holder.GetModifier(Attrib.UNIT_FIREPOWER).GetAttributeString(100, "{0}"));
+
+            var station = world.AddStation(10, world.AddEmpire(1), HexIndex.Zero);
+            var stationHolder = new StationAttributeHolder(station);
+            stationHolder.Update(EffectOrigin.Card, new IEffect[] { new SerializedEffect(Attrib.UNIT_FIREPOWER, EffectTarget.HeavyAssault, 10), new SerializedEffect(Attrib.UNIT_FIREPOWER, EffectTarget.Station, 1000) });
+            Assert.Equal(110, new UnitStats(world.AddFleet(1, station, UnitType.HeavyAssault, 1), stationHolder).GetAttribute(Attrib.UNIT_FIREPOWER), 6);
         }
 
         [Fact]

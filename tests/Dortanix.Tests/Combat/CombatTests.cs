@@ -19,6 +19,8 @@ using Dortanix.Shared.Commons.CombatSystem.Combat.Results;
 using Dortanix.Shared.Commons.CombatSystem.Combat.Sabotage;
 using Dortanix.Shared.Commons.CombatSystem.Combat.Stages;
 using Dortanix.Shared.Commons.CombatSystem.Tactics;
+using MessagePack;
+using MessagePack.Resolvers;
 using Xunit;
 
 namespace Dortanix.Tests.Combat
@@ -117,6 +119,10 @@ namespace Dortanix.Tests.Combat
 
             Assert.Equal(240 * phaseModifier, target.TotalDamageReceived);
             Assert.Equal(outcome, sabotage.ComputeCombatOutcome());
+
+            var options = MessagePackSerializerOptions.Standard.WithResolver(CompositeResolver.Create(GeneratedResolver.Instance, DynamicObjectResolver.Instance, StandardResolver.Instance));
+            var back = MessagePackSerializer.Deserialize<SabotageCombat>(MessagePackSerializer.Serialize(sabotage, options), options);
+            Assert.Equal(240 * phaseModifier, back.Target.TotalDamageReceived);
         }
 
         [Fact]

@@ -22,6 +22,10 @@ namespace Dortanix.Tests.Combat
             Assert.Equal(0.75, twoPhase.CalculateProficiency(24, 24, 36, 0), 6);
             Assert.Equal(1, twoPhase.CalculateProficiency(24, 24, 60, 0), 6);
 
+            var uneven = new TwoPhaseTacticCalculator(12, 36);
+            Assert.Equal(6, uneven.GetTimeToPercentage(DateTime.UtcNow, 0.25f).TotalHours, 2);
+            Assert.Equal(30, uneven.GetTimeToPercentage(DateTime.UtcNow, 0.75f).TotalHours, 2);
+
             Assert.Equal(1.15, new TacticContainer(CombatTactic.Pincer, 0.5, 0.3).FirepowerBoost, 6);
             Assert.Equal(1, new TacticContainer(CombatTactic.Pincer, 0.5, 0.3, isSuperior: false).FirepowerBoost, 6);
         }

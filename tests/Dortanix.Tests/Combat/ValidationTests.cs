@@ -9,6 +9,7 @@ using Dortanix.Shared.Commons.Entities.ScheduledAllianceOperations;
 using Dortanix.Shared.Commons.Entities.SuperStructures;
 using Dortanix.Shared.Commons.Validation;
 using Dortanix.Commons.Events;
+using Dortanix.Commons.Events.Movers;
 using Dortanix.Commons.Rules;
 using Dortanix.Entities.Alliances;
 using Dortanix.Shared.Commons.Attributes;
@@ -33,6 +34,11 @@ namespace Dortanix.Tests.Combat
 
             Assert.Equal(30, stats.Firepower);
             Assert.Equal(30, new FleetEventRequirementValidator(3).GetStatValue(stats));
+
+            GameEventRules.Initialize(new GameEventDefinitions { FleetEventDifficultyTable = new[] { 20, 30, 40 } });
+            var mission = new CompleteMission(new Formation(fleet), HexIndex.Zero, new HexIndex(1, 0), new Cargo(), 0, 1, 1, 0, 0);
+            Assert.True(new FleetEventRequirementValidator(2).FulfillsStatRequirements(mission));
+            Assert.False(new FleetEventRequirementValidator(3).FulfillsStatRequirements(mission));
         }
 
         private static (GameWorld world, Empire member, Alliance alliance, EmpireStats stats) AllianceWorld(Dictionary<Attrib, double> baseStats)

@@ -105,6 +105,12 @@ namespace Dortanix.Tests.Networking
             model.StationTypeToBuild = StationType.Normal;
             model.HasReturn = false;
             Assert.IsType<BuildStation>(model.GetMover(id => world.Fleets.Single(f => f.Id == id)));
+
+            model.Type = MovementType.Raid;
+            model.BaseSpeed = 2;
+            model.SignalInterference = 0.25;
+            var raid = Assert.IsType<Raid>(model.GetMover(id => world.Fleets.Single(f => f.Id == id)));
+            Assert.Equal((0.25, 1.0), (raid.SignalInterference, raid.RaidSpeedMultiplier));
         }
 
         [Fact]

@@ -31,6 +31,10 @@ namespace Dortanix.Tests.Rules
             now = 5;
             Assert.Equal(new[] { 3, 5 }, timeLine.Next().SelectMany(i => i).ToArray());
             Assert.Throws<InvalidOperationException>(() => timeLine.Add(4));
+
+            timeLine.Add(24);
+            now = 30;
+            Assert.Equal(new[] { 20, 24 }, timeLine.Next().SelectMany(i => i).ToArray());
         }
 
         [Fact]
@@ -41,6 +45,7 @@ namespace Dortanix.Tests.Rules
             Assert.Equal(2, hex.GetLength());
             Assert.Equal(18, hex.GetSpiralIndex());
             Assert.Equal(19, HexIndex.Zero.GetArea(2).Count());
+            Assert.Equal(HexIndex.Zero.GetArea(1).Where(h => h != HexIndex.Zero).OrderBy(h => h.GetSpiralIndex()), HexIndex.Zero.GetCircle(1).OrderBy(h => h.GetSpiralIndex()));
             Assert.Equal(62, (byte)new HexIndex(3, -2));
             Assert.Equal(new HexIndex(3, -2), (HexIndex)(byte)62);
         }

@@ -21,6 +21,7 @@ namespace Dortanix.Tests.Rules
             Assert.Equal(new[] { "1st", "2nd", "11th", "12th", "21st", "22nd", "103rd" }, Array.ConvertAll(new[] { 1, 2, 11, 12, 21, 22, 103 }, n => n.AsOrdinalNumber()));
             Assert.Equal("an Empire", "Empire".WithIndefiniteArticle());
             Assert.Equal("a fleet", "fleet".WithIndefiniteArticle());
+            Assert.Equal("an", "Umbra".GetIndefiniteArticle());
         }
     }
 }

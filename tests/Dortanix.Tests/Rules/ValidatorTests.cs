@@ -16,6 +16,7 @@ namespace Dortanix.Tests.Rules
             Assert.Equal("Email malformed", SignupValidator.CheckEmail("bob@"));
             Assert.Equal("Password must be at least 6 character long", SignupValidator.CheckPassword("abc", "bob", out _));
             Assert.Equal("Username cannot be used in password", SignupValidator.CheckPassword("bobby12", "bob", out _));
+            Assert.Equal("Username cannot be used as password", SignupValidator.CheckPassword("Kira77", "Kira77", out _));
             Assert.Equal("Password strength: too low", SignupValidator.CheckPassword("abcdef", "bob", out var type));
             Assert.Equal(ValidatorMessageType.Invalid, type);
         }

@@ -11,6 +11,7 @@ using Dortanix.Commons;
 using Dortanix.Commons.Board.Galaxy;
 using Dortanix.Messages;
 using Dortanix.Serialization;
+using Dortanix.Shared.Commons.Commodities;
 using Dortanix.Shared.Commons.Entities.Alliances;
 using Dortanix.Shared.Commons.Entities.Combat;
 using Dortanix.Shared.Commons.Networking.BindingModels;
@@ -72,6 +73,16 @@ namespace Dortanix.Tests.Serialization
             Assert.True(Assert.IsType<CapitalCondition>(condition).Condition);
             var trigger = new ProduceUnitsOfType { Needed = 20, Progress = 20, Completed = true, Type = UnitType.HeavyAssault };
             Assert.Equal(new byte[] { 0x92, 0x69, 0x95, 0xc3, 0x14, 0x14, 0xc0, 0x03 }, MessagePackSerializer.Serialize<AGenericTrigger>(trigger, Options));
+        }
+
+        [Fact]
+        public void ModelWithoutAGeneratedFormatterKeepsItsKeys()
+        {
+            var profile = new CommodityProfile(3) { Id = 5 };
+
+            var back = MessagePackSerializer.Deserialize<CommodityProfile>(MessagePackSerializer.Serialize(profile, Options), Options);
+
+            Assert.Equal((5, 3), (back.Id, back.EmpireId));
         }
 
         [Fact]

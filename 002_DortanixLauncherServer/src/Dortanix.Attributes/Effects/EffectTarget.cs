@@ -12,7 +12,7 @@ namespace Dortanix.Attributes.Effects
         Fleet = 4,
         Units = 5,
         AllUnits = 6,
-        AllShipTypes = 7,
+        AllShipTypes = AllUnits,
         SmallShips = 8,
         LargeShips = 9,
         CapitalShips = 10,

@@ -6,7 +6,7 @@ namespace Dortanix
     public partial struct HexIndex
     {
         // q = 0, r = -1: one step up the map.
-        public static readonly HexIndex Up = ForwardLeft;
+        public static readonly HexIndex Up = new HexIndex(0, -1);
 
         /// <summary>
         /// The number of steps between two hexes.

@@ -80,7 +80,7 @@ namespace Dortanix
             if (indexDiff <= 0)
                 throw new InvalidOperationException(
                     $"Cannot add {item} to timeline. Its index ({index}) must be greater than current index ({_currentIndex})");
-            if (indexDiff < BufferSize)
+            if (indexDiff <= BufferSize)
                 _buffer[index % BufferSize].Add(item);
             else
                 _future.Add(item);
@@ -101,7 +101,7 @@ namespace Dortanix
             var indexDiff = index - _currentIndex;
             if (indexDiff <= 0)
                 return false;
-            return indexDiff < BufferSize
+            return indexDiff <= BufferSize
                 ? _buffer[index % BufferSize].Contains(item)
                 : _future.Contains(item);
         }
@@ -114,7 +114,7 @@ namespace Dortanix
                 if (indexDiff <= 0)
                     yield break;
 
-                if (indexDiff < BufferSize)
+                if (indexDiff <= BufferSize)
                 {
                     foreach (var obj in _buffer[index % BufferSize])
                         yield return obj;
@@ -137,7 +137,7 @@ namespace Dortanix
             if (indexDiff <= 0)
                 return default(T);
 
-            if (indexDiff < BufferSize)
+            if (indexDiff <= BufferSize)
             {
                 foreach (var obj in _buffer[index % BufferSize])
                     if (predicate(obj))
@@ -182,7 +182,7 @@ namespace Dortanix
             var indexDiff = index - _currentIndex;
             if (indexDiff <= 0)
                 return false;
-            if (indexDiff < BufferSize)
+            if (indexDiff <= BufferSize)
             {
                 if (!_buffer[index % BufferSize].Remove(item))
                     return false;

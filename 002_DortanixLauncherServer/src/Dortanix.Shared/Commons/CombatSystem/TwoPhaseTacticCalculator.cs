@@ -74,10 +74,10 @@ namespace Dortanix.Shared.Commons.CombatSystem
 
 		public TimeSpan GetTimeToPercentage(DateTime dateChanged, float percentage)
 		{
-			var firstHalfTime = percentage > 0.5f ? FirstHalfHours : percentage * FirstHalfHours;
+			var firstHalfTime = percentage > 0.5f ? FirstHalfHours : percentage * 2 * FirstHalfHours;
 
 			var secondHalfTime = percentage > 0.5f
-				? LatterHalfHours * (percentage - 0.5f)
+				? LatterHalfHours * (percentage - 0.5f) * 2
 				: 0;
 
 			var endDate = dateChanged.AddHours(firstHalfTime + secondHalfTime);

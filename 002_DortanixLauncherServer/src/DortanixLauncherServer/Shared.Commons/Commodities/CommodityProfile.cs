@@ -32,6 +32,7 @@ namespace Dortanix.Shared.Commons.Commodities
         [Key(5)]
         public Commodity ActiveCommodity { get; set; }
         
+        [SerializationConstructor]
         public CommodityProfile() { }
 
         public CommodityProfile(int empireId)

@@ -168,7 +168,7 @@ public static class XString {
     /// <returns>The indefinite article.</returns>
     /// <param name="input">Input.</param>
     public static string GetIndefiniteArticle(this string input) {
-        switch (input [0]) {
+        switch (char.ToLowerInvariant(input [0])) {
         case 'a':
         case 'e':
         case 'i':

@@ -233,7 +233,7 @@ namespace Dortanix.Shared.Commons.Networking.DataModels
                 case MovementType.Assault:
                     return new Assault(model.GetFormation(fleetFunc), model.Position, model.Destination, model.BaseSpeed, model.SignalInterference);
                 case MovementType.Raid:
-                    return new Raid(model.GetFormation(fleetFunc), model.Position, model.Destination, new Cargo(model.CargoSpace.Value), model.BaseSpeed, model.BaseSpeed, model.SignalInterference);
+                    return new Raid(model.GetFormation(fleetFunc), model.Position, model.Destination, new Cargo(model.CargoSpace.Value), model.BaseSpeed, model.SignalInterference);
                 case MovementType.BuildStation:
                     return new BuildStation(model.GetFormation(fleetFunc), model.Position, model.Destination, new Cargo(model.CargoSpace.Value, new[] { model.Resources.GetValueOrDefault() }), model.StationTypeToBuild.Value, model.BaseSpeed, model.SignalInterference, model.GameDay, model.HasReturn.Value);
                 case MovementType.Scan:

@@ -19,5 +19,17 @@ namespace Dortanix.Commons.Rules
         public TimeSpan StarMissionRefreshInterval;
 
         public double StarMissionSpawnChance;
+
+        public int[] FleetEventDifficultyTable;
+
+        public double MinimumToSucceedFleetEvent;
+
+        public TimeSpan[] FleetEventActiveTimeByGroup;
+
+        public TimeSpan[] FleetEventSpawnTimeByGroupInSeconds;
+
+        public TimeSpan[] FleetEventPendingTimeByDifficulty;
+
+        public double FleetEventDurationModifier;
     }
 }

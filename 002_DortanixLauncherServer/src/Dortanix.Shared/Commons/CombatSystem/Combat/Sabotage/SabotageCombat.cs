@@ -17,6 +17,7 @@ namespace Dortanix.Shared.Commons.CombatSystem.Combat.Sabotage
         [Key(9)]
         public ISabotageTarget Target { get; set; }
 
+        [IgnoreMember]
         public override CombatType Type => CombatType.Sabotage;
 
         #endregion
