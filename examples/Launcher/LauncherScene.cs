@@ -189,34 +189,40 @@ namespace Dortanix.Examples.Launcher
 
         /// <summary>
         /// The object the path names among the visible ones: its last part names the object, the parts before name
-        /// objects above it. A part matches an object's name (less "(Clone)") or the text its label shows.
+        /// objects above it. A part matches an object's name (less "(Clone)") or the name the
+        /// texts are printed under; the text its label shows counts only where no object fits the whole path by names.
         /// </summary>
         public static GameObject Find(string path)
         {
             var parts = path.Split('/');
+            return Find(parts, false) ?? Find(parts, true);
+        }
+
+        private static GameObject Find(string[] parts, bool labels)
+        {
             return UnityEngine.Object.FindObjectsOfType<Transform>()
-                .Where(t => Matches(t, parts[parts.Length - 1]) && Above(t.parent, parts, parts.Length - 2))
+                .Where(t => Matches(t, parts[parts.Length - 1], labels) && Above(t.parent, parts, parts.Length - 2, labels))
                 .Select(t => t.gameObject)
                 .FirstOrDefault();
         }
 
-        private static bool Above(Transform transform, string[] parts, int index)
+        private static bool Above(Transform transform, string[] parts, int index, bool labels)
         {
             if (index < 0)
                 return true;
             for (; transform != null; transform = transform.parent)
             {
-                if (Matches(transform, parts[index]))
-                    return Above(transform.parent, parts, index - 1);
+                if (Matches(transform, parts[index], labels))
+                    return Above(transform.parent, parts, index - 1, labels);
             }
             return false;
         }
 
-        private static bool Matches(Transform transform, string part)
+        private static bool Matches(Transform transform, string part, bool labels)
         {
-            if (transform.gameObject.name.Replace("(Clone)", "") == part)
+            if (transform.gameObject.name.Replace("(Clone)", "") == part || NameOf(transform) == part)
                 return true;
-            for (var i = 0; i < transform.childCount; i++)
+            for (var i = 0; labels && i < transform.childCount; i++)
             {
                 if (transform.GetChild(i).GetComponent<TMP_Text>()?.text == part)
                     return true;
@@ -313,11 +319,17 @@ namespace Dortanix.Examples.Launcher
         {
             var parts = new List<string>();
             for (; transform != null; transform = transform.parent)
-            {
-                var label = transform.GetComponent<ServerItem>()?.Server?.Name ?? transform.GetComponent<SectorButton>()?.Name?.text;
-                parts.Insert(0, label ?? transform.gameObject.name.Replace("(Clone)", ""));
-            }
+                parts.Insert(0, NameOf(transform));
             return string.Join("/", parts);
+        }
+
+        /// <summary>
+        /// A server item goes by its server's name, a sector button by its sector's, any other object by its own name.
+        /// </summary>
+        private static string NameOf(Transform transform)
+        {
+            var label = transform.GetComponent<ServerItem>()?.Server?.Name ?? transform.GetComponent<SectorButton>()?.Name?.text;
+            return label ?? transform.gameObject.name.Replace("(Clone)", "");
         }
     }
 }

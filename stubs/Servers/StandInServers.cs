@@ -249,7 +249,7 @@ namespace Dortanix.StandIns
             switch (path)
             {
                 case "/api/Player/GetUserName":
-                    return Json(account.UserName);
+                    return account.UserName == null ? Status(204) : Json(account.UserName);
                 case "/api/Player/GetUserId":
                     return Json(account.Id);
                 case GlobalApiPaths.GetGames:
