@@ -48,7 +48,7 @@ public class UnityLogger : ILoggerProvider
                     break;
             }
             if (exception != null)
-                throw exception;
+                Debug.LogException(exception);
         }
 
         private struct Scope<TState> : IDisposable
