@@ -6,6 +6,7 @@ using System.Threading.Tasks;
 using UnityEngine;
 using UnityEngine.Networking;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Serialization;
 using Dortanix.Client.Code.Components.Network;
 
 public abstract class ARestClient
@@ -144,7 +145,34 @@ public abstract class ARestClient
         return Task.Run(() => JsonConvert.DeserializeObject<T>(responseString, new JsonSerializerSettings()
         {
             TypeNameHandling = TypeNameHandling.All,
+            SerializationBinder = new ResponseTypeBinder(),
         }));
+    }
+
+    private sealed class ResponseTypeBinder : DefaultSerializationBinder
+    {
+        public override Type BindToType(string assemblyName, string typeName)
+        {
+            var type = base.BindToType(assemblyName, typeName);
+            if (!IsAllowedType(type))
+                throw new JsonSerializationException("Type not permitted: " + typeName);
+            return type;
+        }
+
+        private static bool IsAllowedType(Type type)
+        {
+            if (type.IsArray)
+                return IsAllowedType(type.GetElementType());
+            if (type.IsGenericType && !type.IsGenericTypeDefinition)
+                return IsAllowedType(type.GetGenericTypeDefinition()) && type.GetGenericArguments().All(IsAllowedType);
+            if (type.Assembly.GetName().Name == "Dortanix.Client.Libraries")
+                return true;
+            if (type.IsGenericTypeDefinition)
+                return type == typeof(Nullable<>) || type.Namespace == "System.Collections.Generic";
+            return type.IsPrimitive || type.IsEnum || type == typeof(string) || type == typeof(decimal)
+                   || type == typeof(DateTime) || type == typeof(DateTimeOffset) || type == typeof(TimeSpan)
+                   || type == typeof(Guid) || type == typeof(object);
+        }
     }
 
     protected static async Task<Dictionary<string, string[]>> CreateFailureModel(UnityWebRequest request)
