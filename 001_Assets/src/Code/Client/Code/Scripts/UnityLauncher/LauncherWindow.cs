@@ -156,9 +156,13 @@ public class LauncherWindow : MonoBehaviour
         if (accessRules == null)
             return false;
 
+        var currentUser = WindowsIdentity.GetCurrent();
         foreach (FileSystemAccessRule rule in accessRules)
         {
             if ((FileSystemRights.Write & rule.FileSystemRights) != FileSystemRights.Write)
+                continue;
+            if (!rule.IdentityReference.Equals(currentUser.User) &&
+                !(currentUser.Groups?.Contains(rule.IdentityReference) ?? false))
                 continue;
             if (rule.AccessControlType == AccessControlType.Allow)
                 writeAllow = true;
