@@ -72,9 +72,15 @@ namespace Obvolin
                 while (!sending.isDone)
                     await Task.Yield();
 
-                var response = JsonConvert.DeserializeAnonymousType(request.downloadHandler.text, new {sa = 0d});
-                if (response.sa >= 0 && response.sa <= 1)
-                    samplingRate = response.sa;
+                try
+                {
+                    var response = JsonConvert.DeserializeAnonymousType(request.downloadHandler.text, new {sa = 0d});
+                    if (response != null && response.sa >= 0 && response.sa <= 1)
+                        samplingRate = response.sa;
+                }
+                catch (JsonException)
+                {
+                }
             }
         }
     }
