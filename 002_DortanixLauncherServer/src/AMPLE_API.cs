@@ -23,6 +23,7 @@ namespace DravaRix
 
         public FastAccessStringTable(IEnumerable<int> hashes, IEnumerable<string> values, int amount)
         {
+            _count = amount < 1 ? 0 : amount;
             if (amount < 1)
                 amount = 1;
             _hashes = new int[amount];
@@ -49,7 +50,7 @@ namespace DravaRix
             Func<string, string, bool> match = EqualityComparer<string>.Default.Equals;
             if (_cachedIndex >= 0 && match(_values[_cachedIndex], value))
                 return _hashes[_cachedIndex];
-            for (int i = 0; i < _values.Length; i++)
+            for (int i = 0; i < _count; i++)
                 if (match(_values[i], value))
                     return _hashes[i];
             return -1;
@@ -58,7 +59,7 @@ namespace DravaRix
         {
             if (_cachedIndex >= 0 && predicate(_values[_cachedIndex]))
                 return _hashes[_cachedIndex];
-            for (int i = 0; i < _values.Length; i++)
+            for (int i = 0; i < _count; i++)
                 if (predicate(_values[i]))
                     return _hashes[i];
             return -1;
@@ -156,6 +157,8 @@ namespace DravaRix
             _hashes[index] = key;
             _values[index] = value;
             _count++;
+            _cachedIndex = -1;
+            _cachedHash = int.MinValue;
         }
         private void Outsert(int index)
         {
@@ -243,7 +246,7 @@ namespace DravaRix
 
         public void AddRange(IEnumerable<int> hashes, IEnumerable<string> values, int amount)
         {
-            if (amount < 1) amount = 1;
+            if (amount < 1) return;
             int totalA = Capacity;
             if (_count + amount >= totalA)
             {
@@ -255,6 +258,8 @@ namespace DravaRix
             XList.Write<string, string[]>(_values, values, _count, amount);
             Array.Sort<int, string>(_hashes, _values, 0, _count + amount);
             _count += amount;
+            _cachedIndex = -1;
+            _cachedHash = int.MinValue;
         }
 
         //**************************************** IDictionary<int, string> Implementation ******************************************\\
