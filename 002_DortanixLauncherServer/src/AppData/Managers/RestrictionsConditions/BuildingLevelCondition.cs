@@ -121,6 +121,16 @@ namespace Dortanix.Attributes.RestrictionsConditions
                 return this.AcceptedTypes.Contains(typeContext.UnitType);
             }
 
+            if (context is IContextProvider<Attributes.Effects.Context.IUnitTypeContext> provider)
+            {
+                return IsUnitTypeValid(provider.GetContext());
+            }
+
+            if (context is ISubContext sub)
+            {
+                return IsUnitTypeValid(sub.Context);
+            }
+
             return false;
         }
     }
