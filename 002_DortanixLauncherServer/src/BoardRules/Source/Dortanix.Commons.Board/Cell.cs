@@ -103,7 +103,7 @@ namespace Dortanix.Commons.Board
 
         public override int GetHashCode()
         {
-            return ID;
+            return _qr;
         }
 
         public override bool Equals(object obj)
