@@ -54,9 +54,16 @@ namespace Dortanix
                 var current = _buffer[bufferIndex];
                 if (current.Count > 0)
                 {
-                    yield return current;
-                    _count -= current.Count;
-                    current.Clear();
+                    _buffer[bufferIndex] = new List<T>();
+                    try
+                    {
+                        yield return current;
+                    }
+                    finally
+                    {
+                        _count -= current.Count;
+                        current.Clear();
+                    }
                 }
             }
         }
