@@ -6,7 +6,7 @@ namespace DravaRix {
             string str = "";
             if((int)ts.TotalHours > 0)
                 str += ((int)ts.TotalHours).ToString() + ":";
-            if(ts.Minutes > 0)
+            if(ts.Minutes > 0 || (int)ts.TotalHours > 0)
                 str += ts.Minutes.ToString() + ":";
             if(ts.Seconds > 0)
                 str += ts.Seconds.ToString();
