@@ -53,7 +53,7 @@ namespace DravaRix {
             if(arr == null || arr.Length == 0) return new TGroup[0];
             int i, n;
             int length = arr.Length - 2;
-            var result = new TGroup[(int)((double)arr.Length / 3) + 1];
+            var result = new TGroup[(arr.Length + 2) / 3];
             for(i = 0, n = -1; i < length;) result[++n] = combiner(arr[i++], arr[i++], arr[i++]);
             switch(i - length) {
                 case 0:
@@ -118,7 +118,7 @@ namespace DravaRix {
         }
 
         public static void WriteChars(this char[] arr, string source, int sourceIndex = 0, int destinationIndex = 0, int amount = 0) {
-            if(sourceIndex < 0 || sourceIndex >= source.Length || destinationIndex < 0 || destinationIndex >= source.Length || amount < 0) return;
+            if(sourceIndex < 0 || sourceIndex >= source.Length || destinationIndex < 0 || destinationIndex >= arr.Length || amount < 0) return;
             if(amount == 0) {
                 amount = XInt.OrAtMost(source.Length, sourceIndex + arr.Length - destinationIndex);
             } else {
