@@ -178,6 +178,8 @@ namespace Dortanix.Commons.Board
         public void SetMap(MapModel map)
         {
             _map = map;
+            _hexesWithSectorEffects = null;
+            _hexesWithStationEffects = null;
         }
 
         public MapModel GetMap() => _map;
