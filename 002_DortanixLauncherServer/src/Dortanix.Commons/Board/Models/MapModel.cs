@@ -59,7 +59,7 @@ namespace Dortanix.Commons.Board
 			{
 				foreach (var t in template.Hexes)
 				{
-					if (t.ContentID != 0 || t.ContentID != 1)
+					if (t.ContentID != 0 && t.ContentID != 1)
 					{
                         LocationReference.Add(t.Position, t);
                     }
