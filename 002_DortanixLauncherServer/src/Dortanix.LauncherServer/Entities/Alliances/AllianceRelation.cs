@@ -12,7 +12,7 @@ namespace Dortanix.Entities.Alliances
         [BsonElement("TimeCreated")]
         public System.DateTime TimeCreated { get; set; }
 
-        [BsonElement("AllianceTargetId"), BsonRepresentation(MongoDB.Bson.BsonType.ObjectId)]
+        [BsonElement("AllianceTargetId")]
         public int AllianceTargetId { get; set; }
         [BsonIgnore]
         [IgnoreMember]
