@@ -7,7 +7,7 @@ namespace Dortanix
     public static class SignupValidator
     {
         private static readonly Regex _CHECK_EMAIL =
-            new Regex(@"^([0-9a-zA-Z]([-\.\w]*[0-9a-zA-Z])*@([0-9a-zA-Z][-\w]*[0-9a-zA-Z]\.)+[a-zA-Z]{2,9})$");
+            new Regex(@"^([0-9a-zA-Z]([-\.\w]*[0-9a-zA-Z])?@([0-9a-zA-Z][-\w]*[0-9a-zA-Z]\.)+[a-zA-Z]{2,9})$");
 
         public static string CheckEmail(string email)
         {
