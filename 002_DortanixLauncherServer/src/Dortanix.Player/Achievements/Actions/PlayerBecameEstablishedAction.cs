@@ -8,13 +8,13 @@ namespace Dortanix.Achievements.Actions
 {
 	public class PlayerCompletedGameAction:  IPlayerActionDetails
 	{
-		public int EmpireId { get; }
+		public int EmpireId { get; set; }
 
-		public DateTime Date { get; }
+		public DateTime Date { get; set; }
 
-		public Empire Empire { get; }
+		public Empire Empire { get; set; }
 
-		public HexIndex Position { get;  }
+		public HexIndex Position { get; set; }
 		public int TotalGamesCompleted { get; set; }
 	}
 }
