@@ -149,6 +149,7 @@ namespace Dortanix.Shared.Commons.Managers.Handlers {
             }
 
             var coveredArea = XHex.GetArea(provider.Position, Math.Max(RangeCache[provider.Position], radius)).ToArray();
+            var currentArea = new HashSet<HexIndex>(XHex.GetArea(provider.Position, radius));
             RangeCache[provider.Position] = radius;
             foreach (var pos in coveredArea) {
                 //Find any existing mapped position, if none exists then create one 
@@ -157,7 +158,8 @@ namespace Dortanix.Shared.Commons.Managers.Handlers {
                 
                 providerList.RemoveAll(p => p.Position == provider.Position);
                 
-                providerList.Add(provider);
+                if (currentArea.Contains(pos))
+                    providerList.Add(provider);
                 yield return pos;
             }
         }
