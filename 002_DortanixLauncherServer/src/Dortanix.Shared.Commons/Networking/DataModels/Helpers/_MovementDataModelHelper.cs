@@ -268,7 +268,7 @@ namespace Dortanix.Shared.Commons.Networking.DataModels
                 case MovementType.SabotageStation:
                     return new SabotageStation(model.GetFormation(fleetFunc), model.Position, model.Destination, model.BaseSpeed, model.SignalInterference);
                 case MovementType.BuildOutpost:
-                    return new BuildOutpost(model.GetFormation(fleetFunc), model.Position, model.Destination, new Cargo(model.CargoSpace.Value, model.Resources.Value, model.Cards), model.OutpostTypeToBuild.Value, model.OutpostSlotId.Value, model.BaseSpeed, model.SignalInterference);
+                    return new BuildOutpost(model.GetFormation(fleetFunc), model.Position, model.Destination, new Cargo(model.CargoSpace.Value, model.Resources ?? DynamicResource.None, model.Cards), model.OutpostTypeToBuild.Value, model.OutpostSlotId.Value, model.BaseSpeed, model.SignalInterference);
                 case MovementType.UpgradeOutpost:
                 case MovementType.RepairOutpost:
                 case MovementType.RecycleOutpost:
@@ -282,7 +282,7 @@ namespace Dortanix.Shared.Commons.Networking.DataModels
                     return new CompleteStarMission(model.GetFormation(fleetFunc), model.Position, model.Destination, new Cargo(model.CargoSpace.Value), model.EscortModifier.Value, model.StrengthMultiplier.Value, model.BaseSpeed, model.SignalInterference);
                 case MovementType.BuildAllianceStation:
                 case MovementType.BuildFob:
-                    return new AllianceBuildStation(model.GetFormation(fleetFunc), model.Position, model.Destination, new Cargo(model.CargoSpace.Value, new[] { model.Resources.Value }), model.AllianceId.Value, model.BaseSpeed, model.SignalInterference, model.ScheduledAllianceOperationId.Value, model.StationTypeToBuild.Value, model.HasReturn.Value);
+                    return new AllianceBuildStation(model.GetFormation(fleetFunc), model.Position, model.Destination, new Cargo(model.CargoSpace.Value, new[] { model.Resources.GetValueOrDefault() }), model.AllianceId.Value, model.BaseSpeed, model.SignalInterference, model.ScheduledAllianceOperationId.Value, model.StationTypeToBuild.Value, model.HasReturn.Value);
                 case MovementType.AllianceAssault:
                     return new AllianceAssault(model.GetFormation(fleetFunc), model.Position, model.Destination, model.BaseSpeed, model.SignalInterference, model.ScheduledAllianceOperationId.Value);
                 case MovementType.Return:
