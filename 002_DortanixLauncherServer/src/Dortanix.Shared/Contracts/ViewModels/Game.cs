@@ -26,7 +26,7 @@ namespace Dortanix.Shared.ApiClientServer.Models.Response
         /// </summary>
         public bool IsRecommended { get; set; }
 
-        public Guid? ServerId { get; }
+        public Guid? ServerId { get; set; }
 
         public bool HasRequestingPlayer { get; set; } = false;
         public int? RequestingPlayerSector { get; set; } = null;
