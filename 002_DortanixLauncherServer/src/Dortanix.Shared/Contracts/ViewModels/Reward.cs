@@ -34,7 +34,7 @@ namespace Dortanix.Shared.ApiClientServer.Models.Response
         public int Amount { get; set; }
         public int SortOrder { get; set; }
 
-        public int CompareTo(RewardAssetResponseModel other) => Id == other?.Id ? 0 : SortOrder;
+        public int CompareTo(RewardAssetResponseModel other) => other == null ? 1 : Id == other.Id ? 0 : SortOrder != other.SortOrder ? SortOrder.CompareTo(other.SortOrder) : Id.CompareTo(other.Id);
     }
 
     public class RewardItemResponseModel: IComparable<RewardItemResponseModel>
@@ -45,7 +45,7 @@ namespace Dortanix.Shared.ApiClientServer.Models.Response
         public bool IsForGame { get; set; }
         public int SortOrder { get; set; }
 
-        public int CompareTo(RewardItemResponseModel other) => Id == other?.Id ? 0 : SortOrder;
+        public int CompareTo(RewardItemResponseModel other) => other == null ? 1 : Id == other.Id ? 0 : SortOrder != other.SortOrder ? SortOrder.CompareTo(other.SortOrder) : Id.CompareTo(other.Id);
     }
 
     public class RewardPermanentItemResponseModel
