@@ -135,6 +135,8 @@ namespace Dortanix.Attributes
         /// <returns></returns>
         public DynamicResource GetUpgradeCost(int toLevel = 1)
         {
+            if (toLevel == 1)
+                toLevel = Context.Level + 1;
             return CostFor(toLevel) * GetModifier(Attrib.STAT_OP_UPGRCOST).GetModified(1);
         }
     }
