@@ -141,6 +141,7 @@ namespace Dortanix.Commons.Events.Movers {
 			_cargoSpace = cargoSpace;
 			_resources = resources;
 			_cards = cards;
+			_caches = new List<ACache>();
 		}
 
 		public Cargo (double cargoSpace) : this() {
@@ -151,13 +152,14 @@ namespace Dortanix.Commons.Events.Movers {
 			_cargoSpace = cargoSpace;
 			_resources = resources;
 			_cards = new CardLoad {Load = cardLoad};
+			_caches = new List<ACache>();
 		}
 
 		public Cargo (double cargoSpace, DynamicResource resources, Dictionary<int, int> cardLoad, List<ACache> caches) {
 			_cargoSpace = cargoSpace;
 			_resources = resources;
 			_cards = new CardLoad {Load = cardLoad};
-			_caches = caches;
+			_caches = caches ?? new List<ACache>();
 		}
 
 		public Cargo (double cargoSpace, params DynamicResource[] resources) : this(cargoSpace) {
