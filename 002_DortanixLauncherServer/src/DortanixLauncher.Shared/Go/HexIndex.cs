@@ -33,7 +33,14 @@ namespace Dortanix
             if (length <= maxLength)
                 return this;
             double scale = (double)maxLength / length;
-            return new HexIndex((int)Math.Round(Q * scale), (int)Math.Round(R * scale));
+            double fq = Q * scale, fr = R * scale, fs = -fq - fr;
+            double rq = Math.Round(fq), rr = Math.Round(fr), rs = Math.Round(fs);
+            double dq = Math.Abs(rq - fq), dr = Math.Abs(rr - fr), ds = Math.Abs(rs - fs);
+            if (dq >= dr && dq >= ds)
+                rq = -rr - rs;
+            else if (dr >= ds)
+                rr = -rq - rs;
+            return new HexIndex((int)rq, (int)rr);
         }
 
         /// <summary>
