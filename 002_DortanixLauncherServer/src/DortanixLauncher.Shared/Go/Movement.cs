@@ -157,12 +157,12 @@ namespace Dortanix
 
         public static HexIndex operator *(in HexIndex lhs, float rhs)
         {
-            return new HexIndex((int)(lhs.Q * rhs + 0.5f), (int)(lhs.R * rhs + 0.5f));
+            return new HexIndex((int)System.Math.Round(lhs.Q * rhs), (int)System.Math.Round(lhs.R * rhs));
         }
 
         public static HexIndex operator *(float lhs, in HexIndex rhs)
         {
-            return new HexIndex((int)(rhs.Q * lhs + 0.5f), (int)(rhs.R * lhs + 0.5f));
+            return new HexIndex((int)System.Math.Round(rhs.Q * lhs), (int)System.Math.Round(rhs.R * lhs));
         }
 
         public static HexIndex operator *(in HexIndex lhs, int rhs)
@@ -281,7 +281,13 @@ namespace Dortanix
             if (XHex.GetLength(other) < XHex.GetLength(this))
                 return 1;
 
-            return -1;
+            if (XHex.GetLength(this) < XHex.GetLength(other))
+                return -1;
+
+            if (Q != other.Q)
+                return Q.CompareTo(other.Q);
+
+            return R.CompareTo(other.R);
         }
 
         public static HexIndex CalculateCenter(IEnumerable<HexIndex> mass)
