@@ -33,6 +33,10 @@ namespace Dortanix.Serialization
                     object fieldObj = BsonSerializer.Deserialize(bsonReader, propInfo.PropertyType);
                     propInfo.SetValue(structObj, fieldObj, null);
                 }
+                else if (fieldInfo == null)
+                {
+                    bsonReader.SkipValue();
+                }
             }
             bsonReader.ReadEndDocument();
             return structObj;
