@@ -120,6 +120,7 @@ namespace Dortanix.Commons.Events.Movers
                                             ? outpostUpgradeCostModifier
                                             : outpostUpgradeCostMultiplier);
                                 }
+                                cost = cost1;
                                 if (Cargo.Cards.Load.Any(k =>
                                         station.Empire.GetInventory().GetCardCount(k.Key) < k.Value))
                                     return MovementValidity.InsufficientCards;
