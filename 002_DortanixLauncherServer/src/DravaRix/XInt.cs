@@ -44,7 +44,8 @@ namespace DravaRix
 
         public static int Repeat(this int thisValue, int limit)
         {
-            return thisValue % limit + ((thisValue >> 31) & limit);
+            int remainder = thisValue % limit;
+            return remainder + ((remainder >> 31) & limit);
         }
     }
 }
