@@ -361,7 +361,7 @@ namespace DravaRix
         public static TList Write<T, TList>(this TList arr, IEnumerable<T> source, ref int index, int amount) where TList : IList<T>
         {
             int i = 0;
-            if (amount > arr.Count) amount = arr.Count;
+            if (amount > arr.Count - index) amount = arr.Count - index;
             foreach (T value in source)
             {
                 if (i++ >= amount) return arr;
