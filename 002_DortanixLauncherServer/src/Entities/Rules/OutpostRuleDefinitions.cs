@@ -96,6 +96,7 @@ namespace Dortanix.Commons.Rules
 
             return new OutpostDefinition
             {
+                Id = Id,
                 Type = Type,
                 ImageId = ImageId,
 
