@@ -123,7 +123,7 @@ namespace Dortanix.Commons.Attributes
         /// </summary>
         public double HitPoints => GetAttributeWithCount(Attrib.UNIT_HP) * GarrisonDefensePenalty;
 
-        public double Speed => GetAttributeWithCount(Attrib.UNIT_SPD) * GameRules.UnitSpeedModifier;
+        public double Speed => GetAttribute(Attrib.UNIT_SPD) * GameRules.UnitSpeedModifier;
 
         public double MaxCount => GetAttribute(Attrib.UNIT_FSIZE);
 
@@ -143,7 +143,7 @@ namespace Dortanix.Commons.Attributes
         public double TotalXpValue => BaseXpValue * Unit.Count;
         public double XpGainModifier => GetAttribute(Attrib.UNIT_XP_GAIN);
 
-        public bool HasSuppressionImmunity => GetAttribute(Attrib.UNIT_SUPPRESSION_IMMUNITY) > 0 ? false : true;
+        public bool HasSuppressionImmunity => GetAttribute(Attrib.UNIT_SUPPRESSION_IMMUNITY) > 0;
 
         public double PlasmaHarvesting => GetAttribute(Attrib.UNIT_PLASMA_HARVESTING);
 
