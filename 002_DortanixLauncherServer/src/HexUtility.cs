@@ -120,13 +120,15 @@ namespace Dortanix
         public static IEnumerable<HexIndex> GetCircle(this HexIndex hex, int radius)
         {
             HexIndex current = hex + HexIndex.Up * radius;
+            HexIndex step = HexIndex.Up.RotatedCcw().RotatedCcw();
             for (int d = 0; d < 6; d++)
             {
                 for (int c = 0; c < radius; c++)
                 {
                     yield return current;
-                    current.RotateCcw();
+                    current = current + step;
                 }
+                step = step.RotatedCcw();
             }
         }
 
@@ -189,7 +191,7 @@ namespace Dortanix
                 while (r <= rm)
                 {
                     HexIndex result = new HexIndex(hex.Q - q, hex.R - r++);
-                    int length = result.GetLength();
+                    int length = new HexIndex(hex.Q - result.Q, hex.R - result.R).GetLength();
                     if (length >= radiusStart)
                         yield return result;
                 }
