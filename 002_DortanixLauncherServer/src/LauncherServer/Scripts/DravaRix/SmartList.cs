@@ -8,7 +8,7 @@ namespace DravaRix
     {
         public T Current { get { return List[Index]; } }
 
-        public bool MoveNext() { return ++Index < List.Amount; }
+        public bool MoveNext() { while (++Index < List.Capacity && !List.Contains(Index)) { } return Index < List.Capacity; }
 
         public void Reset() { Index = -1; }
 
@@ -111,7 +111,16 @@ namespace DravaRix
         /// </summary>
         public bool Contains(T item)
         {
-            return XArray.IndexOf<T>(_list, item) >= 0;
+            return IndexOfOccupied(item) >= 0;
+        }
+
+        private int IndexOfOccupied(T item)
+        {
+            var comparer = EqualityComparer<T>.Default;
+            for (int i = 0; i < _nextIndex; i++)
+                if (_isSlotOccupied[i] && comparer.Equals(_list[i], item))
+                    return i;
+            return -1;
         }
         /// <summary>
         /// Determines if an item is present at specific index
@@ -136,11 +145,11 @@ namespace DravaRix
         /// </summary>
         public void Remove(T item)
         {
-            int index = XArray.IndexOf<T>(_list, item);
+            int index = IndexOfOccupied(item);
             if (index < 0)
                 throw new ArgumentException(item + " is not in the list but you're trying to remove it");
 
-            RemoveAt(XArray.IndexOf<T>(_list, item));
+            RemoveAt(index);
         }
 
         public void RemoveAt(int index)
@@ -246,6 +255,7 @@ namespace DravaRix
                     //Put available indices on the list
                     while (_nextIndex < index)
                         _availableIndices[_numAvailableIndices++] = _nextIndex++;
+                    _nextIndex++;
                 }
                 else if (index == _nextIndex)
                 {
