@@ -265,6 +265,8 @@ namespace Dortanix.Commons.Rules
 					return Current.AllianceInitialBuildings;
 				case StationType.ForwardBase:
 					return Current.ForwardBaseInitialBuildings;
+				case StationType.SuperStructure:
+					return Current.SuperStructureInitialBuildings;
 			}
 
 			return Current.NormalInitialBuildings;
