@@ -460,7 +460,7 @@ public static class XString {
         mid = 1;
         for (int i = 1; i < z.Length && mid < targetLength; i++)
             if ((z [i] & 255) > shim)
-                z [mid++] = chars [(z [i] >> 8) - 1];
+                z [mid++] = (z [i] >> 8) > 0 ? chars [(z [i] >> 8) - 1] : str [i];
         while (mid < targetLength)
             z [mid++] = ' ';
         shim = chars.IndexOf(z[targetLength - 1]) + 1 << 8 | ~(targetLength - 1) & 255;
@@ -496,7 +496,7 @@ public static class XString {
         mid = 1;
         for (int i = 1; i < z.Length && mid < targetLength; i++)
             if ((z [i] & 255) > shim)
-                z [mid++] = IMPORTANCE [(z [i] >> 8) - 1];
+                z [mid++] = (z [i] >> 8) > 0 ? IMPORTANCE [(z [i] >> 8) - 1] : str [i];
         while (mid < targetLength)
             z [mid++] = ' ';
         shim = IMPORTANCE.IndexOf (z [targetLength - 1]) + 1 << 8 | ~(targetLength - 1) & 255;
