@@ -43,6 +43,10 @@ namespace Dortanix.Commons.Board.Galaxy
         {
             return new BinarySystem()
             {
+                SectorId = SectorId,
+                Type = Type,
+                TemplateId = TemplateId,
+                Rotation = Rotation,
                 Position = Position,
                 StarA = new Star(StarA),
                 StarB = new Star(StarB),
