@@ -32,6 +32,7 @@ namespace Dortanix.Entities.Outposts
         {
             this.StationId = observed.StationId;
             this.Id = observed.Id;
+            this.SlotId = observed.SlotId;
             this.EmpireId = observed.EmpireId;
             this.VisionState = visibility;
             this.Position = observed.Position;
