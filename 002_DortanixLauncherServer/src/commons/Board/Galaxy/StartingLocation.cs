@@ -10,7 +10,7 @@ namespace Dortanix.Commons.Board.Galaxy
 
 		public StartingLocation ( ) { }
 
-		public StartingLocation ( StartingLocation other ) : base ( other ) { }
+		public StartingLocation ( StartingLocation other ) : base ( other ) { ZoneId = other.ZoneId; }
 
 		public override ABody GetCopy ( )
 		{
