@@ -135,6 +135,12 @@ namespace Dortanix.Commons.Entities.Messages
             TimeExecuted = toCopy.TimeExecuted;
 
             MaxStationCaptureDefense = toCopy.MaxStationCaptureDefense;
+            CurrentStationCaptureDefense = toCopy.CurrentStationCaptureDefense;
+            CardIds = toCopy.CardIds;
+            HiddenResources = toCopy.HiddenResources;
+            SuppliedFleetCount = toCopy.SuppliedFleetCount;
+            BuildingQueueReconReport = toCopy.BuildingQueueReconReport;
+            ReconShipsDestroyed = toCopy.ReconShipsDestroyed;
             Garrison = toCopy.Garrison;
 
             TargetWasNotified = toCopy.TargetWasNotified;
