@@ -41,7 +41,7 @@ namespace MessagePack.Formatters.Dortanix.Shared.Commons.CombatSystem.Actors
         public void Serialize(ref MessagePackWriter writer, ACombatActor value, MessagePackSerializerOptions options)
         {
             KeyValuePair<int, int> keyValuePair;
-            if (value != null && this.typeToKeyAndJumpMap.TryGetValue(value.GetType().TypeHandle, out keyValuePair))
+            if (value != null && this.TryGetKeyAndJump(value.GetType(), out keyValuePair))
             {
                 writer.WriteArrayHeader(2);
                 writer.WriteInt32(keyValuePair.Key);
@@ -67,6 +67,20 @@ namespace MessagePack.Formatters.Dortanix.Shared.Commons.CombatSystem.Actors
             {
                 writer.WriteNil();
             }
+        }
+
+        private bool TryGetKeyAndJump(Type type, out KeyValuePair<int, int> keyValuePair)
+        {
+            for (var t = type; t != null; t = t.BaseType)
+            {
+                if (this.typeToKeyAndJumpMap.TryGetValue(t.TypeHandle, out keyValuePair))
+                {
+                    return true;
+                }
+            }
+
+            keyValuePair = default(KeyValuePair<int, int>);
+            return false;
         }
 
         public ACombatActor Deserialize(ref MessagePackReader reader, MessagePackSerializerOptions options)
