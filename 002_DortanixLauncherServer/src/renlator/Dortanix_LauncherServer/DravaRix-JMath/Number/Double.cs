@@ -10,7 +10,7 @@ namespace DravaRix
     {
       if ( nearest % 10 != 0 && nearest > 0 )
         return i;
-      return (i + nearest / 10) / nearest * nearest;
+      return System.Math.Floor( i / nearest + 0.5 ) * nearest;
     }
 
     public static string ToStringRoman( this double number ) => ( (float) number ).ToStringRoman();
@@ -49,7 +49,7 @@ namespace DravaRix
 
     public static string ToStringSharp( this double thisValue , int length = 3 , int fixedPoint = -1 )
     {
-      int beforePeriod = fixedPoint >= 0 ? length - fixedPoint : ( 1 + (int)System.Math.Floor( System.Math.Log( thisValue , 10 ) ) ).OrAtMost( length );
+      int beforePeriod = fixedPoint >= 0 ? length - fixedPoint : System.Math.Max( 0 , ( 1 + (int)System.Math.Floor( System.Math.Log( thisValue , 10 ) ) ).OrAtMost( length ) );
       string format = "0.".PadLeft( beforePeriod + 1 , '#' ).PadRight( length + 1 , '0' );
       return thisValue.ToString( format ).PadLeft( length + 1 );
     }
@@ -58,11 +58,11 @@ namespace DravaRix
     /// <summary>
     /// Rounds the number to the closest whole.
     /// </summary>
-    public static double Round( this double thisValue ) => (int)( thisValue + 0.5 );
+    public static double Round( this double thisValue ) => System.Math.Floor( thisValue + 0.5 );
     /// <summary>
     /// Rounds the number to the closest whole.
     /// </summary>
-    public static int RoundToInt( this double thisValue ) => (int)( thisValue + 0.5 );
+    public static int RoundToInt( this double thisValue ) => (int)System.Math.Floor( thisValue + 0.5 );
     /// <summary>
     /// Truncates the decimals and returns the whole part.
     /// </summary>
@@ -481,7 +481,7 @@ namespace DravaRix
     /// Rate (amount = 1) : y = x * (1 - x) + x
     /// </summary>
     public static double Sink( this double number , double amount , double limit ) =>
-        ( limit - number ).Intensify( amount );
+        ( limit - number ).Intensify( amount , limit );
     /// <summary>
     /// Returns a curve with two peaks between 0 and 1,
     /// the low one at 0.5 and the high ones at 0 and 1.
@@ -497,7 +497,7 @@ namespace DravaRix
     /// Rate (amount = 1) : y = -(x * (1 - x) - x)
     /// </summary>
     public static double JumpAndGlide( this double number , double amount , double limit ) =>
-        2 - ( ( number / limit ) + ( limit - number ).Intensify( amount ) ) * 2;
+        2 - ( ( number / limit ) + ( limit - number ).Intensify( amount , limit ) ) * 2;
 
     /// <summary>
     /// Returns the value until 0.5, then falls back to it's inverse (1-value).
@@ -518,7 +518,7 @@ namespace DravaRix
     /// => x + x*(1-x) + -x+(1-x) 
     /// </summary>
     public static double FallAndClimb( this double number , double amount , double limit ) =>
-        ( number / limit ) + ( limit - number ).Intensify( amount );
+        ( number / limit ) + ( limit - number ).Intensify( amount , limit );
 
     #endregion
 
