@@ -13,11 +13,13 @@ namespace Dortanix.Tests.Rules
     {
         private static readonly HexIndex Planet = new HexIndex(3, 4);
         private static readonly HexIndex Moon = new HexIndex(3, 5);
+        private static readonly HexIndex Shared = new HexIndex(3, 6);
 
         private static MapService Map()
         {
-            var system = new MapSystemModel("Sol", 2, new[] { "core" }, new[] { new MapHexModel(Planet, 7), new MapHexModel(Moon, 7) });
-            var model = new MapModel("Test", 10, new[] { system }, new[] { new MapSectorModel(2, "Union of Sol", false, null, Planet) });
+            var system = new MapSystemModel("Sol", 2, new[] { "core" }, new[] { new MapHexModel(Planet, 7), new MapHexModel(Moon, 7), new MapHexModel(Shared, 0) });
+            var edge = new MapSystemModel("Edge", 2, new[] { "core" }, new[] { new MapHexModel(Shared, 0) });
+            var model = new MapModel("Test", 10, new[] { system, edge }, new[] { new MapSectorModel(2, "Union of Sol", false, null, Planet) });
             model.Initialize();
             return new MapService(model);
         }
@@ -31,6 +33,7 @@ namespace Dortanix.Tests.Rules
             Assert.Equal(2, map.GetSectorIdAt(Planet));
             Assert.Equal(-1, map.GetSectorIdAt(new HexIndex(9, 0)));
             Assert.Equal("Union of Sol", map.GetSectorAt(Moon).Name);
+            Assert.Null(map.GetHexInfoAt(Shared));
         }
 
         [Fact]

@@ -18,6 +18,8 @@ namespace Dortanix.Tests.Rules
             table.Add(99, "ninety-nine");
             Assert.Equal(1, table.GetIndexOf(42));
             Assert.True(table.GetIndexOf(8) < 0);
+            var loaded = new FastAccessStringTable(new[] { 5, 2 }, new[] { "five", "two" }, 2);
+            Assert.True(loaded.TryGetValue(5, out var five) && five == "five");
 
             var heap = new MinHeap<int>();
             foreach (var value in new[] { 5, 3, 8, 1 })
@@ -35,6 +37,12 @@ namespace Dortanix.Tests.Rules
             timeLine.Add(24);
             now = 30;
             Assert.Equal(new[] { 20, 24 }, timeLine.Next().SelectMany(i => i).ToArray());
+
+            timeLine.Add(31);
+            timeLine.Add(32);
+            now = 40;
+            Assert.Equal(new[] { 31 }, timeLine.Next().Select(slot => slot.ToArray()).First());
+            Assert.Single(timeLine);
         }
 
         [Fact]
@@ -46,6 +54,9 @@ namespace Dortanix.Tests.Rules
             Assert.Equal(18, hex.GetSpiralIndex());
             Assert.Equal(19, HexIndex.Zero.GetArea(2).Count());
             Assert.Equal(HexIndex.Zero.GetArea(1).Where(h => h != HexIndex.Zero).OrderBy(h => h.GetSpiralIndex()), HexIndex.Zero.GetCircle(1).OrderBy(h => h.GetSpiralIndex()));
+            Assert.Equal(hex.GetArea(2).Except(hex.GetArea(1)).OrderBy(h => h.GetSpiralIndex()), hex.GetCircle(2).OrderBy(h => h.GetSpiralIndex()));
+            Assert.Equal(hex.GetCircle(2).OrderBy(h => h.GetSpiralIndex()), hex.GetArea(2, 2).OrderBy(h => h.GetSpiralIndex()));
+            Assert.Equal(3, new HexIndex(5, 5).WithMaxLength(3).GetLength());
             Assert.Equal(62, (byte)new HexIndex(3, -2));
             Assert.Equal(new HexIndex(3, -2), (HexIndex)(byte)62);
         }

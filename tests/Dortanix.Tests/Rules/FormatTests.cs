@@ -11,6 +11,7 @@ namespace Dortanix.Tests.Rules
         public void TimeSpanInDortanixFormat()
         {
             Assert.Equal("1:5:3.250", new TimeSpan(0, 1, 5, 3, 250).ToDortanixFormat());
+            Assert.Equal("1:0:5", new TimeSpan(1, 0, 5).ToDortanixFormat());
         }
 
         [Fact]

@@ -115,6 +115,8 @@ namespace Dortanix.Tests.Serialization
             var bytes = BsonAObjectSerializer<AllianceCrest>.ToBytes(crest);
             Assert.Equal(crest.ToJson(), BsonAObjectSerializer<AllianceCrest>.FromBytes(bytes).ToJson());
             Assert.Null(BsonAObjectSerializer<AllianceCrest>.FromBytes(Array.Empty<byte>()));
+            var relation = new Dortanix.Entities.Alliances.AllianceRelation { AllianceTargetId = 4 };
+            Assert.Equal(4, BsonAObjectSerializer<Dortanix.Entities.Alliances.AllianceRelation>.FromBytes(BsonAObjectSerializer<Dortanix.Entities.Alliances.AllianceRelation>.ToBytes(relation)).AllianceTargetId);
         }
 
         [Fact]
