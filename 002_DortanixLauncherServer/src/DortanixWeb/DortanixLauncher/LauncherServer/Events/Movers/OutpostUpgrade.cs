@@ -110,17 +110,16 @@ namespace Dortanix.Commons.Events.Movers
                                     .GetModifier(Attrib.STAT_OP_UPGRCOST)
                                     .GetModified(1);
 
-                                var definition = outpost.Definition;
-                                var cost1 = DynamicResource.None;
+                                var salvageCost = DynamicResource.None;
                                 for (int i = outpost.Level; i > 0; i--)
                                 {
-                                    cost1 += outpostStats.CostFor(i).ExceptDeuterium *
+                                    salvageCost += outpostStats.CostFor(i).ExceptDeuterium *
                                         OutpostRules.GetResourceReclamationScale() *
                                         (i > 1
                                             ? outpostUpgradeCostModifier
                                             : outpostUpgradeCostMultiplier);
                                 }
-                                cost = cost1;
+                                cost = salvageCost;
                                 if (Cargo.Cards.Load.Any(k =>
                                         station.Empire.GetInventory().GetCardCount(k.Key) < k.Value))
                                     return MovementValidity.InsufficientCards;
@@ -190,7 +189,7 @@ namespace Dortanix.Commons.Events.Movers
             var cargoCapacity = formationStats.CargoCapacity;
 
             var outpostStats = _OutpostEffectHelper.GetTempStats(target);
-            OutpostUpgrade outpostGuild;
+            OutpostUpgrade outpostUpgrade;
             if (type == OutpostUpgradeType.Upgrade)
             {
                 var level = target.Level + 1;
@@ -202,11 +201,11 @@ namespace Dortanix.Commons.Events.Movers
                 cards.AddCardById(OutpostRules.Current.SalvageCardId, 1);
             }
 
-            outpostGuild = new OutpostUpgrade(formation, formation.Position,
+            outpostUpgrade = new OutpostUpgrade(formation, formation.Position,
                 target.Position, type, cost.ExceptDeuterium, cards, cargoCapacity, formationStats.Speed,
                 signalInterference);
 
-            return outpostGuild;
+            return outpostUpgrade;
         }
     }
 }
