@@ -58,6 +58,19 @@ namespace Dortanix.Tests.Launcher
             Assert.Equal(LauncherConfig.ProdApiUrl, LauncherConfig.GetResourceApiUrl((ApiType)42));
         }
 
+        [Fact]
+        public void SettingsToggleShowsAndHidesItsPanel()
+        {
+            var button = Ui.Create<SettingsDropDownButton>();
+            button.SettingsPanel = Ui.Create<SettingsDropDownPanel>();
+
+            button.Pressed(true);
+            Assert.True(button.SettingsPanel.IsShowing);
+
+            button.Pressed(false);
+            Assert.False(button.SettingsPanel.IsShowing);
+        }
+
         [Theory]
         [InlineData(false, "B23.456", "40 players")]
         [InlineData(true, "1.23.456.0", "5 - 40 (10 Open)")]

@@ -13,6 +13,9 @@ public class SettingsDropDownButton : MonoBehaviour
 
     public void Pressed(bool show)
     {
-        this.SettingsPanel.Show();
+        if (show)
+            this.SettingsPanel.Show();
+        else
+            this.SettingsPanel.Hide();
     }
 }
