@@ -35,6 +35,9 @@ namespace Dortanix.Tests.Rules
 
                 Assert.Equal(new DynamicResource(5, 150, 80, 0), handler.ResourcesNow);
                 Assert.True(handler.Affords(new DynamicResource(0, 150, 0, 0)));
+
+                handler.SetCapacity(300);
+                Assert.Equal(new DynamicResource(5, 150, 80, 0), handler.ResourcesNow);
                 Assert.Equal(new DynamicResource(0, 50, 25, 25), new DynamicResource(0, 100, 50, 50).GetForCargoCapacity(100));
             }
             finally

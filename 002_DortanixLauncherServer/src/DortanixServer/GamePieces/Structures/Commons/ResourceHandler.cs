@@ -86,8 +86,8 @@ namespace Dortanix.GamePieces.Structures
 
         public void SetCapacity(double capacity)
         {
-            Capacity = capacity;
             UpdateResources();
+            Capacity = capacity;
         }
 
         public void Modify(DynamicResource resourcesAddedOrWithdrawn, bool isOverflowAllowed = false)
